@@ -1,0 +1,700 @@
+using System;
+using System.CodeDom.Compiler;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Runtime.InteropServices;
+using System.Web;
+using Microsoft.Dynamics.Ax.Xpp;
+using Microsoft.Dynamics.AX.XppExecutionTraces;
+
+namespace Dynamics.AX.Application
+{
+
+	[CompilerTypeAttribute((CompilerElementType)0)]
+	public class LACCRMReportExecute : XppObjectBase
+	{
+		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
+		public static readonly int __k_LACCRMReportExecuteId;
+
+		[GeneratedCode("xppc", "7.0.0.0")]
+		static LACCRMReportExecute()
+		{
+			try
+			{
+				__k_LACCRMReportExecuteId = PredefinedFunctions.ClassName2Id("LACCRMReportExecute");
+			}
+			catch (Exception baseException)
+			{
+				throw new ApplicationException("InvalidObjectIDAssignment: No ID could be assigned by runtime", baseException);
+			}
+		}
+
+		private static void __InitStaticFields()
+		{
+			if (__k_staticFieldsInitialized)
+			{
+				return;
+			}
+			__k_staticFieldsInitialized = true;
+		}
+
+		public static XppPrePostDelegate getContextMapPre;
+
+		public static XppPrePostDelegate getContextMapPost;
+
+		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		protected static bool __k_staticFieldsInitialized
+		{
+			get
+			{
+				return CastHelper.ToBoolean(XppSessionStaticVariableHelper.GetObjectInSession(XppSessionStaticVariableHelper.GetKey((long)typeof(LACCRMReportExecute).TypeHandle.Value, 1)));
+			}
+			set
+			{
+				XppSessionStaticVariableHelper.SetObjectInSession(XppSessionStaticVariableHelper.GetKey((long)typeof(LACCRMReportExecute).TypeHandle.Value, 1), value);
+			}
+		}
+
+		public override int handle()
+		{
+			return LACCRMReportExecute.__k_LACCRMReportExecuteId;
+		}
+
+		public static XppPrePostDelegate initContractFromParametersPre;
+
+		public static XppPrePostDelegate initContractFromParametersPost;
+
+		public static XppPrePostDelegate executeReportPre;
+
+		public static XppPrePostDelegate executeReportPost;
+
+		public static XppPrePostDelegate findReportFromParametersPre;
+
+		public static XppPrePostDelegate findReportFromParametersPost;
+
+		public static XppPrePostDelegate mainPre;
+
+		public static XppPrePostDelegate mainPost;
+
+		public static Map getContextMapCore([In] string recordContext)
+		{
+			__InitStaticFields();
+			XppPrePostDelegate[] array = getContextMapPre != null || getContextMapPost != null ? new XppPrePostDelegate[2]
+			{
+				getContextMapPre,
+				getContextMapPost
+			} : new XppPrePostDelegate[0];
+			XppPrePostArgs arg = default(XppPrePostArgs);
+			Map result;
+			try
+			{
+				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/LACCE\\AxClass_LACCRMReportExecute.xpp", "Dynamics.AX.Application.LACCRMReportExecute::getContextMap", 59u);
+				if (array.Length != 0)
+				{
+					arg = new XppPrePostArgs(null);
+					if (getContextMapPre != null)
+					{
+						arg.addArg("recordContext", recordContext);
+						getContextMapPre(arg);
+						recordContext = CastHelper.ObjectToString(arg.getArg("recordContext"));
+					}
+				}
+
+				Map map = new Map(Types.String, Types.String);
+
+				object[] parameterList;
+				object[] parameterPair;
+				string text = PredefinedFunctions.GetNullString();
+
+				if (!TrueFalseHelper.TrueFalse(recordContext))
+				{
+					throw XppExceptions.Throw((int)Global.error("No data recieved!"));
+				}
+				text = HttpUtility.UrlDecode(recordContext);
+				text = PredefinedFunctions.Strlwr(text);
+				if (!TrueFalseHelper.TrueFalse(text))
+				{
+					throw XppExceptions.Throw((int)Global.error("Decoded URL does not contain any data!"));
+				}
+				parameterList = Global.str2con(text, LACCRMSymbols.ParameterSeparator, false);
+				if (!TrueFalseHelper.TrueFalse(parameterList))
+				{
+					throw XppExceptions.Throw((int)Global.error("No parameters recieved!"));
+				}
+				int num = 1;
+				while (num <= PredefinedFunctions.qlen(parameterList))
+				{
+					string stringValue = CastHelper.ObjectToString(PredefinedFunctions.qpeek(parameterList, num));
+					parameterPair = Global.str2con(stringValue, LACCRMSymbols.ParameterValueSeparator, false);
+					if (PredefinedFunctions.qlen(parameterPair) == 2)
+					{
+						map.insert(PredefinedFunctions.qpeek(parameterPair, 1), PredefinedFunctions.qpeek(parameterPair, 2));
+					}
+					else
+					{
+						object[] formatArgs = new object[1]
+						{
+							stringValue
+						};
+						Global.warning(PredefinedFunctions.strfmt("Invalid parameter; %1", formatArgs));
+					}
+					num++;
+				}
+				result = map;
+
+				if (getContextMapPost != null)
+				{
+					arg.setCalledWhen(XppEventHandlerCalledWhen.Post);
+					arg.setReturnValue(result);
+					arg.setArg("recordContext", recordContext);
+					getContextMapPost(arg);
+					recordContext = CastHelper.ObjectToString(arg.getArg("recordContext"));
+					result = (arg.getReturnValue() as Map);
+				}
+			}
+			finally
+			{
+				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/LACCE\\AxClass_LACCRMReportExecute.xpp", "Dynamics.AX.Application.LACCRMReportExecute::getContextMap", 59u);
+			}
+			return result;
+		}
+
+		public static void initContractFromParametersCore([In] LACRunQueryDataContract dataContract, [In] Map parameters)
+		{
+			__InitStaticFields();
+			XppPrePostDelegate[] array = initContractFromParametersPre != null || initContractFromParametersPost != null ? new XppPrePostDelegate[2]
+			{
+				initContractFromParametersPre,
+				initContractFromParametersPost
+			} : new XppPrePostDelegate[0];
+			XppPrePostArgs arg = default(XppPrePostArgs);
+			try
+			{
+				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/LACCE\\AxClass_LACCRMReportExecute.xpp", "Dynamics.AX.Application.LACCRMReportExecute::initContractFromParameters", 83u);
+				if (array.Length != 0)
+				{
+					arg = new XppPrePostArgs(null);
+					if (initContractFromParametersPre != null)
+					{
+						arg.addArg("dataContract", dataContract);
+						arg.addArg("parameters", parameters);
+						initContractFromParametersPre(arg);
+						dataContract = (arg.getArg("dataContract") as LACRunQueryDataContract);
+						parameters = (arg.getArg("parameters") as Map);
+					}
+				}
+
+				MapEnumerator mapEnumerator = parameters.getEnumerator();
+				while (mapEnumerator.Movenext())
+				{
+					if (EqualHelper.Equal(mapEnumerator.currentKey(), "q"))
+					{
+						List list = mapEnumerator.currentValue() as List;
+						ListEnumerator listEnumerator = list.getEnumerator();
+						int num = 0;
+						while (listEnumerator.Movenext())
+						{
+							MapEnumerator contextEnumerator = LACCRMReportExecute.getContextMap(CastHelper.ObjectToString(listEnumerator.Current())).getEnumerator();
+							while (contextEnumerator.Movenext())
+							{
+								LACParametersMap parametersMap = ((LACRunDataContract)dataContract).parametersRunMap();
+								object key = contextEnumerator.currentKey();
+								string suffix;
+								if (num != 0)
+								{
+									object[] formatArgs = new object[1]
+									{
+										num
+									};
+									suffix = PredefinedFunctions.strfmt("[%1]", formatArgs);
+								}
+								else
+								{
+									suffix = "";
+								}
+								parametersMap.insert(PlusHelper.Plus(key, suffix), contextEnumerator.currentValue(), CastHelper.ObjectToString(contextEnumerator.currentValue()));
+							}
+							num++;
+						}
+					}
+				}
+
+				if (initContractFromParametersPost != null)
+				{
+					arg.setCalledWhen(XppEventHandlerCalledWhen.Post);
+					arg.setArg("dataContract", dataContract);
+					arg.setArg("parameters", parameters);
+					initContractFromParametersPost(arg);
+					dataContract = (arg.getArg("dataContract") as LACRunQueryDataContract);
+					parameters = (arg.getArg("parameters") as Map);
+				}
+			}
+			finally
+			{
+				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/LACCE\\AxClass_LACCRMReportExecute.xpp", "Dynamics.AX.Application.LACCRMReportExecute::initContractFromParameters", 83u);
+			}
+		}
+
+		public static bool executeReportCore([In] Map parameters)
+		{
+			__InitStaticFields();
+			XppPrePostDelegate[] array = executeReportPre != null || executeReportPost != null ? new XppPrePostDelegate[2]
+			{
+				executeReportPre,
+				executeReportPost
+			} : new XppPrePostDelegate[0];
+			XppPrePostArgs arg = default(XppPrePostArgs);
+			IntPtr prefix = default(IntPtr);
+			int tryBlockLevel = 0;
+			bool result;
+			try
+			{
+				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/LACCE\\AxClass_LACCRMReportExecute.xpp", "Dynamics.AX.Application.LACCRMReportExecute::executeReport", 105u);
+				if (array.Length != 0)
+				{
+					arg = new XppPrePostArgs(null);
+					if (executeReportPre != null)
+					{
+						arg.addArg("parameters", parameters);
+						executeReportPre(arg);
+						parameters = (arg.getArg("parameters") as Map);
+					}
+				}
+
+				bool flag = false;
+				int retryCount = PredefinedFunctions.SwapOutRetryCount();
+				int tryStart = PredefinedFunctions.TryStart(ref prefix);
+				try
+				{
+					tryBlockLevel = PredefinedFunctions.TryBlockLevelCount();
+					try
+					{
+						PredefinedFunctions.EnterTryBlock();
+						LACReport report = LACCRMReportExecute.findReportFromParameters(parameters);
+						LACRunQueryServiceController controller = LACRunQueryServiceController.newReport(report.ReportName, false);
+						LACCRMReportExecute.initContractFromParameters(controller.parmLACRunQueryDataContract(), parameters);
+						((LACRunController)controller).startOperation();
+						SRSReportExecutionInfo executionInfo = ((LACRunDataContract)controller.parmLACRunQueryDataContract()).parmReportExecutionInfo();
+						flag = executionInfo.parmIsSuccessful();
+					}
+					catch (Exception ex)
+					{
+						PredefinedFunctions.SetTryBlockLevelCount(tryBlockLevel);
+						CLRInterop.setCLRException(ex);
+						PredefinedFunctions.ttsabort();
+						if (tryStart != 0)
+						{
+							throw;
+						}
+						flag = false;
+					}
+				}
+				finally
+				{
+					PredefinedFunctions.delprefix(prefix);
+					PredefinedFunctions.SetTryBlockLevelCount(tryBlockLevel);
+					PredefinedFunctions.ReplaceRetryCount(retryCount);
+				}
+				result = flag;
+
+				if (executeReportPost != null)
+				{
+					arg.setCalledWhen(XppEventHandlerCalledWhen.Post);
+					arg.setReturnValue(result);
+					arg.setArg("parameters", parameters);
+					executeReportPost(arg);
+					parameters = (arg.getArg("parameters") as Map);
+					result = CastHelper.ToBoolean(arg.getReturnValue());
+				}
+			}
+			finally
+			{
+				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/LACCE\\AxClass_LACCRMReportExecute.xpp", "Dynamics.AX.Application.LACCRMReportExecute::executeReport", 105u);
+			}
+			return result;
+		}
+
+		public static LACReport findReportFromParametersCore([In] Map parameters)
+		{
+			__InitStaticFields();
+			XppPrePostDelegate[] array = findReportFromParametersPre != null || findReportFromParametersPost != null ? new XppPrePostDelegate[2]
+			{
+				findReportFromParametersPre,
+				findReportFromParametersPost
+			} : new XppPrePostDelegate[0];
+			XppPrePostArgs arg = default(XppPrePostArgs);
+			LACReport result;
+			try
+			{
+				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/LACCE\\AxClass_LACCRMReportExecute.xpp", "Dynamics.AX.Application.LACCRMReportExecute::findReportFromParameters", 110u);
+				if (array.Length != 0)
+				{
+					arg = new XppPrePostArgs(null);
+					if (findReportFromParametersPre != null)
+					{
+						arg.addArg("parameters", parameters);
+						findReportFromParametersPre(arg);
+						parameters = (arg.getArg("parameters") as Map);
+					}
+				}
+
+				result = LACReport.find("CRMReport");
+
+				if (findReportFromParametersPost != null)
+				{
+					arg.setCalledWhen(XppEventHandlerCalledWhen.Post);
+					arg.setReturnValue(result);
+					arg.setArg("parameters", parameters);
+					findReportFromParametersPost(arg);
+					parameters = (arg.getArg("parameters") as Map);
+					Common common = CastHelper.ObjectToCommon(arg.getReturnValue()) as Common;
+					LACReport returnedReport;
+					if (common != null && common.GetType() != typeof(Common))
+					{
+						returnedReport = (LACReport)common.GetMapTable();
+					}
+					else
+					{
+						returnedReport = new LACReport();
+						returnedReport.SetNullCursor();
+					}
+					result = returnedReport;
+				}
+			}
+			finally
+			{
+				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/LACCE\\AxClass_LACCRMReportExecute.xpp", "Dynamics.AX.Application.LACCRMReportExecute::findReportFromParameters", 110u);
+			}
+			return result;
+		}
+
+		public static void mainCore([In] Args args)
+		{
+			__InitStaticFields();
+			XppPrePostDelegate[] array = mainPre != null || mainPost != null ? new XppPrePostDelegate[2]
+			{
+				mainPre,
+				mainPost
+			} : new XppPrePostDelegate[0];
+			XppPrePostArgs arg = default(XppPrePostArgs);
+			try
+			{
+				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/LACCE\\AxClass_LACCRMReportExecute.xpp", "Dynamics.AX.Application.LACCRMReportExecute::main", 115u);
+				if (array.Length != 0)
+				{
+					arg = new XppPrePostArgs(null);
+					if (mainPre != null)
+					{
+						arg.addArg("args", args);
+						mainPre(arg);
+						args = (arg.getArg("args") as Args);
+					}
+				}
+				LACCRMReportExecute.executeReport(null);
+
+				if (mainPost != null)
+				{
+					arg.setCalledWhen(XppEventHandlerCalledWhen.Post);
+					arg.setArg("args", args);
+					mainPost(arg);
+					args = (arg.getArg("args") as Args);
+				}
+			}
+			finally
+			{
+				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/LACCE\\AxClass_LACCRMReportExecute.xpp", "Dynamics.AX.Application.LACCRMReportExecute::main", 115u);
+			}
+		}
+
+		public static Stack<int> getContextMapCallStack
+		{
+			get
+			{
+				LACCRMReportExecute.__InitStaticFields();
+				return (Stack<int>)XppSessionStaticVariableHelper.GetObjectInSession(XppSessionStaticVariableHelper.GetKey((long)typeof(LACCRMReportExecute).TypeHandle.Value, 2));
+			}
+			set
+			{
+				LACCRMReportExecute.__InitStaticFields();
+				XppSessionStaticVariableHelper.SetObjectInSession(XppSessionStaticVariableHelper.GetKey((long)typeof(LACCRMReportExecute).TypeHandle.Value, 2), value);
+			}
+		}
+
+		public static Stack<int> initContractFromParametersCallStack
+		{
+			get
+			{
+				LACCRMReportExecute.__InitStaticFields();
+				return (Stack<int>)XppSessionStaticVariableHelper.GetObjectInSession(XppSessionStaticVariableHelper.GetKey((long)typeof(LACCRMReportExecute).TypeHandle.Value, 3));
+			}
+			set
+			{
+				LACCRMReportExecute.__InitStaticFields();
+				XppSessionStaticVariableHelper.SetObjectInSession(XppSessionStaticVariableHelper.GetKey((long)typeof(LACCRMReportExecute).TypeHandle.Value, 3), value);
+			}
+		}
+
+		public static Stack<int> executeReportCallStack
+		{
+			get
+			{
+				LACCRMReportExecute.__InitStaticFields();
+				return (Stack<int>)XppSessionStaticVariableHelper.GetObjectInSession(XppSessionStaticVariableHelper.GetKey((long)typeof(LACCRMReportExecute).TypeHandle.Value, 4));
+			}
+			set
+			{
+				LACCRMReportExecute.__InitStaticFields();
+				XppSessionStaticVariableHelper.SetObjectInSession(XppSessionStaticVariableHelper.GetKey((long)typeof(LACCRMReportExecute).TypeHandle.Value, 4), value);
+			}
+		}
+
+		public static Stack<int> findReportFromParametersCallStack
+		{
+			get
+			{
+				LACCRMReportExecute.__InitStaticFields();
+				return (Stack<int>)XppSessionStaticVariableHelper.GetObjectInSession(XppSessionStaticVariableHelper.GetKey((long)typeof(LACCRMReportExecute).TypeHandle.Value, 5));
+			}
+			set
+			{
+				LACCRMReportExecute.__InitStaticFields();
+				XppSessionStaticVariableHelper.SetObjectInSession(XppSessionStaticVariableHelper.GetKey((long)typeof(LACCRMReportExecute).TypeHandle.Value, 5), value);
+			}
+		}
+
+		public static Stack<int> mainCallStack
+		{
+			get
+			{
+				LACCRMReportExecute.__InitStaticFields();
+				return (Stack<int>)XppSessionStaticVariableHelper.GetObjectInSession(XppSessionStaticVariableHelper.GetKey((long)typeof(LACCRMReportExecute).TypeHandle.Value, 6));
+			}
+			set
+			{
+				LACCRMReportExecute.__InitStaticFields();
+				XppSessionStaticVariableHelper.SetObjectInSession(XppSessionStaticVariableHelper.GetKey((long)typeof(LACCRMReportExecute).TypeHandle.Value, 6), value);
+			}
+		}
+
+		[DebuggerBrowsable(DebuggerBrowsableState.RootHidden)]
+		internal object __Extensions
+		{
+			get
+			{
+				return ExtensionClassDebugSupport.GetExtensionsOnObject(typeof(LACCRMReportExecute), (object)this);
+			}
+		}
+
+		[DebuggerHidden]
+		public LACCRMReportExecute()
+		{
+		}
+
+		public delegate Map GetContextMapDelegate(string p0);
+
+		public delegate void InitContractFromParametersDelegate(LACRunQueryDataContract p0, Map p1);
+
+		public delegate bool ExecuteReportDelegate(Map p0);
+
+		public delegate LACReport FindReportFromParametersDelegate(Map p0);
+
+		public delegate void MainDelegate(Args p0);
+
+		[DebuggerHidden]
+		public static Map getContextMap([In] string recordContext)
+		{
+			try
+			{
+				if (getContextMapCallStack == null)
+				{
+					getContextMapCallStack = new Stack<int>();
+				}
+				getContextMapCallStack.Push(0);
+				return LACCRMReportExecute.LACCRMReportExecuteCoCHelper.invokeGetContextMap(null, recordContext);
+			}
+			finally
+			{
+				getContextMapCallStack.Pop();
+			}
+		}
+
+		[DebuggerHidden]
+		public static void initContractFromParameters([In] LACRunQueryDataContract dataContract, [In] Map parameters)
+		{
+			try
+			{
+				if (initContractFromParametersCallStack == null)
+				{
+					initContractFromParametersCallStack = new Stack<int>();
+				}
+				initContractFromParametersCallStack.Push(0);
+				LACCRMReportExecute.LACCRMReportExecuteCoCHelper.invokeInitContractFromParameters(null, dataContract, parameters);
+			}
+			finally
+			{
+				initContractFromParametersCallStack.Pop();
+			}
+		}
+
+		[DebuggerHidden]
+		public static bool executeReport([In] Map parameters)
+		{
+			try
+			{
+				if (executeReportCallStack == null)
+				{
+					executeReportCallStack = new Stack<int>();
+				}
+				executeReportCallStack.Push(0);
+				return LACCRMReportExecute.LACCRMReportExecuteCoCHelper.invokeExecuteReport(null, parameters);
+			}
+			finally
+			{
+				executeReportCallStack.Pop();
+			}
+		}
+
+		[DebuggerHidden]
+		public static LACReport findReportFromParameters([In] Map parameters)
+		{
+			try
+			{
+				if (findReportFromParametersCallStack == null)
+				{
+					findReportFromParametersCallStack = new Stack<int>();
+				}
+				findReportFromParametersCallStack.Push(0);
+				return LACCRMReportExecute.LACCRMReportExecuteCoCHelper.invokeFindReportFromParameters(null, parameters);
+			}
+			finally
+			{
+				findReportFromParametersCallStack.Pop();
+			}
+		}
+
+		[DebuggerHidden]
+		public static void main([In] Args args)
+		{
+			try
+			{
+				if (mainCallStack == null)
+				{
+					mainCallStack = new Stack<int>();
+				}
+				mainCallStack.Push(0);
+				LACCRMReportExecute.LACCRMReportExecuteCoCHelper.invokeMain(null, args);
+			}
+			finally
+			{
+				mainCallStack.Pop();
+			}
+		}
+
+		public class LACCRMReportExecuteCoCHelper
+		{
+			public static List<LACCRMReportExecute.GetContextMapDelegate> getContextMapList = new List<LACCRMReportExecute.GetContextMapDelegate>();
+
+			public static List<LACCRMReportExecute.InitContractFromParametersDelegate> initContractFromParametersList = new List<LACCRMReportExecute.InitContractFromParametersDelegate>();
+
+			public static List<LACCRMReportExecute.ExecuteReportDelegate> executeReportList = new List<LACCRMReportExecute.ExecuteReportDelegate>();
+
+			public static List<LACCRMReportExecute.FindReportFromParametersDelegate> findReportFromParametersList = new List<LACCRMReportExecute.FindReportFromParametersDelegate>();
+
+			public static List<LACCRMReportExecute.MainDelegate> mainList = new List<LACCRMReportExecute.MainDelegate>();
+
+			[DebuggerHidden]
+			public static Map invokeGetContextMap(LACCRMReportExecute instance, string arg0)
+			{
+				Stack<int> stack = LACCRMReportExecute.getContextMapCallStack;
+				if (stack != null && getContextMapList != null && stack.Count != 0)
+				{
+					int index;
+					if ((index = stack.Peek()) < getContextMapList.Count)
+					{
+						LACCRMReportExecute.GetContextMapDelegate next = getContextMapList[index];
+						stack.Pop();
+						stack.Push(index + 1);
+						return next(arg0);
+					}
+				}
+				return LACCRMReportExecute.getContextMapCore(arg0);
+			}
+
+			[DebuggerHidden]
+			public static void invokeInitContractFromParameters(LACCRMReportExecute instance, LACRunQueryDataContract arg0, Map arg1)
+			{
+				Stack<int> stack = LACCRMReportExecute.initContractFromParametersCallStack;
+				if (stack != null && initContractFromParametersList != null && stack.Count != 0)
+				{
+					int index;
+					if ((index = stack.Peek()) < initContractFromParametersList.Count)
+					{
+						LACCRMReportExecute.InitContractFromParametersDelegate next = initContractFromParametersList[index];
+						stack.Pop();
+						stack.Push(index + 1);
+						next(arg0, arg1);
+						return;
+					}
+				}
+				LACCRMReportExecute.initContractFromParametersCore(arg0, arg1);
+			}
+
+			[DebuggerHidden]
+			public static bool invokeExecuteReport(LACCRMReportExecute instance, Map arg0)
+			{
+				Stack<int> stack = LACCRMReportExecute.executeReportCallStack;
+				if (stack != null && executeReportList != null && stack.Count != 0)
+				{
+					int index;
+					if ((index = stack.Peek()) < executeReportList.Count)
+					{
+						LACCRMReportExecute.ExecuteReportDelegate next = executeReportList[index];
+						stack.Pop();
+						stack.Push(index + 1);
+						return next(arg0);
+					}
+				}
+				return LACCRMReportExecute.executeReportCore(arg0);
+			}
+
+			[DebuggerHidden]
+			public static LACReport invokeFindReportFromParameters(LACCRMReportExecute instance, Map arg0)
+			{
+				Stack<int> stack = LACCRMReportExecute.findReportFromParametersCallStack;
+				if (stack != null && findReportFromParametersList != null && stack.Count != 0)
+				{
+					int index;
+					if ((index = stack.Peek()) < findReportFromParametersList.Count)
+					{
+						LACCRMReportExecute.FindReportFromParametersDelegate next = findReportFromParametersList[index];
+						stack.Pop();
+						stack.Push(index + 1);
+						return next(arg0);
+					}
+				}
+				return LACCRMReportExecute.findReportFromParametersCore(arg0);
+			}
+
+			[DebuggerHidden]
+			public static void invokeMain(LACCRMReportExecute instance, Args arg0)
+			{
+				Stack<int> stack = LACCRMReportExecute.mainCallStack;
+				if (stack != null && mainList != null && stack.Count != 0)
+				{
+					int index;
+					if ((index = stack.Peek()) < mainList.Count)
+					{
+						LACCRMReportExecute.MainDelegate next = mainList[index];
+						stack.Pop();
+						stack.Push(index + 1);
+						next(arg0);
+						return;
+					}
+				}
+				LACCRMReportExecute.mainCore(arg0);
+			}
+		}
+	}
+}

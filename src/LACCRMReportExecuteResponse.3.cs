@@ -1,0 +1,701 @@
+using Dynamics.AX.Application.Attributes;
+using Dynamics.AX.Application.ExtensibleEnumValues;
+using Microsoft.Dynamics.Ax.Xpp;
+using Newtonsoft.Json.Linq;
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Runtime.InteropServices;
+using XppExecutionTraces = Microsoft.Dynamics.AX.XppExecutionTraces;
+
+namespace Dynamics.AX.Application
+{
+    public partial class LACCRMReportExecuteResponse : XppObjectBase {
+        [DebuggerHidden]
+        protected virtual Microsoft.Dynamics.Ax.Xpp.Array initPrintersList()
+        {
+            try
+            {
+                if (uz == null)
+                {
+                    uz = new Stack<int>();
+                }
+                uz.Push(0);
+                // Every public entry point pushes onto its own depth stack around the
+                // chain-of-command helper. The finally block pops it again even when the helper
+                // throws, so the stack stays balanced.
+                return LACCRMReportExecuteResponse.LACCRMReportExecuteResponseCoCHelper.aru(this);
+            }
+            finally
+            {
+                uz.Pop();
+            }
+        }
+
+        protected Microsoft.Dynamics.Ax.Xpp.Array initPrintersListCore()
+        {
+            Microsoft.Dynamics.Ax.Xpp.Array result;
+            try
+            {
+                XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/LACCE\\AxClass_LACCRMReportExecuteResponse.xpp", "Dynamics.AX.Application.LACCRMReportExecuteResponse::initPrintersList", 337U);
+                // The result holds one LACCRMListWithList per LACPrinters row, in search order. If
+                // the table has no rows, an empty array is returned.
+                Microsoft.Dynamics.Ax.Xpp.Array printersList = new Microsoft.Dynamics.Ax.Xpp.Array(Types.Class);
+                LACPrinters printers = new LACPrinters();
+                ((Microsoft.Dynamics.Ax.Xpp.Common)printers).Search(printers.__tablehandle());
+                while (((Microsoft.Dynamics.Ax.Xpp.Common)printers).NextRec())
+                {
+                    LACCRMListWithList printerEntry = new LACCRMListWithList();
+                    printerEntry.Name(printers.PrinterName);
+                    // The printer type is sent as the enum symbol name, not its integer value.
+                    // Renaming an LACPrinterType element changes what the client receives.
+                    printerEntry.PrinterType(Global.enum2Symbol(Global.enumName2Id("LACPrinterType"), (int)printers.PrinterType));
+                    printerEntry.PrinterTypeIdentifier(printers.PrinterTypeIdentifier);
+                    printerEntry.PrinterDriver(printers.PrinterDriver);
+                    LACPrinterProfiles profiles = new LACPrinterProfiles();
+                    // Label profiles are only collected for Zebra printers. Other printer types
+                    // get no SubList at all, not an empty one.
+                    if (printers.PrinterType == LACPrinterType.Zebra)
+                    {
+                        Microsoft.Dynamics.Ax.Xpp.Array profilesList = new Microsoft.Dynamics.Ax.Xpp.Array(Types.Class);
+                        ((Microsoft.Dynamics.Ax.Xpp.Common)profiles).Search(profiles.__tablehandle());
+                        // The alias is the same buffer as profiles. The where clause therefore
+                        // restricts the profile search to rows whose PrinterName equals the
+                        // current printer's name.
+                        LACPrinterProfiles profilesAlias = profiles;
+                        // Operator code 18 is passed to newBinNode as the comparison between the
+                        // field and the printer name.
+                        PredefinedFunctions.Where(PredefinedFunctions.newBinNode((PredefinedFunctions.newFieldExpr((Microsoft.Dynamics.Ax.Xpp.Common)profilesAlias, LACPrinterProfiles.__k_PrinterName_ID)), new valueNode(printers.PrinterName), 18), (Microsoft.Dynamics.Ax.Xpp.Common)profiles);
+                        while (((Microsoft.Dynamics.Ax.Xpp.Common)profiles).NextRec())
+                        {
+                            LACCRMListWithList profileEntry = new LACCRMListWithList();
+                            profileEntry.Name(profiles.Profile);
+                            // lastIndex() + 1 appends at the end. X++ arrays start at index 1, so
+                            // the first entry goes to index 1 when the array is empty.
+                            profilesList.value(profilesList.lastIndex() + 1, profileEntry);
+                        }
+                        printerEntry.SubList(profilesList);
+                    }
+                    printersList.value(printersList.lastIndex() + 1, printerEntry);
+                }
+                result = printersList;
+            }
+            finally
+            {
+                XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/LACCE\\AxClass_LACCRMReportExecuteResponse.xpp", "Dynamics.AX.Application.LACCRMReportExecuteResponse::initPrintersList", 337U);
+            }
+            return result;
+        }
+
+        [DebuggerHidden]
+        protected virtual Microsoft.Dynamics.Ax.Xpp.Array initOveralayList()
+        {
+            try
+            {
+                if (va == null)
+                {
+                    va = new Stack<int>();
+                }
+                va.Push(0);
+                return LACCRMReportExecuteResponse.LACCRMReportExecuteResponseCoCHelper.arv(this);
+            }
+            finally
+            {
+                va.Pop();
+            }
+        }
+
+        protected Microsoft.Dynamics.Ax.Xpp.Array initOveralayListCore()
+        {
+            Microsoft.Dynamics.Ax.Xpp.Array result;
+            try
+            {
+                XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/LACCE\\AxClass_LACCRMReportExecuteResponse.xpp", "Dynamics.AX.Application.LACCRMReportExecuteResponse::initOveralayList", 351U);
+                // Each overlay becomes a name/description pair: the overlay id and its
+                // description. No filter is applied, so every row in the table is listed.
+                Microsoft.Dynamics.Ax.Xpp.Array overlayList = new Microsoft.Dynamics.Ax.Xpp.Array(Types.Class);
+                LACOverlayTable overlays = new LACOverlayTable();
+                ((Microsoft.Dynamics.Ax.Xpp.Common)overlays).Search(overlays.__tablehandle());
+                while (((Microsoft.Dynamics.Ax.Xpp.Common)overlays).NextRec())
+                {
+                    LACCRMList entry = new LACCRMList();
+                    entry.Name(overlays.OverlayId);
+                    entry.Description(overlays.Description);
+                    overlayList.value(overlayList.lastIndex() + 1, entry);
+                }
+                result = overlayList;
+            }
+            finally
+            {
+                XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/LACCE\\AxClass_LACCRMReportExecuteResponse.xpp", "Dynamics.AX.Application.LACCRMReportExecuteResponse::initOveralayList", 351U);
+            }
+            return result;
+        }
+
+        [DebuggerHidden]
+        protected virtual Microsoft.Dynamics.Ax.Xpp.Array initDocuTypeList()
+        {
+            try
+            {
+                if (vb == null)
+                {
+                    vb = new Stack<int>();
+                }
+                vb.Push(0);
+                return LACCRMReportExecuteResponse.LACCRMReportExecuteResponseCoCHelper.arw(this);
+            }
+            finally
+            {
+                vb.Pop();
+            }
+        }
+
+        protected Microsoft.Dynamics.Ax.Xpp.Array initDocuTypeListCore()
+        {
+            Microsoft.Dynamics.Ax.Xpp.Array result;
+            try
+            {
+                XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/LACCE\\AxClass_LACCRMReportExecuteResponse.xpp", "Dynamics.AX.Application.LACCRMReportExecuteResponse::initDocuTypeList", 365U);
+                // Lists every document type. TypeId is the name and the type's Name is the
+                // description.
+                Microsoft.Dynamics.Ax.Xpp.Array docuTypeList = new Microsoft.Dynamics.Ax.Xpp.Array(Types.Class);
+                DocuType docuTypes = new DocuType();
+                ((Microsoft.Dynamics.Ax.Xpp.Common)docuTypes).Search(docuTypes.__tablehandle());
+                while (((Microsoft.Dynamics.Ax.Xpp.Common)docuTypes).NextRec())
+                {
+                    LACCRMList entry = new LACCRMList();
+                    entry.Name(docuTypes.TypeId);
+                    entry.Description(docuTypes.Name);
+                    docuTypeList.value(docuTypeList.lastIndex() + 1, entry);
+                }
+                result = docuTypeList;
+            }
+            finally
+            {
+                XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/LACCE\\AxClass_LACCRMReportExecuteResponse.xpp", "Dynamics.AX.Application.LACCRMReportExecuteResponse::initDocuTypeList", 365U);
+            }
+            return result;
+        }
+
+        [DebuggerHidden]
+        protected virtual Microsoft.Dynamics.Ax.Xpp.Array initPreviewFormatList()
+        {
+            try
+            {
+                if (vc == null)
+                {
+                    vc = new Stack<int>();
+                }
+                vc.Push(0);
+                return LACCRMReportExecuteResponse.LACCRMReportExecuteResponseCoCHelper.arx(this);
+            }
+            finally
+            {
+                vc.Pop();
+            }
+        }
+
+        protected Microsoft.Dynamics.Ax.Xpp.Array initPreviewFormatListCore()
+        {
+            Microsoft.Dynamics.Ax.Xpp.Array result;
+            try
+            {
+                XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/LACCE\\AxClass_LACCRMReportExecuteResponse.xpp", "Dynamics.AX.Application.LACCRMReportExecuteResponse::initPreviewFormatList", 378U);
+                // Only the file format goes into Name. Preview format entries carry no
+                // description.
+                Microsoft.Dynamics.Ax.Xpp.Array formatList = new Microsoft.Dynamics.Ax.Xpp.Array(Types.Class);
+                LACFileFormats fileFormats = new LACFileFormats();
+                ((Microsoft.Dynamics.Ax.Xpp.Common)fileFormats).Search(fileFormats.__tablehandle());
+                while (((Microsoft.Dynamics.Ax.Xpp.Common)fileFormats).NextRec())
+                {
+                    LACCRMList entry = new LACCRMList();
+                    entry.Name(fileFormats.FileFormat);
+                    formatList.value(formatList.lastIndex() + 1, entry);
+                }
+                result = formatList;
+            }
+            finally
+            {
+                XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/LACCE\\AxClass_LACCRMReportExecuteResponse.xpp", "Dynamics.AX.Application.LACCRMReportExecuteResponse::initPreviewFormatList", 378U);
+            }
+            return result;
+        }
+
+        [DebuggerHidden]
+        protected virtual Microsoft.Dynamics.Ax.Xpp.Array initLanguageList()
+        {
+            try
+            {
+                if (vd == null)
+                {
+                    vd = new Stack<int>();
+                }
+                vd.Push(0);
+                return LACCRMReportExecuteResponse.LACCRMReportExecuteResponseCoCHelper.ary(this);
+            }
+            finally
+            {
+                vd.Pop();
+            }
+        }
+
+        protected Microsoft.Dynamics.Ax.Xpp.Array initLanguageListCore()
+        {
+            Microsoft.Dynamics.Ax.Xpp.Array result;
+            try
+            {
+                XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/LACCE\\AxClass_LACCRMReportExecuteResponse.xpp", "Dynamics.AX.Application.LACCRMReportExecuteResponse::initLanguageList", 392U);
+                Microsoft.Dynamics.Ax.Xpp.Array languageList = new Microsoft.Dynamics.Ax.Xpp.Array(Types.Class);
+                LanguageTable languages = new LanguageTable();
+                ((Microsoft.Dynamics.Ax.Xpp.Common)languages).Search(languages.__tablehandle());
+                while (((Microsoft.Dynamics.Ax.Xpp.Common)languages).NextRec())
+                {
+                    LACCRMList entry = new LACCRMList();
+                    entry.Name(languages.LanguageId);
+                    // The description comes from languageDescription() rather than a stored field,
+                    // so it is evaluated for each row.
+                    entry.Description(languages.languageDescription());
+                    languageList.value(languageList.lastIndex() + 1, entry);
+                }
+                result = languageList;
+            }
+            finally
+            {
+                XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/LACCE\\AxClass_LACCRMReportExecuteResponse.xpp", "Dynamics.AX.Application.LACCRMReportExecuteResponse::initLanguageList", 392U);
+            }
+            return result;
+        }
+
+        [DebuggerHidden]
+        public virtual void initFromOrigParameters()
+        {
+            try
+            {
+                if (ve == null)
+                {
+                    ve = new Stack<int>();
+                }
+                ve.Push(0);
+                LACCRMReportExecuteResponse.LACCRMReportExecuteResponseCoCHelper.arz(this);
+            }
+            finally
+            {
+                ve.Pop();
+            }
+        }
+
+        public void initFromOrigParametersCore()
+        {
+            XppPrePostArgs prePostArgs = default(XppPrePostArgs);
+            try
+            {
+                XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/LACCE\\AxClass_LACCRMReportExecuteResponse.xpp", "Dynamics.AX.Application.LACCRMReportExecuteResponse::initFromOrigParameters", 459U);
+                if (so != null || sp != null)
+                {
+                    prePostArgs = new XppPrePostArgs(this);
+                    if (so != null)
+                    {
+                        so(prePostArgs);
+                    }
+                }
+                IEnumerator parametersEnumerator = null;
+                IEnumerator valuesEnumerator = null;
+                JValue jsonValue = null;
+                object parameter = null;
+                string key = PredefinedFunctions.GetNullString();
+                string value = PredefinedFunctions.GetNullString();
+                // Missing parameters and an empty parameter container are treated the same way:
+                // the response is marked unsuccessful, an error is logged, and no key is
+                // processed.
+                if (TrueFalseHelper.TrueFalse(origParameters()) ? ((Newtonsoft.Json.Linq.JContainer)origParameters()).Count <= 0 : true)
+                {
+                    Success(false);
+                    appendErrorLog("No parameters recieved!");
+                }
+                else
+                {
+                    parametersEnumerator = origParameters().GetEnumerator();
+                    while (TrueFalseHelper.TrueFalse(parametersEnumerator.MoveNext()))
+                    {
+                        parameter = parametersEnumerator.Current;
+                        object keySource = parameter;
+                        object[] keyArgs = new object[0];
+                        key = Global.clr2XppStr(CastHelper.ObjectToString(Microsoft.Dynamics.Ax.Xpp.CLRInterop.MakeReflectionCall(keySource, "get_Key", keyArgs)));
+                        // Keys already present in the response method map are skipped, so a
+                        // request cannot feed those names through initParameterKey.
+                        if (responseMethodDictMap().exists(key))
+                        {
+                            continue;
+                        }
+                        object valueSource = parameter;
+                        object[] valueArgs = new object[0];
+                        // An array parameter is read item by item into an X++ string array. Each
+                        // item overwrites value, so only the last array item reaches
+                        // initParameterKey; the built array is not passed on. An empty array
+                        // leaves value as it was after the previous key.
+                        if (Microsoft.Dynamics.Ax.Xpp.CLRInterop.MakeReflectionCall(valueSource, "get_Value", valueArgs) is JArray)
+                        {
+                            Microsoft.Dynamics.Ax.Xpp.Array values = new Microsoft.Dynamics.Ax.Xpp.Array(Types.String);
+                            object arraySource = parameter;
+                            JArray jsonArray;
+                            object[] arrayArgs = new object[0];
+                            jsonArray = (JArray)Microsoft.Dynamics.Ax.Xpp.CLRInterop.MakeReflectionCall(arraySource, "get_Value", arrayArgs);
+                            valuesEnumerator = jsonArray.GetEnumerator();
+                            while (TrueFalseHelper.TrueFalse(valuesEnumerator.MoveNext()))
+                            {
+                                // The cast assumes every array element is a JValue. A nested
+                                // object or array inside the list makes this cast throw.
+                                jsonValue = (JValue)valuesEnumerator.Current;
+                                object arrayItem = jsonValue.Value;
+                                // DateTime values are formatted with the CLR ToString, so the text
+                                // follows the current culture rather than a fixed format.
+                                if (arrayItem is DateTime)
+                                {
+                                    value = Global.clr2XppStr(arrayItem.ToString());
+                                }
+                                else
+                                {
+                                    value = Global.clr2XppStr(CastHelper.ObjectToString(arrayItem));
+                                }
+                                values.value(values.lastIndex() + 1, value);
+                            }
+                        }
+                        else
+                        {
+                            object singleValueSource = parameter;
+                            object[] singleValueCheckArgs = new object[0];
+                            // A value that is neither a JArray nor a JValue, such as a nested
+                            // JObject, falls through here. It leaves value unchanged, so the
+                            // previous key's value is passed for this key.
+                            if (Microsoft.Dynamics.Ax.Xpp.CLRInterop.MakeReflectionCall(singleValueSource, "get_Value", singleValueCheckArgs) is JValue)
+                            {
+                                object singleValueTarget = parameter;
+                                object[] singleValueArgs = new object[0];
+                                jsonValue = (JValue)Microsoft.Dynamics.Ax.Xpp.CLRInterop.MakeReflectionCall(singleValueTarget, "get_Value", singleValueArgs);
+                                object singleItem = jsonValue.Value;
+                                if (singleItem is DateTime)
+                                {
+                                    value = Global.clr2XppStr(singleItem.ToString());
+                                }
+                                else
+                                {
+                                    value = Global.clr2XppStr(CastHelper.ObjectToString(singleItem));
+                                }
+                            }
+                        }
+                        // This is called once for every key that is not skipped, including keys
+                        // whose value was not read. Value starts as the X++ null string, so a
+                        // first key of that kind receives an empty value.
+                        initParameterKey(key, value);
+                    }
+                }
+                if (sp != null)
+                {
+                    prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
+                    sp(prePostArgs);
+                }
+            }
+            finally
+            {
+                XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/LACCE\\AxClass_LACCRMReportExecuteResponse.xpp", "Dynamics.AX.Application.LACCRMReportExecuteResponse::initFromOrigParameters", 459U);
+            }
+        }
+
+        [DebuggerHidden]
+        public virtual void loadFromPrintSettings([In] SrsPrintDestinationSettings printSettings)
+        {
+            try
+            {
+                if (vf == null)
+                {
+                    vf = new Stack<int>();
+                }
+                vf.Push(0);
+                LACCRMReportExecuteResponse.LACCRMReportExecuteResponseCoCHelper.asa(this, printSettings);
+            }
+            finally
+            {
+                vf.Pop();
+            }
+        }
+
+        public void loadFromPrintSettingsCore([In] SrsPrintDestinationSettings printSettings)
+        {
+            XppPrePostArgs prePostArgs = default(XppPrePostArgs);
+            try
+            {
+                XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/LACCE\\AxClass_LACCRMReportExecuteResponse.xpp", "Dynamics.AX.Application.LACCRMReportExecuteResponse::loadFromPrintSettings", 469U);
+                if (sq != null || sr != null)
+                {
+                    prePostArgs = new XppPrePostArgs(this);
+                    if (sq != null)
+                    {
+                        prePostArgs.addArg("printSettings", printSettings);
+                        sq(prePostArgs);
+                        printSettings = (SrsPrintDestinationSettings)prePostArgs.getArg("printSettings");
+                    }
+                }
+                // The response fields are copied from the settings as they stand after any
+                // pre-event handler has run, because a handler may replace the settings object. A
+                // null printSettings fails here, before the explicit null check below is reached.
+                copies(printSettings.numberOfCopies());
+                fromPage(printSettings.fromPage());
+                toPage(printSettings.toPage());
+                printAllPages(printSettings.printAllPages());
+                // Screen output is detected only by the LACScreen print medium. Any other medium
+                // sets ToScreen to false.
+                ToScreen(printSettings.printMediumType() == SRSPrintMediumType_LACExtension_Values.LACScreen);
+                LACCRMReportExecuteResponse response = this;
+                SrsPrintDestinationSettings settings = printSettings;
+                if (printSettings == null)
+                {
+                	throw new NullReferenceException();
+                }
+                // Destination settings are taken from the extension on the same settings object.
+                // The response then holds what that extension returns.
+                response.DestinationSettings(LACSrsPrintDestinationSettings_Extension.lacDestinationSettings(settings));
+                if (sr != null)
+                {
+                    prePostArgs.setArg("printSettings", printSettings);
+                    prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
+                    sr(prePostArgs);
+                    printSettings = (SrsPrintDestinationSettings)prePostArgs.getArg("printSettings");
+                }
+            }
+            finally
+            {
+                XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/LACCE\\AxClass_LACCRMReportExecuteResponse.xpp", "Dynamics.AX.Application.LACCRMReportExecuteResponse::loadFromPrintSettings", 469U);
+            }
+        }
+
+        [DebuggerHidden]
+        public virtual void loadToPrintSettings([In] SrsPrintDestinationSettings printSettings)
+        {
+            try
+            {
+                if (vg == null)
+                {
+                    vg = new Stack<int>();
+                }
+                vg.Push(0);
+                LACCRMReportExecuteResponse.LACCRMReportExecuteResponseCoCHelper.asb(this, printSettings);
+            }
+            finally
+            {
+                vg.Pop();
+            }
+        }
+
+        public void loadToPrintSettingsCore([In] SrsPrintDestinationSettings printSettings)
+        {
+            XppPrePostArgs prePostArgs = default(XppPrePostArgs);
+            try
+            {
+                XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/LACCE\\AxClass_LACCRMReportExecuteResponse.xpp", "Dynamics.AX.Application.LACCRMReportExecuteResponse::loadToPrintSettings", 483U);
+                if (ss != null || st != null)
+                {
+                    prePostArgs = new XppPrePostArgs(this);
+                    if (ss != null)
+                    {
+                        prePostArgs.addArg("printSettings", printSettings);
+                        ss(prePostArgs);
+                        printSettings = (SrsPrintDestinationSettings)prePostArgs.getArg("printSettings");
+                    }
+                }
+                // This is the reverse of loadFromPrintSettings. Page range and copies are written
+                // first, and then the destination settings are attached.
+                printSettings.numberOfCopies(copies());
+                printSettings.fromPage(fromPage());
+                printSettings.toPage(toPage());
+                printSettings.printAllPages(printAllPages());
+                SrsPrintDestinationSettings settings = printSettings;
+                if (printSettings == null)
+                {
+                	throw new NullReferenceException();
+                }
+                LACSrsPrintDestinationSettings_Extension.lacDestinationSettings(settings, DestinationSettings());
+                // Screen output overrides the destination type. If ToScreen is false, the medium
+                // is derived from destTypes4Print instead.
+                printSettings.printMediumType(!ToScreen() ? LACDestinationSettings.LACDest4Print2SRSPrintMediumType(DestinationSettings().destTypes4Print()) : SRSPrintMediumType_LACExtension_Values.LACScreen);
+                if (ToScreen())
+                {
+                    // This runs after the medium is set. When ToScreen is true, it aligns the
+                    // stored destination type with screen output, so that both the medium and the
+                    // destination type say Screen.
+                    DestinationSettings().destTypes4Print(LACDestTypes4Print.Screen);
+                }
+                if (st != null)
+                {
+                    prePostArgs.setArg("printSettings", printSettings);
+                    prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
+                    st(prePostArgs);
+                    printSettings = (SrsPrintDestinationSettings)prePostArgs.getArg("printSettings");
+                }
+            }
+            finally
+            {
+                XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/LACCE\\AxClass_LACCRMReportExecuteResponse.xpp", "Dynamics.AX.Application.LACCRMReportExecuteResponse::loadToPrintSettings", 483U);
+            }
+        }
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        [OptionalParameterGeneratedMethod]
+        [DataMember("PrintAllPages")]
+        [DebuggerHidden]
+        public virtual bool printAllPages([In] bool _printAllPages, [In][DefaultParameterValue(true)] bool useDefault)
+        {
+            // When useDefault is true, the incoming argument is replaced by the current field
+            // value. The call then acts as a getter that stores the unchanged value back.
+            if (useDefault)
+            {
+                _printAllPages = rp;
+            }
+            try
+            {
+                if (vh == null)
+                {
+                    vh = new Stack<int>();
+                }
+                vh.Push(0);
+                return LACCRMReportExecuteResponse.LACCRMReportExecuteResponseCoCHelper.asc(this, _printAllPages, useDefault);
+            }
+            finally
+            {
+                vh.Pop();
+            }
+        }
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        [OptionalParameterGeneratedMethod]
+        public bool printAllPagesCore([In] bool _printAllPages, [In][DefaultParameterValue(true)] bool useDefault)
+        {
+            XppPrePostArgs prePostArgs = default(XppPrePostArgs);
+            bool result;
+            try
+            {
+                XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/LACCE\\AxClass_LACCRMReportExecuteResponse.xpp", "Dynamics.AX.Application.LACCRMReportExecuteResponse::printAllPages", 490U);
+                if (su != null || sv != null)
+                {
+                    prePostArgs = new XppPrePostArgs(this);
+                    if (su != null)
+                    {
+                        prePostArgs.addArg("_printAllPages", _printAllPages);
+                        su(prePostArgs);
+                        _printAllPages = CastHelper.ToBoolean(prePostArgs.getArg("_printAllPages"));
+                    }
+                }
+                // The field is assigned after a pre handler may have changed the argument. A post
+                // handler can change the returned value but not the stored field.
+                rp = _printAllPages;
+                result = rp;
+                if (sv != null)
+                {
+                    prePostArgs.setArg("_printAllPages", _printAllPages);
+                    prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
+                    prePostArgs.setReturnValue(result);
+                    sv(prePostArgs);
+                    _printAllPages = CastHelper.ToBoolean(prePostArgs.getArg("_printAllPages"));
+                    result = CastHelper.ToBoolean(prePostArgs.getReturnValue());
+                }
+            }
+            finally
+            {
+                XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/LACCE\\AxClass_LACCRMReportExecuteResponse.xpp", "Dynamics.AX.Application.LACCRMReportExecuteResponse::printAllPages", 490U);
+            }
+            return result;
+        }
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        [OptionalParameterGeneratedMethod]
+        [DataMember("FromPage")]
+        [DebuggerHidden]
+        public virtual int fromPage([In] int _fromPage, [In][DefaultParameterValue(true)] bool useDefault)
+        {
+            // When useDefault is true, this reads the current page value instead of setting a new
+            // one. Nothing checks fromPage against toPage.
+            if (useDefault)
+            {
+                _fromPage = rr;
+            }
+            try
+            {
+                if (vi == null)
+                {
+                    vi = new Stack<int>();
+                }
+                vi.Push(0);
+                return LACCRMReportExecuteResponse.LACCRMReportExecuteResponseCoCHelper.asd(this, _fromPage, useDefault);
+            }
+            finally
+            {
+                vi.Pop();
+            }
+        }
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        [OptionalParameterGeneratedMethod]
+        public int fromPageCore([In] int _fromPage, [In][DefaultParameterValue(true)] bool useDefault)
+        {
+            XppPrePostArgs prePostArgs = default(XppPrePostArgs);
+            int result;
+            try
+            {
+                XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/LACCE\\AxClass_LACCRMReportExecuteResponse.xpp", "Dynamics.AX.Application.LACCRMReportExecuteResponse::fromPage", 497U);
+                if (sw != null || sx != null)
+                {
+                    prePostArgs = new XppPrePostArgs(this);
+                    if (sw != null)
+                    {
+                        prePostArgs.addArg("_fromPage", _fromPage);
+                        sw(prePostArgs);
+                        _fromPage = CastHelper.ObjectToInt(prePostArgs.getArg("_fromPage"));
+                    }
+                }
+                rr = _fromPage;
+                result = rr;
+                if (sx != null)
+                {
+                    prePostArgs.setArg("_fromPage", _fromPage);
+                    prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
+                    prePostArgs.setReturnValue(result);
+                    sx(prePostArgs);
+                    _fromPage = CastHelper.ObjectToInt(prePostArgs.getArg("_fromPage"));
+                    result = CastHelper.ObjectToInt(prePostArgs.getReturnValue());
+                }
+            }
+            finally
+            {
+                XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/LACCE\\AxClass_LACCRMReportExecuteResponse.xpp", "Dynamics.AX.Application.LACCRMReportExecuteResponse::fromPage", 497U);
+            }
+            return result;
+        }
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        [OptionalParameterGeneratedMethod]
+        [DebuggerHidden]
+        [DataMember("ToPage")]
+        public virtual int toPage([In] int _toPage, [In][DefaultParameterValue(true)] bool useDefault)
+        {
+            // When useDefault is true, the current toPage value is kept and returned.
+            if (useDefault)
+            {
+                _toPage = rs;
+            }
+            try
+            {
+                if (vj == null)
+                {
+                    vj = new Stack<int>();
+                }
+                vj.Push(0);
+                return LACCRMReportExecuteResponse.LACCRMReportExecuteResponseCoCHelper.ase(this, _toPage, useDefault);
+            }
+            finally
+            {
+                vj.Pop();
+            }
+        }
+    }
+}

@@ -1,0 +1,711 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Runtime.InteropServices;
+using Microsoft.Dynamics.Ax.Xpp;
+using Dynamics.AX.Application.Attributes;
+
+namespace Dynamics.AX.Application
+{
+	public partial class LACCRMReportExecuteResponse : XppObjectBase
+	{
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		[OptionalParameterGeneratedMethod]
+		public int wz(
+			[In] int _toPage, 
+			[In, DefaultParameterValue(true)] Boolean e
+		)
+		{
+			XppPrePostArgs xCGPrePostArgs = null;
+			int gResult;
+			try
+			{
+				// The enter trace is paired with an exit trace in the finally block, so the exit
+				// is written even when a handler throws.
+				Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/LACCE\\AxClass_LACCRMReportExecuteResponse.xpp", "Dynamics.AX.Application.LACCRMReportExecuteResponse::toPage", 504u);
+				// The argument object is built only when a pre or post handler is set. When sz is
+				// set, this block has always run, so the object exists at the post step.
+				if (LACCRMReportExecuteResponse.sy != null || LACCRMReportExecuteResponse.sz != null)
+				{
+					xCGPrePostArgs = new XppPrePostArgs(this);
+					if (LACCRMReportExecuteResponse.sy != null)
+					{
+						xCGPrePostArgs.addArg("_toPage", (object) _toPage);
+						LACCRMReportExecuteResponse.sy(xCGPrePostArgs);
+						// A pre handler may change the argument, so the value is read back before
+						// it is stored.
+						_toPage = (int)CastHelper.ObjectToInt(xCGPrePostArgs.getArg("_toPage"));
+					}
+				}
+				// The field keeps the value seen after the pre handler. A later change to the
+				// return value by the post handler does not reach the field.
+				this.rs = _toPage;
+				gResult = this.rs;
+				if (LACCRMReportExecuteResponse.sz != null)
+				{
+					xCGPrePostArgs.setArg("_toPage", (object) _toPage);
+					xCGPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
+					xCGPrePostArgs.setReturnValue(gResult);
+					LACCRMReportExecuteResponse.sz(xCGPrePostArgs);
+					_toPage = (int)CastHelper.ObjectToInt(xCGPrePostArgs.getArg("_toPage"));
+					// The post handler may replace the return value, so callers can get a value
+					// that differs from the stored field.
+					gResult = (int)CastHelper.ObjectToInt(xCGPrePostArgs.getReturnValue());
+				}
+			}
+			finally
+			{
+				Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/LACCE\\AxClass_LACCRMReportExecuteResponse.xpp", "Dynamics.AX.Application.LACCRMReportExecuteResponse::toPage", 504u);
+			}
+
+			// The result may be the post handler's override, not the stored page value.
+			return gResult;
+
+		}
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		[OptionalParameterGeneratedMethod]
+		[DebuggerHidden]
+		[DataMember("Copies")]
+		public virtual int copies(
+			[In] int _copies, 
+			[In, DefaultParameterValue(true)] Boolean e
+		)
+		{
+			// When e is true, the passed argument is ignored and the stored field is forwarded, so
+			// the call then behaves as a read of the current value.
+			if (e)
+			{
+				_copies = this.rt;
+			}
+			// The stack is created on first use. A push before the helper call and a pop in
+			// finally keep its depth equal to the number of active calls of this accessor, even
+			// when the call throws.
+			try
+			{
+				if (this.vk == null)
+				{
+					this.vk = new Stack<Int32>();
+				}
+				this.vk.Push(0);
+				return (int)LACCRMReportExecuteResponse.LACCRMReportExecuteResponseCoCHelper.asf(this, _copies, e);
+			}
+			finally
+			{
+				this.vk.Pop();
+			}
+		}
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		[OptionalParameterGeneratedMethod]
+		public int xa(
+			[In] int _copies, 
+			[In, DefaultParameterValue(true)] Boolean e
+		)
+		{
+			XppPrePostArgs xCGPrePostArgs = null;
+			int gResult;
+			try
+			{
+				Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/LACCE\\AxClass_LACCRMReportExecuteResponse.xpp", "Dynamics.AX.Application.LACCRMReportExecuteResponse::copies", 511u);
+				if (LACCRMReportExecuteResponse.ta != null || LACCRMReportExecuteResponse.tb != null)
+				{
+					xCGPrePostArgs = new XppPrePostArgs(this);
+					if (LACCRMReportExecuteResponse.ta != null)
+					{
+						xCGPrePostArgs.addArg("_copies", (object) _copies);
+						LACCRMReportExecuteResponse.ta(xCGPrePostArgs);
+						_copies = (int)CastHelper.ObjectToInt(xCGPrePostArgs.getArg("_copies"));
+					}
+				}
+				// The field keeps the value seen after the pre handler. The post handler can
+				// change only what is returned, not what is stored.
+				this.rt = _copies;
+				gResult = this.rt;
+				if (LACCRMReportExecuteResponse.tb != null)
+				{
+					xCGPrePostArgs.setArg("_copies", (object) _copies);
+					xCGPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
+					xCGPrePostArgs.setReturnValue(gResult);
+					LACCRMReportExecuteResponse.tb(xCGPrePostArgs);
+					_copies = (int)CastHelper.ObjectToInt(xCGPrePostArgs.getArg("_copies"));
+					// The value returned to the caller can differ from the stored copies count if
+					// the post handler overrides it.
+					gResult = (int)CastHelper.ObjectToInt(xCGPrePostArgs.getReturnValue());
+				}
+			}
+			finally
+			{
+				Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/LACCE\\AxClass_LACCRMReportExecuteResponse.xpp", "Dynamics.AX.Application.LACCRMReportExecuteResponse::copies", 511u);
+			}
+
+			return gResult;
+
+		}
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		[OptionalParameterGeneratedMethod]
+		[DebuggerHidden]
+		[DataMember("Success")]
+		public virtual bool Success(
+			[In] bool _success, 
+			[In, DefaultParameterValue(true)] Boolean e
+		)
+		{
+			// When e is true, the passed value is discarded and the current flag is forwarded.
+			if (e)
+			{
+				_success = this.success;
+			}
+			try
+			{
+				// The depth counter is created on first use and stays balanced by the pop in
+				// finally.
+				if (this.vl == null)
+				{
+					this.vl = new Stack<Int32>();
+				}
+				this.vl.Push(0);
+				return (bool)LACCRMReportExecuteResponse.LACCRMReportExecuteResponseCoCHelper.asg(this, _success, e);
+			}
+			finally
+			{
+				this.vl.Pop();
+			}
+		}
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		[OptionalParameterGeneratedMethod]
+		public bool xb(
+			[In] bool _success, 
+			[In, DefaultParameterValue(true)] Boolean e
+		)
+		{
+			XppPrePostArgs xCGPrePostArgs = null;
+			bool gResult;
+			try
+			{
+				Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/LACCE\\AxClass_LACCRMReportExecuteResponse.xpp", "Dynamics.AX.Application.LACCRMReportExecuteResponse::Success", 521u);
+				if (LACCRMReportExecuteResponse.tc != null || LACCRMReportExecuteResponse.td != null)
+				{
+					xCGPrePostArgs = new XppPrePostArgs(this);
+					if (LACCRMReportExecuteResponse.tc != null)
+					{
+						xCGPrePostArgs.addArg("_success", (object) _success);
+						LACCRMReportExecuteResponse.tc(xCGPrePostArgs);
+						_success = CastHelper.ToBoolean(xCGPrePostArgs.getArg("_success"));
+					}
+				}
+				// The stored flag is the value after the pre handler. The post handler can change
+				// only the returned value.
+				this.success = _success;
+				gResult = this.success;
+				if (LACCRMReportExecuteResponse.td != null)
+				{
+					xCGPrePostArgs.setArg("_success", (object) _success);
+					xCGPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
+					xCGPrePostArgs.setReturnValue(gResult);
+					LACCRMReportExecuteResponse.td(xCGPrePostArgs);
+					_success = CastHelper.ToBoolean(xCGPrePostArgs.getArg("_success"));
+					gResult = CastHelper.ToBoolean(xCGPrePostArgs.getReturnValue());
+				}
+			}
+			finally
+			{
+				Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/LACCE\\AxClass_LACCRMReportExecuteResponse.xpp", "Dynamics.AX.Application.LACCRMReportExecuteResponse::Success", 521u);
+			}
+
+			return gResult;
+
+		}
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		[OptionalParameterGeneratedMethod]
+		[DebuggerHidden]
+		[DataMember("UserLanguageId")]
+		public virtual string UserLanguage(
+			[In] string _userLanguageId, 
+			[In, DefaultParameterValue(true)] Boolean e
+		)
+		{
+			// When e is true, the stored user language replaces the argument.
+			if (e)
+			{
+				_userLanguageId = this.userLanguageId;
+			}
+			try
+			{
+				if (this.vm == null)
+				{
+					this.vm = new Stack<Int32>();
+				}
+				this.vm.Push(0);
+				return (string)LACCRMReportExecuteResponse.LACCRMReportExecuteResponseCoCHelper.ash(this, _userLanguageId, e);
+			}
+			finally
+			{
+				this.vm.Pop();
+			}
+		}
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		[OptionalParameterGeneratedMethod]
+		public string xc(
+			[In] string _userLanguageId, 
+			[In, DefaultParameterValue(true)] Boolean e
+		)
+		{
+			XppPrePostArgs xCGPrePostArgs = null;
+			string gResult;
+			try
+			{
+				Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/LACCE\\AxClass_LACCRMReportExecuteResponse.xpp", "Dynamics.AX.Application.LACCRMReportExecuteResponse::UserLanguage", 531u);
+				if (LACCRMReportExecuteResponse.te != null || LACCRMReportExecuteResponse.tf != null)
+				{
+					xCGPrePostArgs = new XppPrePostArgs(this);
+					if (LACCRMReportExecuteResponse.te != null)
+					{
+						// The pre handler sees the value already cut to the LanguageId length, not
+						// the raw input.
+						xCGPrePostArgs.addArg("_userLanguageId", (object) EdtHelper.GetEdtStringTruncated(_userLanguageId, (string) "LanguageId"));
+						LACCRMReportExecuteResponse.te(xCGPrePostArgs);
+						_userLanguageId = (string)CastHelper.ObjectToString(xCGPrePostArgs.getArg("_userLanguageId"));
+					}
+				}
+				// The value is truncated again after the pre handler, because the handler can
+				// return a longer string than the LanguageId type allows. The stored field and the
+				// value passed to the post handler are therefore always within that length.
+				_userLanguageId = (string) EdtHelper.GetEdtStringTruncated(_userLanguageId, (string) "LanguageId");
+				this.userLanguageId = (string) EdtHelper.GetEdtStringTruncated(_userLanguageId, (string) "LanguageId");
+				gResult = this.userLanguageId;
+				if (LACCRMReportExecuteResponse.tf != null)
+				{
+					xCGPrePostArgs.setArg("_userLanguageId", (object) _userLanguageId);
+					xCGPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
+					xCGPrePostArgs.setReturnValue(gResult);
+					LACCRMReportExecuteResponse.tf(xCGPrePostArgs);
+					_userLanguageId = (string)CastHelper.ObjectToString(xCGPrePostArgs.getArg("_userLanguageId"));
+					gResult = (string)CastHelper.ObjectToString(xCGPrePostArgs.getReturnValue());
+				}
+			}
+			finally
+			{
+				Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/LACCE\\AxClass_LACCRMReportExecuteResponse.xpp", "Dynamics.AX.Application.LACCRMReportExecuteResponse::UserLanguage", 531u);
+			}
+
+			return gResult;
+
+		}
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		[OptionalParameterGeneratedMethod]
+		[DebuggerHidden]
+		[DataMember("ReportLanguageId")]
+		public virtual string ReportLanguage(
+			[In] string _reportLanguageId, 
+			[In, DefaultParameterValue(true)] Boolean e
+		)
+		{
+			// When e is true, the stored report language replaces the argument.
+			if (e)
+			{
+				_reportLanguageId = this.reportLanguageId;
+			}
+			try
+			{
+				if (this.vn == null)
+				{
+					this.vn = new Stack<Int32>();
+				}
+				this.vn.Push(0);
+				return (string)LACCRMReportExecuteResponse.LACCRMReportExecuteResponseCoCHelper.asi(this, _reportLanguageId, e);
+			}
+			finally
+			{
+				this.vn.Pop();
+			}
+		}
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		[OptionalParameterGeneratedMethod]
+		public string xd(
+			[In] string _reportLanguageId, 
+			[In, DefaultParameterValue(true)] Boolean e
+		)
+		{
+			XppPrePostArgs xCGPrePostArgs = null;
+			string gResult;
+			try
+			{
+				Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/LACCE\\AxClass_LACCRMReportExecuteResponse.xpp", "Dynamics.AX.Application.LACCRMReportExecuteResponse::ReportLanguage", 541u);
+				if (LACCRMReportExecuteResponse.tg != null || LACCRMReportExecuteResponse.th != null)
+				{
+					xCGPrePostArgs = new XppPrePostArgs(this);
+					if (LACCRMReportExecuteResponse.tg != null)
+					{
+						xCGPrePostArgs.addArg("_reportLanguageId", (object) EdtHelper.GetEdtStringTruncated(_reportLanguageId, (string) "LanguageId"));
+						LACCRMReportExecuteResponse.tg(xCGPrePostArgs);
+						_reportLanguageId = (string)CastHelper.ObjectToString(xCGPrePostArgs.getArg("_reportLanguageId"));
+					}
+				}
+				// The value is truncated again after the pre handler, for the same reason as the
+				// user language, so the stored value always fits LanguageId.
+				_reportLanguageId = (string) EdtHelper.GetEdtStringTruncated(_reportLanguageId, (string) "LanguageId");
+				this.reportLanguageId = (string) EdtHelper.GetEdtStringTruncated(_reportLanguageId, (string) "LanguageId");
+				gResult = this.reportLanguageId;
+				if (LACCRMReportExecuteResponse.th != null)
+				{
+					xCGPrePostArgs.setArg("_reportLanguageId", (object) _reportLanguageId);
+					xCGPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
+					xCGPrePostArgs.setReturnValue(gResult);
+					LACCRMReportExecuteResponse.th(xCGPrePostArgs);
+					_reportLanguageId = (string)CastHelper.ObjectToString(xCGPrePostArgs.getArg("_reportLanguageId"));
+					gResult = (string)CastHelper.ObjectToString(xCGPrePostArgs.getReturnValue());
+				}
+			}
+			finally
+			{
+				Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/LACCE\\AxClass_LACCRMReportExecuteResponse.xpp", "Dynamics.AX.Application.LACCRMReportExecuteResponse::ReportLanguage", 541u);
+			}
+
+			return gResult;
+
+		}
+
+		[DebuggerHidden]
+		public virtual void appendErrorLog(
+			[In] string _messageToAppend
+		)
+		{
+			// The push and pop pair wrap the helper call, so the depth goes back down even if
+			// appending throws.
+			try
+			{
+				if (this.vo == null)
+				{
+					this.vo = new Stack<Int32>();
+				}
+				this.vo.Push(0);
+				LACCRMReportExecuteResponse.LACCRMReportExecuteResponseCoCHelper.asj(this, _messageToAppend);
+			}
+			finally
+			{
+				this.vo.Pop();
+			}
+		}
+
+		public void xe(
+			[In] string _messageToAppend
+		)
+		{
+			XppPrePostArgs xCGPrePostArgs = null;
+			try
+			{
+				Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/LACCE\\AxClass_LACCRMReportExecuteResponse.xpp", "Dynamics.AX.Application.LACCRMReportExecuteResponse::appendErrorLog", 552u);
+				if (LACCRMReportExecuteResponse.ti != null || LACCRMReportExecuteResponse.tj != null)
+				{
+					xCGPrePostArgs = new XppPrePostArgs(this);
+					if (LACCRMReportExecuteResponse.ti != null)
+					{
+						xCGPrePostArgs.addArg("_messageToAppend", (object) _messageToAppend);
+						LACCRMReportExecuteResponse.ti(xCGPrePostArgs);
+						// A pre handler can replace the message before it is appended.
+						_messageToAppend = (string)CastHelper.ObjectToString(xCGPrePostArgs.getArg("_messageToAppend"));
+					}
+				}
+				// Adds a separator only when the log already has text and its last character is
+				// neither "." nor " ". Substr starting at Strlen with length 1 reads the last
+				// character, because X++ strings are 1-based. For example, "Timeout" plus "Retry"
+				// gives "Timeout. Retry", "Done." plus "Retry" gives "Done.Retry", and an empty
+				// log plus "Retry" gives "Retry".
+				if (!string.IsNullOrEmpty((string) this.ErrorLog()) && EqualHelper.Equal(PredefinedFunctions.Substr((string) this.ErrorLog(), PredefinedFunctions.Strlen((string) this.ErrorLog()), 1), (object) ".") == false && EqualHelper.Equal(PredefinedFunctions.Substr((string) this.ErrorLog(), PredefinedFunctions.Strlen((string) this.ErrorLog()), 1), (object) " ") == false)
+				{
+					// Reads and writes go through the ErrorLog accessor, not the field, so
+					// handlers on ErrorLog run on every read and on both writes.
+					this.ErrorLog(PlusHelper.Plus((string) this.ErrorLog(), (object) ". "));
+				}
+				// The message is appended unchanged, including an empty or null one. A pre handler
+				// may already have replaced it.
+				this.ErrorLog(PlusHelper.Plus((string) this.ErrorLog(), (object) _messageToAppend));
+				if (LACCRMReportExecuteResponse.tj != null)
+				{
+					xCGPrePostArgs.setArg("_messageToAppend", (object) _messageToAppend);
+					xCGPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
+					LACCRMReportExecuteResponse.tj(xCGPrePostArgs);
+					_messageToAppend = (string)CastHelper.ObjectToString(xCGPrePostArgs.getArg("_messageToAppend"));
+				}
+			}
+			finally
+			{
+				Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/LACCE\\AxClass_LACCRMReportExecuteResponse.xpp", "Dynamics.AX.Application.LACCRMReportExecuteResponse::appendErrorLog", 552u);
+			}
+
+		}
+
+		[DebuggerHidden]
+		public virtual bool crossCheckOrganisations()
+		{
+			try
+			{
+				// The push and pop pair keep the depth for this check balanced on every exit path.
+				if (this.vp == null)
+				{
+					this.vp = new Stack<Int32>();
+				}
+				this.vp.Push(0);
+				return (bool)LACCRMReportExecuteResponse.LACCRMReportExecuteResponseCoCHelper.ask(this);
+			}
+			finally
+			{
+				this.vp.Pop();
+			}
+		}
+
+		public bool xf()
+		{
+			XppPrePostArgs xCGPrePostArgs = null;
+			bool gResult;
+			try
+			{
+				Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/LACCE\\AxClass_LACCRMReportExecuteResponse.xpp", "Dynamics.AX.Application.LACCRMReportExecuteResponse::crossCheckOrganisations", 574u);
+				if (LACCRMReportExecuteResponse.tk != null || LACCRMReportExecuteResponse.tl != null)
+				{
+					xCGPrePostArgs = new XppPrePostArgs(this);
+					if (LACCRMReportExecuteResponse.tk != null)
+					{
+						LACCRMReportExecuteResponse.tk(xCGPrePostArgs);
+					}
+				}
+				// Without the OrgName parameter, or with no entityReport record, the result is
+				// false and nothing is written to the error log, so a false result here does not
+				// always come with a message.
+				if (this.ru.exists( LACCRMSymbols.Parameter_OrgName) && TrueFalseHelper.TrueFalse((Common)this.entityReport()))
+				{
+					// validateConnections reports a failed check as a non-empty string. An empty
+					// result is the only case that counts as a pass.
+					string crossCheckResult = (string)this.entityReport().validateConnections((string) CastHelper.ObjectToString(this.ru.lookup( LACCRMSymbols.Parameter_OrgName)));
+					if (!string.IsNullOrEmpty((string) crossCheckResult))
+					{
+						// Goes through appendErrorLog, not through the field, so the separator
+						// rule and any handlers on appendErrorLog and ErrorLog also run for this
+						// message.
+						this.appendErrorLog(crossCheckResult);
+						gResult = false;
+					}
+					else
+					{
+						gResult = true;
+					}
+				}
+				else
+				{
+					// Missing input counts as a failed check, not as a pass.
+					gResult = false;
+				}
+				if (LACCRMReportExecuteResponse.tl != null)
+				{
+					xCGPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
+					xCGPrePostArgs.setReturnValue(gResult);
+					LACCRMReportExecuteResponse.tl(xCGPrePostArgs);
+					// The post handler has the final say, and its return value replaces the
+					// computed result.
+					gResult = CastHelper.ToBoolean(xCGPrePostArgs.getReturnValue());
+				}
+			}
+			finally
+			{
+				Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/LACCE\\AxClass_LACCRMReportExecuteResponse.xpp", "Dynamics.AX.Application.LACCRMReportExecuteResponse::crossCheckOrganisations", 574u);
+			}
+
+			return gResult;
+
+		}
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		[OptionalParameterGeneratedMethod]
+		[DebuggerHidden]
+		[DataMember("ErrorLog")]
+		public virtual string ErrorLog(
+			[In] string _errorLog, 
+			[In, DefaultParameterValue(true)] Boolean e
+		)
+		{
+			// When e is true, the stored log is forwarded instead of the argument, which is how
+			// the read-only calls in appendErrorLog get the current text.
+			if (e)
+			{
+				_errorLog = this.errorLog;
+			}
+			try
+			{
+				// The depth counter is created on first use and stays balanced by the finally
+				// block.
+				if (this.vq == null)
+				{
+					this.vq = new Stack<Int32>();
+				}
+				this.vq.Push(0);
+				return (string)LACCRMReportExecuteResponse.LACCRMReportExecuteResponseCoCHelper.asl(this, _errorLog, e);
+			}
+			finally
+			{
+				this.vq.Pop();
+			}
+		}
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		[OptionalParameterGeneratedMethod]
+		public string xg(
+			[In] string _errorLog, 
+			[In, DefaultParameterValue(true)] Boolean e
+		)
+		{
+			XppPrePostArgs xCGPrePostArgs = null;
+			string gResult;
+			try
+			{
+				Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/LACCE\\AxClass_LACCRMReportExecuteResponse.xpp", "Dynamics.AX.Application.LACCRMReportExecuteResponse::ErrorLog", 584u);
+				if (LACCRMReportExecuteResponse.tm != null || LACCRMReportExecuteResponse.tn != null)
+				{
+					xCGPrePostArgs = new XppPrePostArgs(this);
+					if (LACCRMReportExecuteResponse.tm != null)
+					{
+						xCGPrePostArgs.addArg("_errorLog", (object) _errorLog);
+						LACCRMReportExecuteResponse.tm(xCGPrePostArgs);
+						_errorLog = (string)CastHelper.ObjectToString(xCGPrePostArgs.getArg("_errorLog"));
+					}
+				}
+				// The log is stored as given, with no truncation, after any pre handler change.
+				this.errorLog = _errorLog;
+				gResult = this.errorLog;
+				if (LACCRMReportExecuteResponse.tn != null)
+				{
+					xCGPrePostArgs.setArg("_errorLog", (object) _errorLog);
+					xCGPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
+					xCGPrePostArgs.setReturnValue(gResult);
+					LACCRMReportExecuteResponse.tn(xCGPrePostArgs);
+					_errorLog = (string)CastHelper.ObjectToString(xCGPrePostArgs.getArg("_errorLog"));
+					// A post handler override changes only what this call returns, not the stored
+					// log.
+					gResult = (string)CastHelper.ObjectToString(xCGPrePostArgs.getReturnValue());
+				}
+			}
+			finally
+			{
+				Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/LACCE\\AxClass_LACCRMReportExecuteResponse.xpp", "Dynamics.AX.Application.LACCRMReportExecuteResponse::ErrorLog", 584u);
+			}
+
+			return gResult;
+
+		}
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		[OptionalParameterGeneratedMethod]
+		[DebuggerHidden]
+		[DataMember("ReportName")]
+		public virtual string ReportName(
+			[In] string _reportName, 
+			[In, DefaultParameterValue(true)] Boolean e
+		)
+		{
+			// When e is true, the stored report name replaces the argument.
+			if (e)
+			{
+				_reportName = this.reportName;
+			}
+			try
+			{
+				if (this.vr == null)
+				{
+					this.vr = new Stack<Int32>();
+				}
+				this.vr.Push(0);
+				return (string)LACCRMReportExecuteResponse.LACCRMReportExecuteResponseCoCHelper.asm(this, _reportName, e);
+			}
+			finally
+			{
+				this.vr.Pop();
+			}
+		}
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		[OptionalParameterGeneratedMethod]
+		public string xh(
+			[In] string _reportName, 
+			[In, DefaultParameterValue(true)] Boolean e
+		)
+		{
+			XppPrePostArgs xCGPrePostArgs = null;
+			string gResult;
+			try
+			{
+				Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/LACCE\\AxClass_LACCRMReportExecuteResponse.xpp", "Dynamics.AX.Application.LACCRMReportExecuteResponse::ReportName", 594u);
+				if (LACCRMReportExecuteResponse.to != null || LACCRMReportExecuteResponse.tp != null)
+				{
+					xCGPrePostArgs = new XppPrePostArgs(this);
+					if (LACCRMReportExecuteResponse.to != null)
+					{
+						// The pre handler sees the name already cut to the LACReportName length.
+						xCGPrePostArgs.addArg("_reportName", (object) EdtHelper.GetEdtStringTruncated(_reportName, (string) "LACReportName"));
+						LACCRMReportExecuteResponse.to(xCGPrePostArgs);
+						_reportName = (string)CastHelper.ObjectToString(xCGPrePostArgs.getArg("_reportName"));
+					}
+				}
+				// The value is truncated again after the pre handler, so the stored name always
+				// fits the LACReportName type even if a handler lengthened it.
+				_reportName = (string) EdtHelper.GetEdtStringTruncated(_reportName, (string) "LACReportName");
+				this.reportName = (string) EdtHelper.GetEdtStringTruncated(_reportName, (string) "LACReportName");
+				gResult = this.reportName;
+				if (LACCRMReportExecuteResponse.tp != null)
+				{
+					xCGPrePostArgs.setArg("_reportName", (object) _reportName);
+					xCGPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
+					xCGPrePostArgs.setReturnValue(gResult);
+					LACCRMReportExecuteResponse.tp(xCGPrePostArgs);
+					_reportName = (string)CastHelper.ObjectToString(xCGPrePostArgs.getArg("_reportName"));
+					gResult = (string)CastHelper.ObjectToString(xCGPrePostArgs.getReturnValue());
+				}
+			}
+			finally
+			{
+				Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/LACCE\\AxClass_LACCRMReportExecuteResponse.xpp", "Dynamics.AX.Application.LACCRMReportExecuteResponse::ReportName", 594u);
+			}
+
+			return gResult;
+
+		}
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		[OptionalParameterGeneratedMethod]
+		[DebuggerHidden]
+		[DataMember("ReportTitle")]
+		public virtual string ReportTitle(
+			[In] string _reportTitle, 
+			[In, DefaultParameterValue(true)] Boolean e
+		)
+		{
+			// When e is true, the stored title replaces the argument.
+			if (e)
+			{
+				_reportTitle = this.reportTitle;
+			}
+			try
+			{
+				// The push is matched by a pop in finally, so the depth stays correct when the
+				// helper throws.
+				if (this.vs == null)
+				{
+					this.vs = new Stack<Int32>();
+				}
+				this.vs.Push(0);
+				return (string)LACCRMReportExecuteResponse.LACCRMReportExecuteResponseCoCHelper.asn(this, _reportTitle, e);
+			}
+			finally
+			{
+				this.vs.Pop();
+			}
+		}
+
+	}
+}

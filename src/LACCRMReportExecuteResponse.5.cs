@@ -1,0 +1,711 @@
+using System;
+using System.ComponentModel;
+using System.Collections;
+using System.Collections.Generic;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using System.Runtime.Serialization;
+using Microsoft.Dynamics.Ax.Xpp;
+using Microsoft.Dynamics.AX.XppExecutionTraces;
+using Array = Microsoft.Dynamics.Ax.Xpp.Array;
+
+namespace Dynamics.AX.Application
+{
+	public partial class LACCRMReportExecuteResponse : XppObjectBase
+	{
+		[System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)] 
+		[OptionalParameterGeneratedMethod]
+		public string ReportTitleCore(
+			[In]	string 	_reportTitle, 
+			[In, DefaultParameterValue(true)]	bool 	useCurrentValue)
+		{
+			// This stays null unless tq or tr is set. The post block below relies on the same
+			// check, since tr being non-null means this object was created.
+			XppPrePostArgs xppPrePostArgs = null;
+			string returnValue;
+			try
+			{
+				// The enter trace is paired with the exit trace in the finally block, so every
+				// entry gets an exit even if a handler throws.
+				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/LACCE\AxClass_LACCRMReportExecuteResponse.xpp", @"Dynamics.AX.Application.LACCRMReportExecuteResponse::ReportTitle", 604u);
+				if (tq != null || tr != null)
+				{
+					xppPrePostArgs = new XppPrePostArgs(this);
+					if (tq != null)
+					{
+						// tq receives the incoming title and may replace it, so the field below
+						// can end up holding a value the caller never passed.
+						xppPrePostArgs.addArg(@"_reportTitle", 	_reportTitle);
+						tq(xppPrePostArgs);
+						_reportTitle = CastHelper.ObjectToString(xppPrePostArgs.getArg(@"_reportTitle"));
+					}
+				}
+
+				// The field is assigned after the pre step and before the post step. A post
+				// handler therefore sees the stored value and can no longer change what is kept in
+				// the field.
+				reportTitle	= 	_reportTitle;
+
+				returnValue = 
+						reportTitle	;
+
+				if (tr != null)
+				{
+					xppPrePostArgs.setArg(@"_reportTitle", 	_reportTitle);
+					xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
+					xppPrePostArgs.setReturnValue(returnValue);
+					// tr may replace the return value, so the caller can get a title that differs
+					// from reportTitle. The field itself is left as assigned above.
+					tr(xppPrePostArgs);
+					_reportTitle = CastHelper.ObjectToString(xppPrePostArgs.getArg(@"_reportTitle"));
+					// A handler that leaves a non-string return value relies on CastHelper to
+					// convert it. Nothing here checks the result.
+					returnValue = CastHelper.ObjectToString(xppPrePostArgs.getReturnValue());
+				}
+			}
+			finally
+			{
+				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/LACCE\AxClass_LACCRMReportExecuteResponse.xpp", @"Dynamics.AX.Application.LACCRMReportExecuteResponse::ReportTitle", 604u);
+			}
+
+			return returnValue;
+		}
+
+		[System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)] 
+		[OptionalParameterGeneratedMethod]
+		[System.Diagnostics.DebuggerHidden]
+		[Dynamics.AX.Application.Attributes.DataMemberAttribute("ReportMappingId")]
+		public virtual string ReportMappingId(
+			[In]	string 	_reportMappingId, 
+			[In, DefaultParameterValue(true)]	bool 	useCurrentValue)
+		{
+			// With the default true, the incoming argument is thrown away and the stored field is
+			// used, so ReportMappingId(x) returns the current value without changing it. Pass
+			// false to set a new value.
+			if (useCurrentValue)
+			{
+				_reportMappingId = reportMappingId;
+			}
+			try
+			{
+				// The stack is created on first use. One entry is pushed per call and popped in
+				// finally, so nested or failing calls leave it balanced.
+				if (vt == null) vt = new Stack<int>();
+				vt.Push(0);
+				// The actual get or set runs through the helper call. The value it returns is what
+				// callers and the data contract serializer see.
+				return LACCRMReportExecuteResponseCoCHelper.aso(this, _reportMappingId, useCurrentValue);
+			}
+			finally
+			{
+				// The pop happens in finally so that an exception thrown from the helper does not
+				// leave a stale entry on the stack.
+				vt.Pop();
+			}
+		}
+
+
+		/// <summary>
+		/// This follows the same order as ReportTitleCore: an optional pre step through ts, then
+		/// store, then an optional post step through tt that may change only the returned value.
+		/// </summary>
+		[System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)] 
+		[OptionalParameterGeneratedMethod]
+		public string ReportMappingIdCore(
+			[In]	string 	_reportMappingId, 
+			[In, DefaultParameterValue(true)]	bool 	useCurrentValue)
+		{
+			XppPrePostArgs xppPrePostArgs = null;
+			string returnValue;
+			try
+			{
+				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/LACCE\AxClass_LACCRMReportExecuteResponse.xpp", @"Dynamics.AX.Application.LACCRMReportExecuteResponse::ReportMappingId", 614u);
+				// The args object is created only when a pre or post step exists, which skips the
+				// allocation in the common case.
+				if (ts != null || tt != null)
+				{
+					xppPrePostArgs = new XppPrePostArgs(this);
+					if (ts != null)
+					{
+						xppPrePostArgs.addArg(@"_reportMappingId", 	_reportMappingId);
+						ts(xppPrePostArgs);
+						_reportMappingId = CastHelper.ObjectToString(xppPrePostArgs.getArg(@"_reportMappingId"));
+					}
+				}
+
+				reportMappingId	= 	_reportMappingId;
+
+				returnValue = 
+						reportMappingId	;
+
+				// This is reached only after the block above has run with tt non-null, so
+				// xppPrePostArgs is never null here.
+				if (tt != null)
+				{
+					xppPrePostArgs.setArg(@"_reportMappingId", 	_reportMappingId);
+					xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
+					xppPrePostArgs.setReturnValue(returnValue);
+					tt(xppPrePostArgs);
+					_reportMappingId = CastHelper.ObjectToString(xppPrePostArgs.getArg(@"_reportMappingId"));
+					returnValue = CastHelper.ObjectToString(xppPrePostArgs.getReturnValue());
+				}
+			}
+			finally
+			{
+				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/LACCE\AxClass_LACCRMReportExecuteResponse.xpp", @"Dynamics.AX.Application.LACCRMReportExecuteResponse::ReportMappingId", 614u);
+			}
+
+			return returnValue;
+		}
+
+		[System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)] 
+		[OptionalParameterGeneratedMethod]
+		[System.Diagnostics.DebuggerHidden]
+		[Dynamics.AX.Application.Attributes.DataMemberAttribute("EntityName")]
+		public virtual string EntityName(
+			[In]	string 	_entityName, 
+			[In, DefaultParameterValue(true)]	bool 	useCurrentValue)
+		{
+			// With the default true, the stored entity name is used and the argument is ignored,
+			// so the call reads rather than writes.
+			if (useCurrentValue)
+			{
+				_entityName = entityName;
+			}
+			try
+			{
+				if (vu == null) vu = new Stack<int>();
+				vu.Push(0);
+				return LACCRMReportExecuteResponseCoCHelper.asp(this, _entityName, useCurrentValue);
+			}
+			finally
+			{
+				vu.Pop();
+			}
+		}
+
+
+		/// <summary>
+		/// The store happens between the tu and tv steps, so only tu can change what ends up in
+		/// entityName.
+		/// </summary>
+		[System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)] 
+		[OptionalParameterGeneratedMethod]
+		public string EntityNameCore(
+			[In]	string 	_entityName, 
+			[In, DefaultParameterValue(true)]	bool 	useCurrentValue)
+		{
+			XppPrePostArgs xppPrePostArgs = null;
+			string returnValue;
+			try
+			{
+				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/LACCE\AxClass_LACCRMReportExecuteResponse.xpp", @"Dynamics.AX.Application.LACCRMReportExecuteResponse::EntityName", 624u);
+				if (tu != null || tv != null)
+				{
+					xppPrePostArgs = new XppPrePostArgs(this);
+					if (tu != null)
+					{
+						xppPrePostArgs.addArg(@"_entityName", 	_entityName);
+						tu(xppPrePostArgs);
+						_entityName = CastHelper.ObjectToString(xppPrePostArgs.getArg(@"_entityName"));
+					}
+				}
+
+				entityName	= 	_entityName;
+
+				returnValue = 
+						entityName	;
+
+				if (tv != null)
+				{
+					xppPrePostArgs.setArg(@"_entityName", 	_entityName);
+					xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
+					xppPrePostArgs.setReturnValue(returnValue);
+					tv(xppPrePostArgs);
+					_entityName = CastHelper.ObjectToString(xppPrePostArgs.getArg(@"_entityName"));
+					returnValue = CastHelper.ObjectToString(xppPrePostArgs.getReturnValue());
+				}
+			}
+			finally
+			{
+				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/LACCE\AxClass_LACCRMReportExecuteResponse.xpp", @"Dynamics.AX.Application.LACCRMReportExecuteResponse::EntityName", 624u);
+			}
+
+			return returnValue;
+		}
+
+		[System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)] 
+		[OptionalParameterGeneratedMethod]
+		[System.Diagnostics.DebuggerHidden]
+		[Dynamics.AX.Application.Attributes.DataMemberAttribute("ToScreen")]
+		public virtual bool ToScreen(
+			[In]	bool 	_toScreen, 
+			[In, DefaultParameterValue(true)]	bool 	useCurrentValue)
+		{
+			// This is a bool member, so a getter call with useCurrentValue true returns toScreen
+			// as it stands. If the field was never set, that is false.
+			if (useCurrentValue)
+			{
+				_toScreen = toScreen;
+			}
+			try
+			{
+				if (vv == null) vv = new Stack<int>();
+				vv.Push(0);
+				return LACCRMReportExecuteResponseCoCHelper.asq(this, _toScreen, useCurrentValue);
+			}
+			finally
+			{
+				vv.Pop();
+			}
+		}
+
+
+		[System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)] 
+		[OptionalParameterGeneratedMethod]
+		public bool ToScreenCore(
+			[In]	bool 	_toScreen, 
+			[In, DefaultParameterValue(true)]	bool 	useCurrentValue)
+		{
+			XppPrePostArgs xppPrePostArgs = null;
+			bool returnValue;
+			try
+			{
+				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/LACCE\AxClass_LACCRMReportExecuteResponse.xpp", @"Dynamics.AX.Application.LACCRMReportExecuteResponse::ToScreen", 634u);
+				if (tw != null || tx != null)
+				{
+					xppPrePostArgs = new XppPrePostArgs(this);
+					if (tw != null)
+					{
+						xppPrePostArgs.addArg(@"_toScreen", 	_toScreen);
+						tw(xppPrePostArgs);
+						// CastHelper.ToBoolean converts whatever tw left in the args back to a
+						// bool before it is stored.
+						_toScreen = CastHelper.ToBoolean(xppPrePostArgs.getArg(@"_toScreen"));
+					}
+				}
+
+				toScreen	= 	_toScreen;
+
+				returnValue = 
+						toScreen	;
+
+				if (tx != null)
+				{
+					xppPrePostArgs.setArg(@"_toScreen", 	_toScreen);
+					xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
+					xppPrePostArgs.setReturnValue(returnValue);
+					tx(xppPrePostArgs);
+					_toScreen = CastHelper.ToBoolean(xppPrePostArgs.getArg(@"_toScreen"));
+					returnValue = CastHelper.ToBoolean(xppPrePostArgs.getReturnValue());
+				}
+			}
+			finally
+			{
+				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/LACCE\AxClass_LACCRMReportExecuteResponse.xpp", @"Dynamics.AX.Application.LACCRMReportExecuteResponse::ToScreen", 634u);
+			}
+
+			return returnValue;
+		}
+
+		[System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)] 
+		[OptionalParameterGeneratedMethod]
+		[System.Diagnostics.DebuggerHidden]
+		[Dynamics.AX.Application.Attributes.DataMemberAttribute("RequestFileData")]
+		public virtual bool RequestFileData(
+			[In]	bool 	_requestFileData, 
+			[In, DefaultParameterValue(true)]	bool 	useCurrentValue)
+		{
+			// The backing field for RequestFileData is rq, not a field named after the member.
+			// Keep both methods pointing at rq if either one changes.
+			if (useCurrentValue)
+			{
+				_requestFileData = rq;
+			}
+			try
+			{
+				if (vw == null) vw = new Stack<int>();
+				vw.Push(0);
+				return LACCRMReportExecuteResponseCoCHelper.asr(this, _requestFileData, useCurrentValue);
+			}
+			finally
+			{
+				vw.Pop();
+			}
+		}
+
+
+		[System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)] 
+		[OptionalParameterGeneratedMethod]
+		public bool RequestFileDataCore(
+			[In]	bool 	_requestFileData, 
+			[In, DefaultParameterValue(true)]	bool 	useCurrentValue)
+		{
+			XppPrePostArgs xppPrePostArgs = null;
+			bool returnValue;
+			try
+			{
+				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/LACCE\AxClass_LACCRMReportExecuteResponse.xpp", @"Dynamics.AX.Application.LACCRMReportExecuteResponse::RequestFileData", 644u);
+				if (ty != null || tz != null)
+				{
+					xppPrePostArgs = new XppPrePostArgs(this);
+					if (ty != null)
+					{
+						xppPrePostArgs.addArg(@"_requestFileData", 	_requestFileData);
+						ty(xppPrePostArgs);
+						_requestFileData = CastHelper.ToBoolean(xppPrePostArgs.getArg(@"_requestFileData"));
+					}
+				}
+
+				// Values from either the caller or ty land in rq.
+				rq	= 	_requestFileData;
+
+				returnValue = 
+						rq	;
+
+				if (tz != null)
+				{
+					xppPrePostArgs.setArg(@"_requestFileData", 	_requestFileData);
+					xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
+					xppPrePostArgs.setReturnValue(returnValue);
+					tz(xppPrePostArgs);
+					_requestFileData = CastHelper.ToBoolean(xppPrePostArgs.getArg(@"_requestFileData"));
+					returnValue = CastHelper.ToBoolean(xppPrePostArgs.getReturnValue());
+				}
+			}
+			finally
+			{
+				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/LACCE\AxClass_LACCRMReportExecuteResponse.xpp", @"Dynamics.AX.Application.LACCRMReportExecuteResponse::RequestFileData", 644u);
+			}
+
+			return returnValue;
+		}
+
+		[System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)] 
+		[OptionalParameterGeneratedMethod]
+		[System.Diagnostics.DebuggerHidden]
+		[Dynamics.AX.Application.Attributes.DataMemberAttribute("DestinationSettings")]
+		public virtual LACDestinationSettings DestinationSettings(
+			[In]	LACDestinationSettings 	_destinationSettings, 
+			[In, DefaultParameterValue(true)]	bool 	useCurrentValue)
+		{
+			// With the default true, the current settings object is returned and the argument is
+			// not used.
+			if (useCurrentValue)
+			{
+				_destinationSettings = destinationSettings;
+			}
+			try
+			{
+				if (vx == null) vx = new Stack<int>();
+				vx.Push(0);
+				return LACCRMReportExecuteResponseCoCHelper.ass(this, _destinationSettings, useCurrentValue);
+			}
+			finally
+			{
+				vx.Pop();
+			}
+		}
+
+
+		[System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)] 
+		[OptionalParameterGeneratedMethod]
+		public LACDestinationSettings DestinationSettingsCore(
+			[In]	LACDestinationSettings 	_destinationSettings, 
+			[In, DefaultParameterValue(true)]	bool 	useCurrentValue)
+		{
+			XppPrePostArgs xppPrePostArgs = null;
+			LACDestinationSettings returnValue;
+			try
+			{
+				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/LACCE\AxClass_LACCRMReportExecuteResponse.xpp", @"Dynamics.AX.Application.LACCRMReportExecuteResponse::DestinationSettings", 654u);
+				if (ua != null || ub != null)
+				{
+					xppPrePostArgs = new XppPrePostArgs(this);
+					if (ua != null)
+					{
+						xppPrePostArgs.addArg(@"_destinationSettings", 	_destinationSettings);
+						ua(xppPrePostArgs);
+						// This is a direct cast, not a CastHelper conversion. If ua stores an
+						// object of another type under this name, an InvalidCastException is
+						// thrown before the field is set.
+						_destinationSettings = (LACDestinationSettings)xppPrePostArgs.getArg(@"_destinationSettings");
+					}
+				}
+
+				// Only the reference is stored here. Changes made later to that settings object
+				// through another reference show up in this response.
+				destinationSettings	= 	_destinationSettings;
+
+				returnValue = 
+						destinationSettings	;
+
+				if (ub != null)
+				{
+					xppPrePostArgs.setArg(@"_destinationSettings", 	_destinationSettings);
+					xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
+					xppPrePostArgs.setReturnValue(returnValue);
+					ub(xppPrePostArgs);
+					_destinationSettings = (LACDestinationSettings)xppPrePostArgs.getArg(@"_destinationSettings");
+					// The same direct cast applies to ub's return value, so a wrong type fails
+					// here after the field has already been set.
+					returnValue = (LACDestinationSettings)xppPrePostArgs.getReturnValue();
+				}
+			}
+			finally
+			{
+				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/LACCE\AxClass_LACCRMReportExecuteResponse.xpp", @"Dynamics.AX.Application.LACCRMReportExecuteResponse::DestinationSettings", 654u);
+			}
+
+			return returnValue;
+		}
+
+		[System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)] 
+		[OptionalParameterGeneratedMethod]
+		[System.Diagnostics.DebuggerHidden]
+		[Dynamics.AX.Application.Attributes.DataMemberAttribute("Ranges")][Dynamics.AX.Application.Attributes.DataCollectionAttribute(Types.String)]
+		public virtual Array Ranges(
+			[In]	Array 	_ranges, 
+			[In, DefaultParameterValue(true)]	bool 	useCurrentValue)
+		{
+			if (useCurrentValue)
+			{
+				// With the default true, the existing ranges array is returned, which may be null
+				// if it was never set.
+				_ranges = ranges;
+			}
+			try
+			{
+				if (vy == null) vy = new Stack<int>();
+				vy.Push(0);
+				return LACCRMReportExecuteResponseCoCHelper.ast(this, _ranges, useCurrentValue);
+			}
+			finally
+			{
+				vy.Pop();
+			}
+		}
+
+
+		[System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)] 
+		[OptionalParameterGeneratedMethod]
+		public Array RangesCore(
+			[In]	Array 	_ranges, 
+			[In, DefaultParameterValue(true)]	bool 	useCurrentValue)
+		{
+			XppPrePostArgs xppPrePostArgs = null;
+			Array returnValue;
+			try
+			{
+				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/LACCE\AxClass_LACCRMReportExecuteResponse.xpp", @"Dynamics.AX.Application.LACCRMReportExecuteResponse::Ranges", 665u);
+				if (uc != null || ud != null)
+				{
+					xppPrePostArgs = new XppPrePostArgs(this);
+					if (uc != null)
+					{
+						xppPrePostArgs.addArg(@"_ranges", 	_ranges);
+						uc(xppPrePostArgs);
+						// A handler may swap the whole array. A null left in the args is stored as
+						// null.
+						_ranges = (Array)xppPrePostArgs.getArg(@"_ranges");
+					}
+				}
+
+				ranges	= 	_ranges;
+
+				returnValue = 
+						ranges	;
+
+				if (ud != null)
+				{
+					xppPrePostArgs.setArg(@"_ranges", 	_ranges);
+					xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
+					xppPrePostArgs.setReturnValue(returnValue);
+					ud(xppPrePostArgs);
+					_ranges = (Array)xppPrePostArgs.getArg(@"_ranges");
+					returnValue = (Array)xppPrePostArgs.getReturnValue();
+				}
+			}
+			finally
+			{
+				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/LACCE\AxClass_LACCRMReportExecuteResponse.xpp", @"Dynamics.AX.Application.LACCRMReportExecuteResponse::Ranges", 665u);
+			}
+
+			return returnValue;
+		}
+
+		[System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)] 
+		[OptionalParameterGeneratedMethod]
+		[System.Diagnostics.DebuggerHidden]
+		[Dynamics.AX.Application.Attributes.DataMemberAttribute("PrintersList")][Dynamics.AX.Application.Attributes.DataCollectionAttribute(Types.Class, "LACCRMListWithList")]
+		public virtual Array PrintersList(
+			[In]	Array 	_printersList, 
+			[In, DefaultParameterValue(true)]	bool 	useCurrentValue)
+		{
+			if (useCurrentValue)
+			{
+				_printersList = printersList;
+			}
+			try
+			{
+				if (vz == null) vz = new Stack<int>();
+				vz.Push(0);
+				return LACCRMReportExecuteResponseCoCHelper.asu(this, _printersList, useCurrentValue);
+			}
+			finally
+			{
+				vz.Pop();
+			}
+		}
+
+
+		[System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)] 
+		[OptionalParameterGeneratedMethod]
+		public Array PrintersListCore(
+			[In]	Array 	_printersList, 
+			[In, DefaultParameterValue(true)]	bool 	useCurrentValue)
+		{
+			XppPrePostArgs xppPrePostArgs = null;
+			Array returnValue;
+			try
+			{
+				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/LACCE\AxClass_LACCRMReportExecuteResponse.xpp", @"Dynamics.AX.Application.LACCRMReportExecuteResponse::PrintersList", 676u);
+				if (ue != null || uf != null)
+				{
+					xppPrePostArgs = new XppPrePostArgs(this);
+					if (ue != null)
+					{
+						xppPrePostArgs.addArg(@"_printersList", 	_printersList);
+						ue(xppPrePostArgs);
+						// A direct cast here means a non-Array value left by ue throws before
+						// printersList is assigned.
+						_printersList = (Array)xppPrePostArgs.getArg(@"_printersList");
+					}
+				}
+
+				printersList	= 	_printersList;
+
+				returnValue = 
+						printersList	;
+
+				if (uf != null)
+				{
+					xppPrePostArgs.setArg(@"_printersList", 	_printersList);
+					xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
+					xppPrePostArgs.setReturnValue(returnValue);
+					uf(xppPrePostArgs);
+					_printersList = (Array)xppPrePostArgs.getArg(@"_printersList");
+					returnValue = (Array)xppPrePostArgs.getReturnValue();
+				}
+			}
+			finally
+			{
+				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/LACCE\AxClass_LACCRMReportExecuteResponse.xpp", @"Dynamics.AX.Application.LACCRMReportExecuteResponse::PrintersList", 676u);
+			}
+
+			return returnValue;
+		}
+
+		[System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)] 
+		[OptionalParameterGeneratedMethod]
+		[System.Diagnostics.DebuggerHidden]
+		[Dynamics.AX.Application.Attributes.DataMemberAttribute("OverlayList")][Dynamics.AX.Application.Attributes.DataCollectionAttribute(Types.Class, "LACCRMList")]
+		public virtual Array OverlayList(
+			[In]	Array 	_overlayList, 
+			[In, DefaultParameterValue(true)]	bool 	useCurrentValue)
+		{
+			// As with the other members, the default true turns this call into a read of
+			// overlayList.
+			if (useCurrentValue)
+			{
+				_overlayList = overlayList;
+			}
+			try
+			{
+				if (wa == null) wa = new Stack<int>();
+				wa.Push(0);
+				return LACCRMReportExecuteResponseCoCHelper.asv(this, _overlayList, useCurrentValue);
+			}
+			finally
+			{
+				wa.Pop();
+			}
+		}
+
+
+		[System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)] 
+		[OptionalParameterGeneratedMethod]
+		public Array OverlayListCore(
+			[In]	Array 	_overlayList, 
+			[In, DefaultParameterValue(true)]	bool 	useCurrentValue)
+		{
+			XppPrePostArgs xppPrePostArgs = null;
+			Array returnValue;
+			try
+			{
+				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/LACCE\AxClass_LACCRMReportExecuteResponse.xpp", @"Dynamics.AX.Application.LACCRMReportExecuteResponse::OverlayList", 687u);
+				if (ug != null || uh != null)
+				{
+					xppPrePostArgs = new XppPrePostArgs(this);
+					if (ug != null)
+					{
+						xppPrePostArgs.addArg(@"_overlayList", 	_overlayList);
+						ug(xppPrePostArgs);
+						_overlayList = (Array)xppPrePostArgs.getArg(@"_overlayList");
+					}
+				}
+
+				// The field takes whatever survived the ug step, and uh can then change only the
+				// returned array.
+				overlayList	= 	_overlayList;
+
+				returnValue = 
+						overlayList	;
+
+				if (uh != null)
+				{
+					xppPrePostArgs.setArg(@"_overlayList", 	_overlayList);
+					xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
+					xppPrePostArgs.setReturnValue(returnValue);
+					uh(xppPrePostArgs);
+					_overlayList = (Array)xppPrePostArgs.getArg(@"_overlayList");
+					returnValue = (Array)xppPrePostArgs.getReturnValue();
+				}
+			}
+			finally
+			{
+				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/LACCE\AxClass_LACCRMReportExecuteResponse.xpp", @"Dynamics.AX.Application.LACCRMReportExecuteResponse::OverlayList", 687u);
+			}
+
+			return returnValue;
+		}
+
+		[System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)] 
+		[OptionalParameterGeneratedMethod]
+		[System.Diagnostics.DebuggerHidden]
+		[Dynamics.AX.Application.Attributes.DataMemberAttribute("DocuTypeList")][Dynamics.AX.Application.Attributes.DataCollectionAttribute(Types.Class, "LACCRMList")]
+		public virtual Array DocuTypeList(
+			[In]	Array 	_docuTypeList, 
+			[In, DefaultParameterValue(true)]	bool 	useCurrentValue)
+		{
+			// With the default true, the stored docuTypeList is returned and the argument is
+			// ignored.
+			if (useCurrentValue)
+			{
+				_docuTypeList = docuTypeList;
+			}
+			try
+			{
+				// Each member has its own stack, so nested calls to different members do not share
+				// entries.
+				if (wb == null) wb = new Stack<int>();
+				wb.Push(0);
+				return LACCRMReportExecuteResponseCoCHelper.asw(this, _docuTypeList, useCurrentValue);
+			}
+			finally
+			{
+				wb.Pop();
+			}
+		}
+	}
+}

@@ -1,0 +1,379 @@
+using Microsoft.Dynamics.Ax.Xpp;
+using System.Collections.Generic;
+
+namespace Dynamics.AX.Application
+{
+	public partial class LACCRMReportExecuteResponse : Microsoft.Dynamics.Ax.Xpp.XppObjectBase
+	{
+
+		#region CoC Helper Class Start
+		public partial class LACCRMReportExecuteResponseCoCHelper
+		{
+			#region Method OverlayList
+			/// <summary>
+			/// Runs the next registered extension for the overlay list, or falls through to the
+			/// base implementation once no extension is left to run.
+			/// </summary>
+			[System.Diagnostics.DebuggerHidden]
+			public static Array asv(LACCRMReportExecuteResponse _this, Array return_, bool end)
+			{
+		
+			// The top of this per-instance stack is the position of the next extension to try in
+			// the current call chain; a null or empty stack means no chain is in progress, so the
+			// base implementation runs directly.
+			Stack<int> wa = _this.wa;
+			if (null != wa)
+			{
+				if (OverlayListList != null && wa.Count > 0)
+			       {
+				int index;
+				// The peeked position can already be past the end when every extension has run,
+				// which skips straight to the base call.
+				if ((index = wa.Peek()) < OverlayListList.Count)
+				{
+				// Extensions are registered for a type. One applies when this instance is that
+				// type or derives from it; others are skipped in list order. The bound is the type
+				// list while the later check is the delegate list, so both lists must stay the
+				// same length and aligned by index.
+				while (index < OverlayListTypeList.Count)
+				{
+				#pragma warning disable 252
+				            if (_this.GetType().Equals(OverlayListTypeList[index]) || _this.GetType().IsSubclassOf(OverlayListTypeList[index]))
+				            {
+				                break;
+				            }
+				            index++;
+				}
+				
+				// Reaching the end of the list without a match means no extension remains for this
+				// instance's type.
+				if (index < OverlayListList.Count){
+				            cx d = OverlayListList[index];
+				            LACCRMReportExecuteResponse a_this_cx = _this;
+				            Array  a_return_cx = return_;
+				            Stack<int> stack = wa;
+				            // Replacing the top with index + 1 before invoking the delegate lets
+				            // the extension's own call back into this helper resume after it,
+				            // instead of running it again. Example: a match at 2 leaves 3 on the
+				            // stack.
+				            stack.Pop();
+				            stack.Push(index + 1);
+				            // The extension's result is returned as is; the base implementation
+				            // runs only if the extension's chain call reaches it.
+				            return d(a_this_cx,a_return_cx);
+				            #pragma warning restore 252
+				        }
+				  else {
+				  // Storing the scanned position records that nothing further applies, so a
+				  // repeated call skips the scan.
+				  wa.Pop();
+				  wa.Push(index);
+				  }
+				}
+			    }
+			}
+			// Base implementation; reached on every path that does not hand off to an extension.
+			return _this.xq(return_, end);
+			}
+			#endregion
+			
+			#region Method DocuTypeList
+			/// <summary>
+			/// Same dispatch as the overlay list, for the document type list, using its own stack
+			/// so chains for different members do not disturb each other.
+			/// </summary>
+			[System.Diagnostics.DebuggerHidden]
+			public static Array asw(LACCRMReportExecuteResponse _this, Array return_, bool end)
+			{
+		
+			Stack<int> wb = _this.wb;
+			if (null != wb)
+			{
+				if (DocuTypeListList != null && wb.Count > 0)
+			       {
+				int index;
+				if ((index = wb.Peek()) < DocuTypeListList.Count)
+				{
+				// The type list and delegate list must be index-aligned here as well.
+				while (index < DocuTypeListTypeList.Count)
+				{
+				#pragma warning disable 252
+				            if (_this.GetType().Equals(DocuTypeListTypeList[index]) || _this.GetType().IsSubclassOf(DocuTypeListTypeList[index]))
+				            {
+				                break;
+				            }
+				            index++;
+				}
+				
+				if (index < DocuTypeListList.Count){
+				            cy d = DocuTypeListList[index];
+				            LACCRMReportExecuteResponse a_this_cy = _this;
+				            Array  a_return_cy = return_;
+				            Stack<int> stack = wb;
+				            // The position is advanced before the call so re-entry continues with
+				            // the next extension.
+				            stack.Pop();
+				            stack.Push(index + 1);
+				            return d(a_this_cy,a_return_cy);
+				            #pragma warning restore 252
+				        }
+				  else {
+				  wb.Pop();
+				  wb.Push(index);
+				  }
+				}
+			    }
+			}
+			return _this.xr(return_, end);
+			}
+			#endregion
+			
+			#region Method PreviewFormatList
+			/// <summary>
+			/// Same dispatch for the preview format list.
+			/// </summary>
+			[System.Diagnostics.DebuggerHidden]
+			public static Array asx(LACCRMReportExecuteResponse _this, Array return_, bool end)
+			{
+		
+			Stack<int> wc = _this.wc;
+			if (null != wc)
+			{
+				if (PreviewFormatListList != null && wc.Count > 0)
+			       {
+				int index;
+				if ((index = wc.Peek()) < PreviewFormatListList.Count)
+				{
+				while (index < PreviewFormatListTypeList.Count)
+				{
+				#pragma warning disable 252
+				            if (_this.GetType().Equals(PreviewFormatListTypeList[index]) || _this.GetType().IsSubclassOf(PreviewFormatListTypeList[index]))
+				            {
+				                break;
+				            }
+				            index++;
+				}
+				
+				if (index < PreviewFormatListList.Count){
+				            cz d = PreviewFormatListList[index];
+				            LACCRMReportExecuteResponse a_this_cz = _this;
+				            Array  a_return_cz = return_;
+				            Stack<int> stack = wc;
+				            // The position is advanced before invoking, for the same re-entry
+				            // reason.
+				            stack.Pop();
+				            stack.Push(index + 1);
+				            return d(a_this_cz,a_return_cz);
+				            #pragma warning restore 252
+				        }
+				  else {
+				  wc.Pop();
+				  wc.Push(index);
+				  }
+				}
+			    }
+			}
+			return _this.xs(return_, end);
+			}
+			#endregion
+			
+			#region Method LanguageList
+			/// <summary>
+			/// Same dispatch for the language list.
+			/// </summary>
+			[System.Diagnostics.DebuggerHidden]
+			public static Array asy(LACCRMReportExecuteResponse _this, Array return_, bool end)
+			{
+		
+			Stack<int> wd = _this.wd;
+			if (null != wd)
+			{
+				if (LanguageListList != null && wd.Count > 0)
+			       {
+				int index;
+				if ((index = wd.Peek()) < LanguageListList.Count)
+				{
+				while (index < LanguageListTypeList.Count)
+				{
+				#pragma warning disable 252
+				            if (_this.GetType().Equals(LanguageListTypeList[index]) || _this.GetType().IsSubclassOf(LanguageListTypeList[index]))
+				            {
+				                break;
+				            }
+				            index++;
+				}
+				
+				if (index < LanguageListList.Count){
+				            da d = LanguageListList[index];
+				            LACCRMReportExecuteResponse a_this_da = _this;
+				            Array  a_return_da = return_;
+				            Stack<int> stack = wd;
+				            // The position is advanced before invoking, so a nested call picks up
+				            // after this extension.
+				            stack.Pop();
+				            stack.Push(index + 1);
+				            return d(a_this_da,a_return_da);
+				            #pragma warning restore 252
+				        }
+				  else {
+				  wd.Pop();
+				  wd.Push(index);
+				  }
+				}
+			    }
+			}
+			return _this.xt(return_, end);
+			}
+			#endregion
+			
+			#region Method CompanyId
+			/// <summary>
+			/// Same dispatch for the company id, with a string result in place of an array.
+			/// </summary>
+			[System.Diagnostics.DebuggerHidden]
+			public static string asz(LACCRMReportExecuteResponse _this, string return_, bool end)
+			{
+		
+			Stack<int> we = _this.we;
+			if (null != we)
+			{
+				if (CompanyIdList != null && we.Count > 0)
+			       {
+				int index;
+				if ((index = we.Peek()) < CompanyIdList.Count)
+				{
+				while (index < CompanyIdTypeList.Count)
+				{
+				#pragma warning disable 252
+				            if (_this.GetType().Equals(CompanyIdTypeList[index]) || _this.GetType().IsSubclassOf(CompanyIdTypeList[index]))
+				            {
+				                break;
+				            }
+				            index++;
+				}
+				
+				if (index < CompanyIdList.Count){
+				            db d = CompanyIdList[index];
+				            LACCRMReportExecuteResponse a_this_db = _this;
+				            string  a_return_db = return_;
+				            Stack<int> stack = we;
+				            // The position is advanced before invoking, so a nested call picks up
+				            // after this extension.
+				            stack.Pop();
+				            stack.Push(index + 1);
+				            return d(a_this_db,a_return_db);
+				            #pragma warning restore 252
+				        }
+				  else {
+				  we.Pop();
+				  we.Push(index);
+				  }
+				}
+			    }
+			}
+			return _this.xu(return_, end);
+			}
+			#endregion
+			
+			#region Method ResultList
+			/// <summary>
+			/// Same dispatch for the result list.
+			/// </summary>
+			[System.Diagnostics.DebuggerHidden]
+			public static Array ata(LACCRMReportExecuteResponse _this, Array return_, bool end)
+			{
+		
+			Stack<int> wf = _this.wf;
+			if (null != wf)
+			{
+				if (ResultListList != null && wf.Count > 0)
+			       {
+				int index;
+				if ((index = wf.Peek()) < ResultListList.Count)
+				{
+				while (index < ResultListTypeList.Count)
+				{
+				#pragma warning disable 252
+				            if (_this.GetType().Equals(ResultListTypeList[index]) || _this.GetType().IsSubclassOf(ResultListTypeList[index]))
+				            {
+				                break;
+				            }
+				            index++;
+				}
+				
+				if (index < ResultListList.Count){
+				            dc d = ResultListList[index];
+				            LACCRMReportExecuteResponse a_this_dc = _this;
+				            Array  a_return_dc = return_;
+				            Stack<int> stack = wf;
+				            // The position is advanced before invoking, so a nested call picks up
+				            // after this extension.
+				            stack.Pop();
+				            stack.Push(index + 1);
+				            return d(a_this_dc,a_return_dc);
+				            #pragma warning restore 252
+				        }
+				  else {
+				  wf.Pop();
+				  wf.Push(index);
+				  }
+				}
+			    }
+			}
+			return _this.xv(return_, end);
+			}
+			#endregion
+		}
+		#endregion
+
+		#region Delegates
+		/// <summary>
+		/// Delegate shapes for extensions. Those with a return_ parameter receive the value
+		/// produced so far in the chain and return the value to pass on.
+		/// </summary>
+		public delegate string db(LACCRMReportExecuteResponse _this, string return_);
+		public delegate LACDestinationSettings cu(LACCRMReportExecuteResponse _this, LACDestinationSettings return_);
+		public delegate Array cy(LACCRMReportExecuteResponse _this, Array return_);
+		public delegate string cr(LACCRMReportExecuteResponse _this, string return_);
+		public delegate string cn(LACCRMReportExecuteResponse _this, string return_);
+		public delegate Array da(LACCRMReportExecuteResponse _this, Array return_);
+		public delegate Array cx(LACCRMReportExecuteResponse _this, Array return_);
+		public delegate Array cz(LACCRMReportExecuteResponse _this, Array return_);
+		public delegate Array cw(LACCRMReportExecuteResponse _this, Array return_);
+		public delegate Array cv(LACCRMReportExecuteResponse _this, Array return_);
+		public delegate string ck(LACCRMReportExecuteResponse _this, string return_);
+		public delegate string cq(LACCRMReportExecuteResponse _this, string return_);
+		public delegate string co(LACCRMReportExecuteResponse _this, string return_);
+		public delegate string cp(LACCRMReportExecuteResponse _this, string return_);
+		public delegate bool ct(LACCRMReportExecuteResponse _this, bool return_);
+		public delegate Array dc(LACCRMReportExecuteResponse _this, Array return_);
+		public delegate bool ci(LACCRMReportExecuteResponse _this, bool return_);
+		public delegate bool cs(LACCRMReportExecuteResponse _this, bool return_);
+		public delegate string cj(LACCRMReportExecuteResponse _this, string return_);
+		public delegate void cl(LACCRMReportExecuteResponse _this, string _value);
+		public delegate int ch(LACCRMReportExecuteResponse _this, int return_);
+		public delegate bool cm(LACCRMReportExecuteResponse _this);
+		public delegate LACCRMEntityReport bo(LACCRMReportExecuteResponse _this, LACCRMEntityReport return_);
+		public delegate int cf(LACCRMReportExecuteResponse _this, int return_);
+		public delegate Map bp(LACCRMReportExecuteResponse _this, Map return_);
+		public delegate LACRunController bu(LACCRMReportExecuteResponse _this, LACReport _report, SrsPrintDestinationSettings _printSettings, bool _option);
+		public delegate void bt(LACCRMReportExecuteResponse _this, bool _option, LACCRMReportExecuteContract _contract);
+		public delegate Array bx(LACCRMReportExecuteResponse _this);
+		public delegate void cb(LACCRMReportExecuteResponse _this);
+		public delegate Array ca(LACCRMReportExecuteResponse _this);
+		public delegate Array bw(LACCRMReportExecuteResponse _this);
+		public delegate void bq(LACCRMReportExecuteResponse _this, string _name, object _value);
+		public delegate Array bz(LACCRMReportExecuteResponse _this);
+		public delegate Array bv(LACCRMReportExecuteResponse _this);
+		public delegate LACCRMReportExecuteResponse bs(Newtonsoft.Json.Linq.JObject _jObject);
+		public delegate void cc(LACCRMReportExecuteResponse _this, SrsPrintDestinationSettings _printSettings);
+		public delegate void cd(LACCRMReportExecuteResponse _this, SrsPrintDestinationSettings _printSettings);
+		public delegate LACCRMReportExecuteResponse br(Newtonsoft.Json.Linq.JObject _jObject);
+		public delegate Newtonsoft.Json.Linq.JObject bn(LACCRMReportExecuteResponse _this, Newtonsoft.Json.Linq.JObject _jObject);
+		public delegate bool ce(LACCRMReportExecuteResponse _this, bool return_);
+		public delegate Map bm(LACCRMReportExecuteResponse _this);
+		public delegate int cg(LACCRMReportExecuteResponse _this, int return_);
+		#endregion
+
+	}
+}

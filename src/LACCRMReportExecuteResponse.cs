@@ -1,0 +1,642 @@
+namespace Dynamics.AX.Application
+{
+    using Microsoft.Dynamics.Ax.Xpp;
+    using System;
+    using System.CodeDom.Compiler;
+    using System.ComponentModel;
+    using System.Diagnostics;
+    using System.Runtime.Serialization;
+    using System.Runtime.InteropServices;
+    using System.Collections.Generic;
+    using global::Dynamics.AX.Application.Attributes;
+    
+    [CompilerTypeAttribute(CompilerElementType.Class)]
+    [System.Runtime.Serialization.DataContractAttribute(Name = "LACCRMReportExecuteResponse")]
+    [global::Dynamics.AX.Application.Attributes.DataContractAttribute("LACCRMReportExecuteResponse")]
+    public partial class LACCRMReportExecuteResponse : XppObjectBase
+    {
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        public static readonly int __k_LACCRMReportExecuteResponseId;
+        
+        public bool success;
+        
+        public string entityName;
+        
+        public string errorLog;
+        
+        public string reportName;
+        
+        public string reportTitle;
+        
+        public bool toScreen;
+        
+        public bool optionFlag1;
+        
+        public bool optionFlag2;
+        
+        public int optionValue1;
+        
+        public int optionValue2;
+        
+        public int optionValue3;
+        
+        public LACDestinationSettings destinationSettings;
+        
+        public Microsoft.Dynamics.Ax.Xpp.Array ranges;
+        
+        public string companyId;
+        
+        public string userLanguageId;
+        
+        public string reportLanguageId;
+        
+        public string usrLang;
+        
+        public string orgLang;
+        
+        public Microsoft.Dynamics.Ax.Xpp.Array printersList;
+        
+        public Microsoft.Dynamics.Ax.Xpp.Array overlayList;
+        
+        public Microsoft.Dynamics.Ax.Xpp.Array docuTypeList;
+        
+        public Microsoft.Dynamics.Ax.Xpp.Array previewFormatList;
+        
+        public Microsoft.Dynamics.Ax.Xpp.Array languageList;
+        
+        public Microsoft.Dynamics.Ax.Xpp.Array resultList;
+        
+        public string reportMappingId;
+        
+        public Map genericParametersMap;
+        
+        public global::Dynamics.AX.Application.LACCRMEntityReport entityReportRecord;
+        
+        public Newtonsoft.Json.Linq.JObject origParametersJson;
+        
+        public Map methodDictMap;
+        
+        public static XppPrePostDelegate origParametersPreHandler;
+
+        public static XppPrePostDelegate origParametersPostHandler;
+
+        public static XppPrePostDelegate entityReportPreHandler;
+
+        public static XppPrePostDelegate entityReportPostHandler;
+
+        public static XppPrePostDelegate genericParametersPreHandler;
+
+        public static XppPrePostDelegate genericParametersPostHandler;
+
+        public static XppPrePostDelegate preHandler04;
+
+        public static XppPrePostDelegate postHandler04;
+
+        public static XppPrePostDelegate preHandler05;
+
+        public static XppPrePostDelegate postHandler05;
+
+        public static XppPrePostDelegate preHandler06;
+
+        public static XppPrePostDelegate postHandler06;
+
+        public static XppPrePostDelegate preHandler07;
+
+        public static XppPrePostDelegate postHandler07;
+
+        public static XppPrePostDelegate preHandler08;
+
+        public static XppPrePostDelegate postHandler08;
+
+        public static XppPrePostDelegate preHandler09;
+
+        public static XppPrePostDelegate postHandler09;
+
+        public static XppPrePostDelegate preHandler10;
+
+        public static XppPrePostDelegate postHandler10;
+
+        public static XppPrePostDelegate preHandler11;
+
+        public static XppPrePostDelegate postHandler11;
+
+        public static XppPrePostDelegate preHandler12;
+
+        public static XppPrePostDelegate postHandler12;
+
+        public static XppPrePostDelegate preHandler13;
+
+        public static XppPrePostDelegate postHandler13;
+
+        public static XppPrePostDelegate preHandler14;
+
+        public static XppPrePostDelegate postHandler14;
+
+        public static XppPrePostDelegate preHandler15;
+
+        public static XppPrePostDelegate postHandler15;
+
+        public static XppPrePostDelegate preHandler16;
+
+        public static XppPrePostDelegate postHandler16;
+
+        public static XppPrePostDelegate preHandler17;
+
+        public static XppPrePostDelegate postHandler17;
+
+        public static XppPrePostDelegate preHandler18;
+
+        public static XppPrePostDelegate postHandler18;
+
+        public static XppPrePostDelegate preHandler19;
+
+        public static XppPrePostDelegate postHandler19;
+
+        public static XppPrePostDelegate preHandler20;
+
+        public static XppPrePostDelegate postHandler20;
+
+        public static XppPrePostDelegate preHandler21;
+
+        public static XppPrePostDelegate postHandler21;
+
+        public static XppPrePostDelegate preHandler22;
+
+        public static XppPrePostDelegate postHandler22;
+
+        public static XppPrePostDelegate preHandler23;
+
+        public static XppPrePostDelegate postHandler23;
+
+        public static XppPrePostDelegate preHandler24;
+
+        public static XppPrePostDelegate postHandler24;
+
+        public static XppPrePostDelegate preHandler25;
+
+        public static XppPrePostDelegate postHandler25;
+
+        public static XppPrePostDelegate preHandler26;
+
+        public static XppPrePostDelegate postHandler26;
+
+        public static XppPrePostDelegate preHandler27;
+
+        public static XppPrePostDelegate postHandler27;
+
+        public static XppPrePostDelegate preHandler28;
+
+        public static XppPrePostDelegate postHandler28;
+
+        public static XppPrePostDelegate preHandler29;
+
+        public static XppPrePostDelegate postHandler29;
+
+        public static XppPrePostDelegate preHandler30;
+
+        public static XppPrePostDelegate postHandler30;
+
+        public static XppPrePostDelegate preHandler31;
+
+        public static XppPrePostDelegate postHandler31;
+
+        public static XppPrePostDelegate preHandler32;
+
+        public static XppPrePostDelegate postHandler32;
+
+        public static XppPrePostDelegate preHandler33;
+
+        public static XppPrePostDelegate postHandler33;
+
+        public static XppPrePostDelegate preHandler34;
+
+        public static XppPrePostDelegate postHandler34;
+
+        public static XppPrePostDelegate preHandler35;
+
+        public static XppPrePostDelegate postHandler35;
+
+        public static XppPrePostDelegate preHandler36;
+
+        public static XppPrePostDelegate postHandler36;
+
+        private Stack<int> responseMethodDictMapDepth;
+
+        private Stack<int> origParametersDepth;
+
+        private Stack<int> entityReportDepth;
+
+        private Stack<int> genericParametersDepth;
+
+        private Stack<int> initParameterKeyDepth;
+
+        private Stack<int> callDepth06;
+
+        private Stack<int> callDepth07;
+
+        private Stack<int> callDepth08;
+
+        private Stack<int> callDepth09;
+
+        private Stack<int> callDepth10;
+
+        private Stack<int> callDepth11;
+
+        private Stack<int> callDepth12;
+
+        private Stack<int> callDepth13;
+
+        private Stack<int> callDepth14;
+
+        private Stack<int> callDepth15;
+
+        private Stack<int> callDepth16;
+
+        private Stack<int> callDepth17;
+
+        private Stack<int> callDepth18;
+
+        private Stack<int> callDepth19;
+
+        private Stack<int> callDepth20;
+
+        private Stack<int> callDepth21;
+
+        private Stack<int> callDepth22;
+
+        private Stack<int> callDepth23;
+
+        private Stack<int> callDepth24;
+
+        private Stack<int> callDepth25;
+
+        private Stack<int> callDepth26;
+
+        private Stack<int> callDepth27;
+
+        private Stack<int> callDepth28;
+
+        private Stack<int> callDepth29;
+
+        private Stack<int> callDepth30;
+
+        private Stack<int> callDepth31;
+
+        private Stack<int> callDepth32;
+
+        private Stack<int> callDepth33;
+
+        private Stack<int> callDepth34;
+
+        private Stack<int> callDepth35;
+
+        private Stack<int> callDepth36;
+
+        private Stack<int> callDepth37;
+
+        private Stack<int> callDepth38;
+
+        private Stack<int> callDepth39;
+
+        private Stack<int> callDepth40;
+        
+        [DebuggerHidden]
+        public LACCRMReportExecuteResponse()
+        {
+            this.__InitFields();
+        }
+        
+        [GeneratedCode("xppc", "7.0.0.0")]
+        static LACCRMReportExecuteResponse()
+        {
+            try
+            {
+                __k_LACCRMReportExecuteResponseId = PredefinedFunctions.ClassName2Id("LACCRMReportExecuteResponse");
+            }
+            catch (global::System.Exception e)
+            {
+                throw new global::System.ApplicationException("InvalidObjectIDAssignment: No ID could be assigned by runtime", e);
+            }
+        }
+        
+        private static void __InitStaticFields()
+        {
+            if (!__k_staticFieldsInitialized)
+            {
+                __k_staticFieldsInitialized = true;
+            }
+        }
+        
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        protected static bool __k_staticFieldsInitialized
+        {
+            get
+            {
+                return CastHelper.ToBoolean(XppSessionStaticVariableHelper.GetObjectInSession(XppSessionStaticVariableHelper.GetKey((System.Int64)((System.IntPtr)typeof(global::Dynamics.AX.Application.LACCRMReportExecuteResponse).TypeHandle.Value), 1)));
+            }
+            set
+            {
+                XppSessionStaticVariableHelper.SetObjectInSession(XppSessionStaticVariableHelper.GetKey((System.Int64)((System.IntPtr)typeof(global::Dynamics.AX.Application.LACCRMReportExecuteResponse).TypeHandle.Value), 1), ((System.Boolean)value));
+            }
+        }
+        
+        private void __InitFields()
+        {
+            __InitStaticFields();
+            entityName = PredefinedFunctions.GetNullString();
+            errorLog = PredefinedFunctions.GetNullString();
+            reportName = PredefinedFunctions.GetNullString();
+            reportTitle = PredefinedFunctions.GetNullString();
+            companyId = PredefinedFunctions.GetNullString();
+            userLanguageId = PredefinedFunctions.GetNullString();
+            reportLanguageId = PredefinedFunctions.GetNullString();
+            usrLang = PredefinedFunctions.GetNullString();
+            orgLang = PredefinedFunctions.GetNullString();
+            reportMappingId = PredefinedFunctions.GetNullString();
+            entityReportRecord = new LACCRMEntityReport();
+        }
+        
+        public override System.Int32 handle()
+        {
+            return __k_LACCRMReportExecuteResponseId;
+        }
+        
+        [DebuggerHidden]
+        protected virtual Map responseMethodDictMap()
+        {
+            try
+            {
+                if(responseMethodDictMapDepth == null)
+                {
+                    responseMethodDictMapDepth = new Stack<int>();
+                }
+                responseMethodDictMapDepth.Push(0);
+                return LACCRMReportExecuteResponseCoCHelper.responseMethodDictMap(this);
+            }
+            finally
+            {
+                responseMethodDictMapDepth.Pop();
+            }
+        }
+        
+        protected Map responseMethodDictMapBody()
+        {
+            try
+            {
+                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/LACCE\AxClass_LACCRMReportExecuteResponse.xpp", "Dynamics.AX.Application.LACCRMReportExecuteResponse::responseMethodDictMap", 43u);
+                if (TrueFalseHelper.TrueFalse(methodDictMap))
+                {
+                    return methodDictMap;
+                }
+                methodDictMap = new Map(Types.String, Types.AnyType);
+                SysDictClass sysDictClass = (SysDictClass)new SysDictClass(__k_LACCRMReportExecuteResponseId).VerifyKernelClass();
+                Set set = sysDictClass.methods(true, false, true);
+                SetEnumerator setEnumerator = set.getEnumerator();
+                while (setEnumerator.Movenext())
+                {
+                    SysDictMethod method = (SysDictMethod)setEnumerator.Current();
+                    Microsoft.Dynamics.Ax.Xpp.SpecialClass.MethodInfo sysDictMethod = (Microsoft.Dynamics.Ax.Xpp.SpecialClass.MethodInfo)method;
+                    DataMemberAttribute dataMemberAttribute = (DataMemberAttribute)sysDictMethod.Getattribute("DataMemberAttribute");
+                    if (TrueFalseHelper.TrueFalse(dataMemberAttribute) && !String.IsNullOrEmpty(dataMemberAttribute.Name()))
+                    {
+                        methodDictMap.insert(dataMemberAttribute.Name(), method);
+                    }
+                }
+                return methodDictMap;
+            }
+            finally
+            {
+                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/LACCE\AxClass_LACCRMReportExecuteResponse.xpp", "Dynamics.AX.Application.LACCRMReportExecuteResponse::responseMethodDictMap", 43u);
+            }
+        }
+        
+        [OptionalParameterGeneratedMethodAttribute]
+        [DebuggerHidden]
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public virtual Newtonsoft.Json.Linq.JObject origParameters([In] Newtonsoft.Json.Linq.JObject _origParameters, [In] [DefaultParameterValue(true)] System.Boolean _origParameters_IsOptional)
+        {
+            if (_origParameters_IsOptional)
+            {
+                _origParameters = origParametersJson;
+            }
+            try
+            {
+                if(origParametersDepth == null)
+                {
+                    origParametersDepth = new Stack<int>();
+                }
+                origParametersDepth.Push(0);
+                return LACCRMReportExecuteResponseCoCHelper.origParameters(this, _origParameters, _origParameters_IsOptional);
+            }
+            finally
+            {
+                origParametersDepth.Pop();
+            }
+        }
+        
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        [OptionalParameterGeneratedMethodAttribute]
+        public Newtonsoft.Json.Linq.JObject origParametersBody([In] Newtonsoft.Json.Linq.JObject _origParameters, [In] [DefaultParameterValue(true)] System.Boolean _origParameters_IsOptional)
+        {
+            XppPrePostArgs XppPrePostArgsInstance = default(XppPrePostArgs);
+            try
+            {
+                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/LACCE\AxClass_LACCRMReportExecuteResponse.xpp", "Dynamics.AX.Application.LACCRMReportExecuteResponse::origParameters", 49u);
+                if (origParametersPreHandler != null || origParametersPostHandler != null)
+                {
+                    XppPrePostArgsInstance = new XppPrePostArgs(this);
+                    if (origParametersPreHandler != null)
+                    {
+                        XppPrePostArgsInstance.addArg("_origParameters", _origParameters);
+                        origParametersPreHandler(XppPrePostArgsInstance);
+                        _origParameters = ((Newtonsoft.Json.Linq.JObject)XppPrePostArgsInstance.getArg("_origParameters"));
+                    }
+                }
+                origParametersJson = _origParameters;
+                Newtonsoft.Json.Linq.JObject origParameters_RetValue = origParametersJson;
+                if (origParametersPostHandler != null)
+                {
+                    XppPrePostArgsInstance.setArg("_origParameters", _origParameters);
+                    XppPrePostArgsInstance.setCalledWhen(XppEventHandlerCalledWhen.Post);
+                    XppPrePostArgsInstance.setReturnValue(origParameters_RetValue);
+                    origParametersPostHandler(XppPrePostArgsInstance);
+                    _origParameters = ((Newtonsoft.Json.Linq.JObject)XppPrePostArgsInstance.getArg("_origParameters"));
+                    origParameters_RetValue = ((Newtonsoft.Json.Linq.JObject)XppPrePostArgsInstance.getReturnValue());
+                }
+                return origParameters_RetValue;
+            }
+            finally
+            {
+                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/LACCE\AxClass_LACCRMReportExecuteResponse.xpp", "Dynamics.AX.Application.LACCRMReportExecuteResponse::origParameters", 49u);
+            }
+        }
+        
+        [OptionalParameterGeneratedMethodAttribute]
+        [DebuggerHidden]
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public virtual global::Dynamics.AX.Application.LACCRMEntityReport entityReport([In] global::Dynamics.AX.Application.LACCRMEntityReport _entityReport, [In] [DefaultParameterValue(true)] System.Boolean _entityReport_IsOptional)
+        {
+            if (_entityReport_IsOptional)
+            {
+                _entityReport = entityReportRecord;
+            }
+            try
+            {
+                if(entityReportDepth == null)
+                {
+                    entityReportDepth = new Stack<int>();
+                }
+                entityReportDepth.Push(0);
+                return LACCRMReportExecuteResponseCoCHelper.entityReport(this, _entityReport, _entityReport_IsOptional);
+            }
+            finally
+            {
+                entityReportDepth.Pop();
+            }
+        }
+        
+        [OptionalParameterGeneratedMethodAttribute]
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public LACCRMEntityReport entityReportBody([In] LACCRMEntityReport _entityReport, [In] [DefaultParameterValue(true)] System.Boolean _entityReport_IsOptional)
+        {
+            XppPrePostArgs XppPrePostArgsInstance = default(XppPrePostArgs);
+            try
+            {
+                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/LACCE\AxClass_LACCRMReportExecuteResponse.xpp", "Dynamics.AX.Application.LACCRMReportExecuteResponse::entityReport", 62u);
+                if (entityReportPreHandler != null || entityReportPostHandler != null)
+                {
+                    XppPrePostArgsInstance = new XppPrePostArgs(this);
+                    if (entityReportPreHandler != null)
+                    {
+                        XppPrePostArgsInstance.addArg("_entityReport", _entityReport);
+                        entityReportPreHandler(XppPrePostArgsInstance);
+                        _entityReport = toEntityReport(XppPrePostArgsInstance.getArg("_entityReport"));
+                    }
+                }
+                if (!_entityReport_IsOptional)
+                {
+                    entityReportRecord = _entityReport;
+                }
+
+                if (!TrueFalseHelper.TrueFalse(entityReportRecord) && !String.IsNullOrEmpty(ReportMappingId()))
+                {
+                    entityReportRecord = global::Dynamics.AX.Application.LACCRMEntityReport.find(PredefinedFunctions.str2guid(ReportMappingId()));
+                }
+                LACCRMEntityReport entityReport_RetValue = entityReportRecord;
+                if (entityReportPostHandler != null)
+                {
+                    XppPrePostArgsInstance.setArg("_entityReport", _entityReport);
+                    XppPrePostArgsInstance.setCalledWhen(XppEventHandlerCalledWhen.Post);
+                    XppPrePostArgsInstance.setReturnValue(entityReport_RetValue);
+                    entityReportPostHandler(XppPrePostArgsInstance);
+                    _entityReport = toEntityReport(XppPrePostArgsInstance.getArg("_entityReport"));
+                    entityReport_RetValue = toEntityReport(XppPrePostArgsInstance.getReturnValue());
+                }
+                return entityReport_RetValue;
+            }
+            finally
+            {
+                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/LACCE\AxClass_LACCRMReportExecuteResponse.xpp", "Dynamics.AX.Application.LACCRMReportExecuteResponse::entityReport", 62u);
+            }
+        }
+        
+        private static LACCRMEntityReport toEntityReport(object _value)
+        {
+            Microsoft.Dynamics.Ax.Xpp.Common common = CastHelper.ObjectToCommon(_value) as Microsoft.Dynamics.Ax.Xpp.Common;
+            if (common != null && common.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
+            {
+                return (LACCRMEntityReport)common.GetMapTable();
+            }
+            LACCRMEntityReport nullRecord = new LACCRMEntityReport();
+            nullRecord.SetNullCursor();
+            return nullRecord;
+        }
+        
+        [OptionalParameterGeneratedMethodAttribute]
+        [DebuggerHidden]
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public virtual Map genericParameters([In] Map _genericParameters, [In] [DefaultParameterValue(true)] System.Boolean _genericParameters_IsOptional)
+        {
+            if (_genericParameters_IsOptional)
+            {
+                _genericParameters = genericParametersMap;
+            }
+            try
+            {
+                if(genericParametersDepth == null)
+                {
+                    genericParametersDepth = new Stack<int>();
+                }
+                genericParametersDepth.Push(0);
+                return LACCRMReportExecuteResponseCoCHelper.genericParameters(this, _genericParameters, _genericParameters_IsOptional);
+            }
+            finally
+            {
+                genericParametersDepth.Pop();
+            }
+        }
+        
+        [OptionalParameterGeneratedMethodAttribute]
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public Map genericParametersBody([In] Map _genericParameters, [In] [DefaultParameterValue(true)] System.Boolean _genericParameters_IsOptional)
+        {
+            XppPrePostArgs XppPrePostArgsInstance = default(XppPrePostArgs);
+            try
+            {
+                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/LACCE\AxClass_LACCRMReportExecuteResponse.xpp", "Dynamics.AX.Application.LACCRMReportExecuteResponse::genericParameters", 75u);
+                if (genericParametersPreHandler != null || genericParametersPostHandler != null)
+                {
+                    XppPrePostArgsInstance = new XppPrePostArgs(this);
+                    if (genericParametersPreHandler != null)
+                    {
+                        XppPrePostArgsInstance.addArg("_genericParameters", _genericParameters);
+                        genericParametersPreHandler(XppPrePostArgsInstance);
+                        _genericParameters = ((Map)XppPrePostArgsInstance.getArg("_genericParameters"));
+                    }
+                }
+                if (!_genericParameters_IsOptional)
+                {
+                    genericParametersMap = _genericParameters;
+                    if(genericParametersMap.exists(LACCRMSymbols.Parameter_PrimaryItemIds))
+                    {
+                        genericParametersMap.insert(LACCRMSymbols.Parameter_PrimaryItemIdsStripped, ((string)(PredefinedFunctions.@remove(CastHelper.ObjectToString(genericParametersMap.lookup(LACCRMSymbols.Parameter_PrimaryItemIds)), "-"))));
+                    }
+                }
+                Map genericParameters_RetValue = genericParametersMap;
+                if (genericParametersPostHandler != null)
+                {
+                    XppPrePostArgsInstance.setArg("_genericParameters", _genericParameters);
+                    XppPrePostArgsInstance.setCalledWhen(XppEventHandlerCalledWhen.Post);
+                    XppPrePostArgsInstance.setReturnValue(genericParameters_RetValue);
+                    genericParametersPostHandler(XppPrePostArgsInstance);
+                    _genericParameters = ((Map)XppPrePostArgsInstance.getArg("_genericParameters"));
+                    genericParameters_RetValue = ((Map)XppPrePostArgsInstance.getReturnValue());
+                }
+                return genericParameters_RetValue;
+            }
+            finally
+            {
+                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/LACCE\AxClass_LACCRMReportExecuteResponse.xpp", "Dynamics.AX.Application.LACCRMReportExecuteResponse::genericParameters", 75u);
+            }
+        }
+        
+        [DebuggerHidden]
+        public virtual void initParameterKey([In] string key, [In] object value)
+        {
+            try
+            {
+                if(initParameterKeyDepth == null)
+                {
+                    initParameterKeyDepth = new Stack<int>();
+                }
+                initParameterKeyDepth.Push(0);
+                LACCRMReportExecuteResponseCoCHelper.initParameterKey(this, key, value);
+            }
+            finally
+            {
+                initParameterKeyDepth.Pop();
+            }
+        }
+    }
+}

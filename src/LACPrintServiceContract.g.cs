@@ -1,0 +1,380 @@
+using Dynamics.AX.Application;
+using Dynamics.AX.Application.Attributes;
+using Dynamics.AX.Application.Properties;
+using Microsoft.Dynamics.Framework.Diagnostics;
+using Microsoft.Dynamics.Ax.Xpp;
+using Microsoft.Dynamics.Ax.Xpp.Telemetry;
+using Microsoft.Dynamics.Ax.Xpp.Tracing;
+using Microsoft.Dynamics.AX.XppExecutionTraces;
+using Microsoft.Dynamics.AX.Framework.Services.Client;
+using Microsoft.Dynamics.AX.Framework.Services;
+using Microsoft.Dynamics.BusinessPlatform.SysKernelAccessLogging;
+using Microsoft.Dynamics.ApplicationPlatform.XppServices.Instrumentation;
+using System;
+using System.CodeDom.Compiler;
+using System.Collections;
+using System.Collections.Generic;
+using System.Diagnostics;
+using Newtonsoft.Json.Linq;
+
+
+namespace Dynamics.AX.Application
+{
+	[CompilerType(global::Microsoft.Dynamics.Ax.Xpp.CompilerElementType.Class)]
+	public class LACPrintServiceContract : XppObjectBase
+	{
+		public class LACPrintServiceContractCoCHelper
+		{
+			public delegate string PrintReportDel(LACPrintServiceContract that, JObject _parameters);
+			public static List<PrintReportDel> PrintReportList = new List<PrintReportDel>();
+			public static List<Type> PrintReportTypeList = new List<Type>();
+			public delegate string PrintReportCRMStdDel(LACPrintServiceContract that, string id, string orglcid, string orgname, string type, string userlcid);
+			public static List<PrintReportCRMStdDel> PrintReportCRMStdList = new List<PrintReportCRMStdDel>();
+			public static List<Type> PrintReportCRMStdTypeList = new List<Type>();
+			public delegate string PrintReportStrDel(LACPrintServiceContract that, string _parameters);
+			public static List<PrintReportStrDel> PrintReportStrList = new List<PrintReportStrDel>();
+			public static List<Type> PrintReportStrTypeList = new List<Type>();
+			[DebuggerHidden]
+			public static string PrintReport(LACPrintServiceContract instance, JObject arg0)
+			{ 
+				System.Collections.Generic.Stack<int> el = instance.printReportChain;
+				if (el != null && PrintReportList != null && el.Count != 0)
+				{
+					int ind = el.Peek();
+					if (ind < PrintReportList.Count)
+					{
+						while (ind < PrintReportTypeList.Count
+							&& !(instance.GetType().Equals(PrintReportTypeList[ind]) || instance.GetType().IsSubclassOf(PrintReportTypeList[ind])))
+						{
+							ind++;
+						}
+						if (ind < PrintReportList.Count)
+						{
+							PrintReportDel exh = PrintReportList[ind];
+							el.Pop();
+							el.Push(ind + 1);
+							return exh(instance, arg0);
+						}
+						el.Pop();
+						el.Push(ind);
+					}
+				}
+				return instance.PrintReportBase(arg0);
+			}
+
+
+			[DebuggerHidden]
+			public static string PrintReportCRMStd(LACPrintServiceContract instance, string arg0, string arg1, string arg2, string arg3, string arg4)
+			{ 
+				System.Collections.Generic.Stack<int> el = instance.printReportCRMStdChain;
+				if (el != null && PrintReportCRMStdList != null && el.Count != 0)
+				{
+					int ind = el.Peek();
+					if (ind < PrintReportCRMStdList.Count)
+					{
+						while (ind < PrintReportCRMStdTypeList.Count
+							&& !(instance.GetType().Equals(PrintReportCRMStdTypeList[ind]) || instance.GetType().IsSubclassOf(PrintReportCRMStdTypeList[ind])))
+						{
+							ind++;
+						}
+						if (ind < PrintReportCRMStdList.Count)
+						{
+							PrintReportCRMStdDel exh = PrintReportCRMStdList[ind];
+							el.Pop();
+							el.Push(ind + 1);
+							return exh(instance, arg0, arg1, arg2, arg3, arg4);
+						}
+						el.Pop();
+						el.Push(ind);
+					}
+				}
+				return instance.PrintReportCRMStdBase(arg0, arg1, arg2, arg3, arg4);
+			}
+
+
+			[DebuggerHidden]
+			public static string PrintReportStr(LACPrintServiceContract instance, string arg0)
+			{ 
+				System.Collections.Generic.Stack<int> el = instance.printReportStrChain;
+				if (el != null && PrintReportStrList != null && el.Count != 0)
+				{
+					int ind = el.Peek();
+					if (ind < PrintReportStrList.Count)
+					{
+						while (ind < PrintReportStrTypeList.Count
+							&& !(instance.GetType().Equals(PrintReportStrTypeList[ind]) || instance.GetType().IsSubclassOf(PrintReportStrTypeList[ind])))
+						{
+							ind++;
+						}
+						if (ind < PrintReportStrList.Count)
+						{
+							PrintReportStrDel exh = PrintReportStrList[ind];
+							el.Pop();
+							el.Push(ind + 1);
+							return exh(instance, arg0);
+						}
+						el.Pop();
+						el.Push(ind);
+					}
+				}
+				return instance.PrintReportStrBase(arg0);
+			}
+		}
+
+		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
+		public static readonly int __k_LACPrintServiceContractId;
+		[DebuggerHidden]
+		public LACPrintServiceContract()
+		{
+		}
+		[GeneratedCode("xppc", "7.0.0.0")]
+		static LACPrintServiceContract()
+		{
+			try
+			{
+				__k_LACPrintServiceContractId = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.ClassName2Id("LACPrintServiceContract");
+			}
+			catch(Exception ex)
+			{
+				throw new ApplicationException("InvalidObjectIDAssignment: No ID could be assigned by runtime",ex);
+			}
+		}
+
+		public static XppPrePostDelegate PrintReportPreHandler;
+		public static XppPrePostDelegate PrintReportPostHandler;
+		public static XppPrePostDelegate PrintReportStrPreHandler;
+		public static XppPrePostDelegate PrintReportStrPostHandler;
+		public static XppPrePostDelegate PrintReportCRMStdPreHandler;
+		public static XppPrePostDelegate PrintReportCRMStdPostHandler;
+		[DebuggerBrowsable(DebuggerBrowsableState.RootHidden)]
+		internal Object __Extensions
+		{
+			get
+			{
+				return ExtensionClassDebugSupport.GetExtensionsOnObject(typeof(LACPrintServiceContract), this); 
+			}
+		}
+		private System.Collections.Generic.Stack<int> printReportChain;
+		private System.Collections.Generic.Stack<int> printReportStrChain;
+		private System.Collections.Generic.Stack<int> printReportCRMStdChain;
+		public override int handle()
+		{
+			return __k_LACPrintServiceContractId;
+		}
+		[DebuggerHidden]
+		public virtual string PrintReport(JObject _parameters)
+		{ 
+			try
+			{
+				if (printReportChain == null)
+				{
+					printReportChain = new System.Collections.Generic.Stack<int>();
+				}
+
+				printReportChain.Push(0);
+				return LACPrintServiceContractCoCHelper.PrintReport(this, _parameters);
+			}
+			finally
+			{
+				printReportChain.Pop();
+			}
+		}
+		public string PrintReportBase(JObject _parameters)
+		{
+			XppPrePostArgs xppPrePostArgs = null;
+			string result;
+			try
+			{
+				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/LACCE\\AxClass_LACPrintServiceContract.xpp", "Dynamics.AX.Application.LACPrintServiceContract::PrintReport", 43u);
+				if (PrintReportPreHandler != null || PrintReportPostHandler != null)
+				{
+					xppPrePostArgs = new XppPrePostArgs(this);
+					if (PrintReportPreHandler != null)
+					{
+						xppPrePostArgs.addArg("_parameters", _parameters);
+						PrintReportPreHandler(xppPrePostArgs);
+						_parameters = (JObject)xppPrePostArgs.getArg("_parameters");
+					}
+				}
+				System.Collections.IEnumerator enumerator = null;
+				object token = null;
+				Newtonsoft.Json.Linq.JValue _value = null;
+				string _key2 = PredefinedFunctions.GetNullString();
+				string _value2 = PredefinedFunctions.GetNullString();
+				string text = PredefinedFunctions.GetNullString();
+				if (Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(_parameters) ? ((Newtonsoft.Json.Linq.JContainer)_parameters).Count <= 0 : true)
+				{
+					result = "No parameters recieved!";
+				}
+				else
+				{
+					text = "Test succeeded: ";
+					enumerator = _parameters.GetEnumerator();
+					while (Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(enumerator.MoveNext()))
+					{
+						token = enumerator.Current;
+						_key2 = Global.clr2XppStr(CastHelper.ObjectToString(Microsoft.Dynamics.Ax.Xpp.CLRInterop.MakeReflectionCall(token, "get_Key", new object[0])));
+						_value = (Newtonsoft.Json.Linq.JValue)Microsoft.Dynamics.Ax.Xpp.CLRInterop.MakeReflectionCall(token, "get_Value", new object[0]);
+						_value2 = Global.clr2XppStr(CastHelper.ObjectToString(_value.Value));
+						text = Microsoft.Dynamics.Ax.Xpp.PlusHelper.Plus(text, PredefinedFunctions.strfmt(" %1:%2, ", _key2, _value2));
+					}
+					result = text;
+				}
+				if (PrintReportPostHandler != null)
+				{
+					xppPrePostArgs.setArg("_parameters", _parameters);
+					xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
+					xppPrePostArgs.setReturnValue(result);
+					PrintReportPostHandler(xppPrePostArgs);
+					_parameters = (JObject)xppPrePostArgs.getArg("_parameters");
+					result = CastHelper.ObjectToString(xppPrePostArgs.getReturnValue());
+				}
+			}
+			finally
+			{
+				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/LACCE\\AxClass_LACPrintServiceContract.xpp", "Dynamics.AX.Application.LACPrintServiceContract::PrintReport", 43u);
+			}
+			return result;
+		}
+		[DebuggerHidden]
+		[SysEntryPointAttribute(true)]
+		public virtual string PrintReportStr(string _parameters)
+		{ 
+			try
+			{
+				if (printReportStrChain == null)
+				{
+					printReportStrChain = new System.Collections.Generic.Stack<int>();
+				}
+
+				printReportStrChain.Push(0);
+				return LACPrintServiceContractCoCHelper.PrintReportStr(this, _parameters);
+			}
+			finally
+			{
+				printReportStrChain.Pop();
+			}
+		}
+		public string PrintReportStrBase(string _parameters)
+		{
+			XppPrePostArgs xppPrePostArgs = null;
+			string result;
+			try
+			{
+				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/LACCE\\AxClass_LACPrintServiceContract.xpp", "Dynamics.AX.Application.LACPrintServiceContract::PrintReportStr", 59u);
+				if (PrintReportStrPreHandler != null || PrintReportStrPostHandler != null)
+				{
+					xppPrePostArgs = new XppPrePostArgs(this);
+					if (PrintReportStrPreHandler != null)
+					{
+						xppPrePostArgs.addArg("_parameters", _parameters);
+						PrintReportStrPreHandler(xppPrePostArgs);
+						_parameters = CastHelper.ObjectToString(xppPrePostArgs.getArg("_parameters"));
+					}
+				}
+				if (Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(_parameters))
+				{
+					result = Microsoft.Dynamics.Ax.Xpp.PlusHelper.Plus("Test succeeded: ", _parameters);
+				}
+				else
+				{
+					result = "No parameters recieved!";
+				}
+				if (PrintReportStrPostHandler != null)
+				{
+					xppPrePostArgs.setArg("_parameters", _parameters);
+					xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
+					xppPrePostArgs.setReturnValue(result);
+					PrintReportStrPostHandler(xppPrePostArgs);
+					_parameters = CastHelper.ObjectToString(xppPrePostArgs.getArg("_parameters"));
+					result = CastHelper.ObjectToString(xppPrePostArgs.getReturnValue());
+				}
+			}
+			finally
+			{
+				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/LACCE\\AxClass_LACPrintServiceContract.xpp", "Dynamics.AX.Application.LACPrintServiceContract::PrintReportStr", 59u);
+			}
+			return result;
+		}
+		[DebuggerHidden]
+		[SysEntryPointAttribute(true)]
+		public virtual string PrintReportCRMStd(string id, string orglcid, string orgname, string type, string userlcid)
+		{ 
+			try
+			{
+				if (printReportCRMStdChain == null)
+				{
+					printReportCRMStdChain = new System.Collections.Generic.Stack<int>();
+				}
+
+				printReportCRMStdChain.Push(0);
+				return LACPrintServiceContractCoCHelper.PrintReportCRMStd(this, id, orglcid, orgname, type, userlcid);
+			}
+			finally
+			{
+				printReportCRMStdChain.Pop();
+			}
+		}
+		public string PrintReportCRMStdBase(string id, string orglcid, string orgname, string type, string userlcid)
+		{
+			XppPrePostArgs xppPrePostArgs = null;
+			string result;
+			try
+			{
+				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/LACCE\\AxClass_LACPrintServiceContract.xpp", "Dynamics.AX.Application.LACPrintServiceContract::PrintReportCRMStd", 75u);
+				if (PrintReportCRMStdPreHandler != null || PrintReportCRMStdPostHandler != null)
+				{
+					xppPrePostArgs = new XppPrePostArgs(this);
+					if (PrintReportCRMStdPreHandler != null)
+					{
+						xppPrePostArgs.addArg("id", id);
+						xppPrePostArgs.addArg("orglcid", orglcid);
+						xppPrePostArgs.addArg("orgname", orgname);
+						xppPrePostArgs.addArg("type", type);
+						xppPrePostArgs.addArg("userlcid", userlcid);
+						PrintReportCRMStdPreHandler(xppPrePostArgs);
+						id = CastHelper.ObjectToString(xppPrePostArgs.getArg("id"));
+						orglcid = CastHelper.ObjectToString(xppPrePostArgs.getArg("orglcid"));
+						orgname = CastHelper.ObjectToString(xppPrePostArgs.getArg("orgname"));
+						type = CastHelper.ObjectToString(xppPrePostArgs.getArg("type"));
+						userlcid = CastHelper.ObjectToString(xppPrePostArgs.getArg("userlcid"));
+					}
+				}
+				if (Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(id)
+					&& Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(orglcid)
+					&& Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(orgname)
+					&& Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(type)
+					&& Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(userlcid))
+				{
+					result = PredefinedFunctions.strfmt("Test succeeded: id=%1, orglcid=%2, orgname=%3, type=%4, userlcid=%5", id, orglcid, orgname, type, userlcid);
+				}
+				else
+				{
+					result = "No parameters recieved!";
+				}
+				if (PrintReportCRMStdPostHandler != null)
+				{
+					xppPrePostArgs.setArg("id", id);
+					xppPrePostArgs.setArg("orglcid", orglcid);
+					xppPrePostArgs.setArg("orgname", orgname);
+					xppPrePostArgs.setArg("type", type);
+					xppPrePostArgs.setArg("userlcid", userlcid);
+					xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
+					xppPrePostArgs.setReturnValue(result);
+					PrintReportCRMStdPostHandler(xppPrePostArgs);
+					id = CastHelper.ObjectToString(xppPrePostArgs.getArg("id"));
+					orglcid = CastHelper.ObjectToString(xppPrePostArgs.getArg("orglcid"));
+					orgname = CastHelper.ObjectToString(xppPrePostArgs.getArg("orgname"));
+					type = CastHelper.ObjectToString(xppPrePostArgs.getArg("type"));
+					userlcid = CastHelper.ObjectToString(xppPrePostArgs.getArg("userlcid"));
+					result = CastHelper.ObjectToString(xppPrePostArgs.getReturnValue());
+				}
+			}
+			finally
+			{
+				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/LACCE\\AxClass_LACPrintServiceContract.xpp", "Dynamics.AX.Application.LACPrintServiceContract::PrintReportCRMStd", 75u);
+			}
+			return result;
+		}
+	}
+}
