@@ -1,15 +1,6 @@
 using Dynamics.AX.Application;
-using Dynamics.AX.Application.Attributes;
-using Dynamics.AX.Application.Properties;
-using Microsoft.Dynamics.Framework.Diagnostics;
 using Microsoft.Dynamics.Ax.Xpp;
-using Microsoft.Dynamics.Ax.Xpp.Telemetry;
-using Microsoft.Dynamics.Ax.Xpp.Tracing;
 using Microsoft.Dynamics.AX.XppExecutionTraces;
-using Microsoft.Dynamics.AX.Framework.Services.Client;
-using Microsoft.Dynamics.AX.Framework.Services;
-using Microsoft.Dynamics.BusinessPlatform.SysKernelAccessLogging;
-using Microsoft.Dynamics.ApplicationPlatform.XppServices.Instrumentation;
 using System;
 using System.CodeDom.Compiler;
 using System.Collections;
