@@ -1,4 +1,5 @@
 using Dynamics.AX.Application;
+using Dynamics.AX.Application.Attributes;
 using Microsoft.Dynamics.Ax.Xpp;
 using Microsoft.Dynamics.AX.XppExecutionTraces;
 using System;

@@ -55,7 +55,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
     }
 }
 
-namespace Dynamics.AX.Application
+namespace Dynamics.AX.Application.Attributes
 {
     [AttributeUsage(AttributeTargets.All, AllowMultiple = true)]
     public class SysEntryPointAttribute : Attribute
@@ -63,7 +63,10 @@ namespace Dynamics.AX.Application
         public SysEntryPointAttribute() { }
         public SysEntryPointAttribute(bool checkRights) { }
     }
+}
 
+namespace Dynamics.AX.Application
+{
     public class Global
     {
         public static ExceptionType error(string text) => Infolog.Add(ExceptionType.Error, text);

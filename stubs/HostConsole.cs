@@ -22,15 +22,16 @@ namespace Microsoft.Dynamics.Ax.Xpp
         {
             this.output = output;
             shownInfolog = Infolog.Lines.Count;
-            commands["call"] = Call;
-            commands["open"] = Open;
-            commands["insert"] = InsertRecord;
-            commands["show"] = Show;
-            Extend();
+            foreach (var m in typeof(HostConsole).GetMethods(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance))
+            {
+                foreach (var c in m.GetCustomAttributes<HostCommandAttribute>())
+                    commands[c.Name] = (Action<string>)m.CreateDelegate(typeof(Action<string>), this);
+                if (m.GetCustomAttribute<HostReportAttribute>() != null)
+                    reports.Add((Action)m.CreateDelegate(typeof(Action), this));
+            }
         }
 
-        /// <summary>Commands that later parts of the host add.</summary>
-        partial void Extend();
+        private readonly List<Action> reports = new List<Action>();
 
         /// <summary>Reads host commands until the input ends.</summary>
         public void Run(TextReader input)
@@ -66,13 +67,10 @@ namespace Microsoft.Dynamics.Ax.Xpp
         {
             for (; shownInfolog < Infolog.Lines.Count; shownInfolog++)
                 output.WriteLine(Infolog.Lines[shownInfolog].Kind + ": " + Infolog.Lines[shownInfolog].Text);
-            ReportMore();
+            foreach (var report in reports) report();
         }
 
-        /// <summary>What later parts of the host show after a command.</summary>
-        partial void ReportMore();
-
-        private static (string head, JObject json) Split(string rest)
+        internal static (string head, JObject json) Split(string rest)
         {
             int space = rest.IndexOf(' ');
             string head = space < 0 ? rest : rest.Substring(0, space);
@@ -80,9 +78,10 @@ namespace Microsoft.Dynamics.Ax.Xpp
             return (head, json.Length == 0 ? new JObject() : JObject.Parse(json));
         }
 
-        private static Type TypeNamed(string name) => HostTypes.Find(name) ?? throw new InvalidOperationException("No class, table or form named " + name);
+        internal static Type TypeNamed(string name) => HostTypes.Find(name) ?? throw new InvalidOperationException("No class, table or form named " + name);
 
         /// <summary>call Class.method {json}: a public method called as the host's JSON service endpoint does.</summary>
+        [HostCommand("call")]
         private void Call(string rest)
         {
             var (head, json) = Split(rest);
@@ -118,6 +117,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
         }
 
         /// <summary>open name {json}: runs the menu item or class: its static main(Args).</summary>
+        [HostCommand("open")]
         private void Open(string rest)
         {
             var (head, json) = Split(rest);
@@ -140,6 +140,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
         }
 
         /// <summary>insert Table {json}: the table browser adds a record, through the table's insert.</summary>
+        [HostCommand("insert")]
         private void InsertRecord(string rest)
         {
             var (head, json) = Split(rest);
@@ -151,6 +152,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
         }
 
         /// <summary>show Table: the table browser lists the rows.</summary>
+        [HostCommand("show")]
         private void Show(string rest)
         {
             var record = (Common)Activator.CreateInstance(TypeNamed(rest.Trim()));
@@ -164,6 +166,18 @@ namespace Microsoft.Dynamics.Ax.Xpp
             output.WriteLine(count + " row(s)");
         }
     }
+
+    /// <summary>Marks a console method that runs the named host command.</summary>
+    [AttributeUsage(AttributeTargets.Method, AllowMultiple = true)]
+    public class HostCommandAttribute : Attribute
+    {
+        public readonly string Name;
+        public HostCommandAttribute(string name) { Name = name; }
+    }
+
+    /// <summary>Marks a console method that prints what the user sees after each command.</summary>
+    [AttributeUsage(AttributeTargets.Method)]
+    public class HostReportAttribute : Attribute { }
 
     /// <summary>Values between the host's JSON and the application's types, and their display.</summary>
     public static class HostValues
@@ -184,15 +198,16 @@ namespace Microsoft.Dynamics.Ax.Xpp
             if (type.IsEnum) return token.Type == JTokenType.String ? Enum.Parse(type, (string)token, true) : Enum.ToObject(type, (int)token);
             if (type == typeof(bool)) return token.Type == JTokenType.Integer ? (int)token != 0 : (bool)token;
             if (type == typeof(object)) return ((JValue)token).Value;
-            var convert = FromJsonExtra(token, type);
-            if (convert != null) return convert;
+            foreach (var convert in Converters)
+            {
+                var value = convert(token, type);
+                if (value != null) return value;
+            }
             return token.ToObject(type);
         }
 
-        /// <summary>Conversions that later parts of the host add (Maps, records …).</summary>
-        public static Func<JToken, Type, object> FromJsonMore;
-
-        private static object FromJsonExtra(JToken token, Type type) => FromJsonMore?.Invoke(token, type);
+        /// <summary>Conversions that other parts of the host add (Maps, records …): null when the type is not theirs.</summary>
+        public static readonly List<Func<JToken, Type, object>> Converters = new List<Func<JToken, Type, object>>();
 
         /// <summary>Sets a record's fields by name.</summary>
         public static void SetFields(Common record, JObject fields)
