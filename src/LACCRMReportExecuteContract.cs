@@ -357,7 +357,7 @@ namespace Dynamics.AX.Application
                         }
                     }
 
-                    response.init(true, this);
+                    response.init(true, this, false, false);
                 }
 
                 result = response;
@@ -449,7 +449,7 @@ namespace Dynamics.AX.Application
                         try
                         {
                             PredefinedFunctions.EnterTryBlock();
-                            response = newResponse(_parameters, true
+                            response = newResponse(_parameters, true, false
                             );
                         }
 
@@ -807,7 +807,7 @@ namespace Dynamics.AX.Application
                 }
 
                 response.initFromOrigParameters();
-                response.init(false, this);
+                response.init(false, this, false, false);
                 return response;
             }
 
@@ -895,7 +895,7 @@ namespace Dynamics.AX.Application
 
                 else
                 {
-                    loadResponse(_parameters, response);
+                    loadResponse(_parameters, response, false);
                     if (!response.Success())
                     {
                         result = buildJsonFromResponse(response);

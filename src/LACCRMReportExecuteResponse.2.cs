@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Globalization;
 using Microsoft.Dynamics.Ax.Xpp;
-using Microsoft.Dynamics.Ax.Xpp.XppDoc;
 using System.ComponentModel;
 using System.Runtime.InteropServices;
 using System.Diagnostics;
@@ -20,14 +19,14 @@ namespace Dynamics.AX.Application
 			{
 				Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/LACCE\AxClass_LACCRMReportExecuteResponse.xpp", "Dynamics.AX.Application.LACCRMReportExecuteResponse::initParameterKey", 128u);
 				{
-					if (se != null || sf != null)
+					if (preHandler04 != null || postHandler04 != null)
 					{
 						xppPrePostArgs = new XppPrePostArgs(this);
-						if (se != null)
+						if (preHandler04 != null)
 						{
 							xppPrePostArgs.addArg("key", key);
 							xppPrePostArgs.addArg("value", value);
-							se(xppPrePostArgs);
+							preHandler04(xppPrePostArgs);
 							// The key and value are read back after the call, so the branches
 							// below work on whatever the args hold at that point.
 							key = CastHelper.ObjectToString(xppPrePostArgs.getArg("key"));
@@ -90,12 +89,12 @@ namespace Dynamics.AX.Application
 						Ranges().value((Ranges().lastIndex() + 1), value);
 					}
 				}
-				if (sf != null)
+				if (postHandler04 != null)
 				{
 					xppPrePostArgs.setArg("key", key);
 					xppPrePostArgs.setArg("value", value);
 					xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-					sf(xppPrePostArgs);
+					postHandler04(xppPrePostArgs);
 					key = CastHelper.ObjectToString(xppPrePostArgs.getArg("key"));
 					value = xppPrePostArgs.getArg("value");
 				}
@@ -136,13 +135,13 @@ namespace Dynamics.AX.Application
 			try
 			{
 				Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/LACCE\AxClass_LACCRMReportExecuteResponse.xpp", "Dynamics.AX.Application.LACCRMReportExecuteResponse::newFromParameters", 141u);
-				if (sg != null || sh != null)
+				if (preHandler05 != null || postHandler05 != null)
 				{
 					xppPrePostArgs = new XppPrePostArgs((object) null);
-					if (sg != null)
+					if (preHandler05 != null)
 					{
 						xppPrePostArgs.addArg("_parameters", _parameters);
-						sg(xppPrePostArgs);
+						preHandler05(xppPrePostArgs);
 						_parameters = (JObject) xppPrePostArgs.getArg("_parameters");
 					}
 				}
@@ -157,12 +156,12 @@ namespace Dynamics.AX.Application
 				_response.Success(true);
 				_result = _response;
 
-				if (sh != null)
+				if (postHandler05 != null)
 				{
 					xppPrePostArgs.setArg("_parameters", _parameters);
 					xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
 					xppPrePostArgs.setReturnValue(_result);
-					sh(xppPrePostArgs);
+					postHandler05(xppPrePostArgs);
 					_parameters = (JObject) xppPrePostArgs.getArg("_parameters");
 					_result = (LACCRMReportExecuteResponse) xppPrePostArgs.getReturnValue();
 				}
@@ -202,13 +201,13 @@ namespace Dynamics.AX.Application
 			try
 			{
 				Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/LACCE\AxClass_LACCRMReportExecuteResponse.xpp", "Dynamics.AX.Application.LACCRMReportExecuteResponse::loadFromParameters", 162u);
-				if (si != null || sj != null)
+				if (preHandler06 != null || postHandler06 != null)
 				{
 					xppPrePostArgs = new XppPrePostArgs((object) null);
-					if (si != null)
+					if (preHandler06 != null)
 					{
 						xppPrePostArgs.addArg("_parameters", _parameters);
-						si(xppPrePostArgs);
+						preHandler06(xppPrePostArgs);
 						_parameters = (JObject) xppPrePostArgs.getArg("_parameters");
 					}
 				}
@@ -240,12 +239,12 @@ namespace Dynamics.AX.Application
 
 				_result = _response;
 
-				if (sj != null)
+				if (postHandler06 != null)
 				{
 					xppPrePostArgs.setArg("_parameters", _parameters);
 					xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
 					xppPrePostArgs.setReturnValue(_result);
-					sj(xppPrePostArgs);
+					postHandler06(xppPrePostArgs);
 					_parameters = (JObject) xppPrePostArgs.getArg("_parameters");
 					_result = (LACCRMReportExecuteResponse) xppPrePostArgs.getReturnValue();
 				}
@@ -277,17 +276,17 @@ namespace Dynamics.AX.Application
 
 			try
 			{
-				if (ux == null)
+				if (callDepth06 == null)
 				{
-					ux = new Stack<int>();
+					callDepth06 = new Stack<int>();
 				}
 
-				ux.Push(0);
+				callDepth06.Push(0);
 				LACCRMReportExecuteResponseCoCHelper.init(this, loadFromLastValue, contract, _dummy1, _dummy2);
 			}
 			finally
 			{
-				ux.Pop();
+				callDepth06.Pop();
 			}
 		}
 
@@ -299,14 +298,14 @@ namespace Dynamics.AX.Application
 			try
 			{
 				Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/LACCE\AxClass_LACCRMReportExecuteResponse.xpp", "Dynamics.AX.Application.LACCRMReportExecuteResponse::init", 266u);
-				if (sk != null || sl != null)
+				if (preHandler07 != null || postHandler07 != null)
 				{
 					xppPrePostArgs = new XppPrePostArgs(this);
-					if (sk != null)
+					if (preHandler07 != null)
 					{
 						xppPrePostArgs.addArg("loadFromLastValue", loadFromLastValue);
 						xppPrePostArgs.addArg("contract", contract);
-						sk(xppPrePostArgs);
+						preHandler07(xppPrePostArgs);
 						loadFromLastValue = CastHelper.ToBoolean(xppPrePostArgs.getArg("loadFromLastValue"));
 						contract = (LACCRMReportExecuteContract) xppPrePostArgs.getArg("contract");
 					}
@@ -446,12 +445,12 @@ namespace Dynamics.AX.Application
 				}
 				while (false);
 
-				if (sl != null)
+				if (postHandler07 != null)
 				{
 					xppPrePostArgs.setArg("loadFromLastValue", loadFromLastValue);
 					xppPrePostArgs.setArg("contract", contract);
 					xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-					sl(xppPrePostArgs);
+					postHandler07(xppPrePostArgs);
 					loadFromLastValue = CastHelper.ToBoolean(xppPrePostArgs.getArg("loadFromLastValue"));
 					contract = (LACCRMReportExecuteContract) xppPrePostArgs.getArg("contract");
 				}
@@ -484,17 +483,17 @@ namespace Dynamics.AX.Application
 
 			try
 			{
-				if (uy == null)
+				if (callDepth07 == null)
 				{
-					uy = new Stack<int>();
+					callDepth07 = new Stack<int>();
 				}
 
-				uy.Push(0);
+				callDepth07.Push(0);
 				return LACCRMReportExecuteResponseCoCHelper.getRunController(this, report, printSettings, loadPrintSettings, _dummy1, _dummy2, _dummy3);
 			}
 			finally
 			{
-				uy.Pop();
+				callDepth07.Pop();
 			}
 		}
 
@@ -507,15 +506,15 @@ namespace Dynamics.AX.Application
 			try
 			{
 				Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/LACCE\AxClass_LACCRMReportExecuteResponse.xpp", "Dynamics.AX.Application.LACCRMReportExecuteResponse::getRunController", 307u);
-				if (sm != null || sn != null)
+				if (preHandler08 != null || postHandler08 != null)
 				{
 					xppPrePostArgs = new XppPrePostArgs(this);
-					if (sm != null)
+					if (preHandler08 != null)
 					{
 						xppPrePostArgs.addArg("report", report);
 						xppPrePostArgs.addArg("printSettings", printSettings);
 						xppPrePostArgs.addArg("loadPrintSettings", loadPrintSettings);
-						sm(xppPrePostArgs);
+						preHandler08(xppPrePostArgs);
 						report = reportFromPrePostArg(xppPrePostArgs.getArg("report"));
 						printSettings = (SrsPrintDestinationSettings) xppPrePostArgs.getArg("printSettings");
 						loadPrintSettings = CastHelper.ToBoolean(xppPrePostArgs.getArg("loadPrintSettings"));
@@ -575,14 +574,14 @@ namespace Dynamics.AX.Application
 				lacRunController.parmLACRunDataContract().parametersRunMap().insert(LACCRMSymbols.Parameter_CRMEntityReportId, entityReport().Id, ReportMappingId());
 				_result = lacRunController;
 
-				if (sn != null)
+				if (postHandler08 != null)
 				{
 					xppPrePostArgs.setArg("report", report);
 					xppPrePostArgs.setArg("printSettings", printSettings);
 					xppPrePostArgs.setArg("loadPrintSettings", loadPrintSettings);
 					xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
 					xppPrePostArgs.setReturnValue(_result);
-					sn(xppPrePostArgs);
+					postHandler08(xppPrePostArgs);
 					report = reportFromPrePostArg(xppPrePostArgs.getArg("report"));
 					printSettings = (SrsPrintDestinationSettings) xppPrePostArgs.getArg("printSettings");
 					loadPrintSettings = CastHelper.ToBoolean(xppPrePostArgs.getArg("loadPrintSettings"));

@@ -18,11 +18,11 @@ namespace Dynamics.AX.Application
         {
             try
             {
-                if (uz == null)
+                if (callDepth08 == null)
                 {
-                    uz = new Stack<int>();
+                    callDepth08 = new Stack<int>();
                 }
-                uz.Push(0);
+                callDepth08.Push(0);
                 // Every public entry point pushes onto its own depth stack around the
                 // chain-of-command helper. The finally block pops it again even when the helper
                 // throws, so the stack stays balanced.
@@ -30,7 +30,7 @@ namespace Dynamics.AX.Application
             }
             finally
             {
-                uz.Pop();
+                callDepth08.Pop();
             }
         }
 
@@ -94,16 +94,16 @@ namespace Dynamics.AX.Application
         {
             try
             {
-                if (va == null)
+                if (callDepth09 == null)
                 {
-                    va = new Stack<int>();
+                    callDepth09 = new Stack<int>();
                 }
-                va.Push(0);
+                callDepth09.Push(0);
                 return LACCRMReportExecuteResponse.LACCRMReportExecuteResponseCoCHelper.arv(this);
             }
             finally
             {
-                va.Pop();
+                callDepth09.Pop();
             }
         }
 
@@ -139,16 +139,16 @@ namespace Dynamics.AX.Application
         {
             try
             {
-                if (vb == null)
+                if (callDepth10 == null)
                 {
-                    vb = new Stack<int>();
+                    callDepth10 = new Stack<int>();
                 }
-                vb.Push(0);
+                callDepth10.Push(0);
                 return LACCRMReportExecuteResponse.LACCRMReportExecuteResponseCoCHelper.arw(this);
             }
             finally
             {
-                vb.Pop();
+                callDepth10.Pop();
             }
         }
 
@@ -184,16 +184,16 @@ namespace Dynamics.AX.Application
         {
             try
             {
-                if (vc == null)
+                if (callDepth11 == null)
                 {
-                    vc = new Stack<int>();
+                    callDepth11 = new Stack<int>();
                 }
-                vc.Push(0);
+                callDepth11.Push(0);
                 return LACCRMReportExecuteResponse.LACCRMReportExecuteResponseCoCHelper.arx(this);
             }
             finally
             {
-                vc.Pop();
+                callDepth11.Pop();
             }
         }
 
@@ -228,16 +228,16 @@ namespace Dynamics.AX.Application
         {
             try
             {
-                if (vd == null)
+                if (callDepth12 == null)
                 {
-                    vd = new Stack<int>();
+                    callDepth12 = new Stack<int>();
                 }
-                vd.Push(0);
+                callDepth12.Push(0);
                 return LACCRMReportExecuteResponse.LACCRMReportExecuteResponseCoCHelper.ary(this);
             }
             finally
             {
-                vd.Pop();
+                callDepth12.Pop();
             }
         }
 
@@ -273,16 +273,16 @@ namespace Dynamics.AX.Application
         {
             try
             {
-                if (ve == null)
+                if (callDepth13 == null)
                 {
-                    ve = new Stack<int>();
+                    callDepth13 = new Stack<int>();
                 }
-                ve.Push(0);
+                callDepth13.Push(0);
                 LACCRMReportExecuteResponse.LACCRMReportExecuteResponseCoCHelper.arz(this);
             }
             finally
             {
-                ve.Pop();
+                callDepth13.Pop();
             }
         }
 
@@ -292,12 +292,12 @@ namespace Dynamics.AX.Application
             try
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/LACCE\\AxClass_LACCRMReportExecuteResponse.xpp", "Dynamics.AX.Application.LACCRMReportExecuteResponse::initFromOrigParameters", 459U);
-                if (so != null || sp != null)
+                if (preHandler09 != null || postHandler09 != null)
                 {
                     prePostArgs = new XppPrePostArgs(this);
-                    if (so != null)
+                    if (preHandler09 != null)
                     {
-                        so(prePostArgs);
+                        preHandler09(prePostArgs);
                     }
                 }
                 IEnumerator parametersEnumerator = null;
@@ -391,10 +391,10 @@ namespace Dynamics.AX.Application
                         initParameterKey(key, value);
                     }
                 }
-                if (sp != null)
+                if (postHandler09 != null)
                 {
                     prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    sp(prePostArgs);
+                    postHandler09(prePostArgs);
                 }
             }
             finally
@@ -408,16 +408,16 @@ namespace Dynamics.AX.Application
         {
             try
             {
-                if (vf == null)
+                if (callDepth14 == null)
                 {
-                    vf = new Stack<int>();
+                    callDepth14 = new Stack<int>();
                 }
-                vf.Push(0);
+                callDepth14.Push(0);
                 LACCRMReportExecuteResponse.LACCRMReportExecuteResponseCoCHelper.asa(this, printSettings);
             }
             finally
             {
-                vf.Pop();
+                callDepth14.Pop();
             }
         }
 
@@ -427,13 +427,13 @@ namespace Dynamics.AX.Application
             try
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/LACCE\\AxClass_LACCRMReportExecuteResponse.xpp", "Dynamics.AX.Application.LACCRMReportExecuteResponse::loadFromPrintSettings", 469U);
-                if (sq != null || sr != null)
+                if (preHandler10 != null || postHandler10 != null)
                 {
                     prePostArgs = new XppPrePostArgs(this);
-                    if (sq != null)
+                    if (preHandler10 != null)
                     {
                         prePostArgs.addArg("printSettings", printSettings);
-                        sq(prePostArgs);
+                        preHandler10(prePostArgs);
                         printSettings = (SrsPrintDestinationSettings)prePostArgs.getArg("printSettings");
                     }
                 }
@@ -456,11 +456,11 @@ namespace Dynamics.AX.Application
                 // Destination settings are taken from the extension on the same settings object.
                 // The response then holds what that extension returns.
                 response.DestinationSettings(LACSrsPrintDestinationSettings_Extension.lacDestinationSettings(settings));
-                if (sr != null)
+                if (postHandler10 != null)
                 {
                     prePostArgs.setArg("printSettings", printSettings);
                     prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    sr(prePostArgs);
+                    postHandler10(prePostArgs);
                     printSettings = (SrsPrintDestinationSettings)prePostArgs.getArg("printSettings");
                 }
             }
@@ -475,16 +475,16 @@ namespace Dynamics.AX.Application
         {
             try
             {
-                if (vg == null)
+                if (callDepth15 == null)
                 {
-                    vg = new Stack<int>();
+                    callDepth15 = new Stack<int>();
                 }
-                vg.Push(0);
+                callDepth15.Push(0);
                 LACCRMReportExecuteResponse.LACCRMReportExecuteResponseCoCHelper.asb(this, printSettings);
             }
             finally
             {
-                vg.Pop();
+                callDepth15.Pop();
             }
         }
 
@@ -494,13 +494,13 @@ namespace Dynamics.AX.Application
             try
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/LACCE\\AxClass_LACCRMReportExecuteResponse.xpp", "Dynamics.AX.Application.LACCRMReportExecuteResponse::loadToPrintSettings", 483U);
-                if (ss != null || st != null)
+                if (preHandler11 != null || postHandler11 != null)
                 {
                     prePostArgs = new XppPrePostArgs(this);
-                    if (ss != null)
+                    if (preHandler11 != null)
                     {
                         prePostArgs.addArg("printSettings", printSettings);
-                        ss(prePostArgs);
+                        preHandler11(prePostArgs);
                         printSettings = (SrsPrintDestinationSettings)prePostArgs.getArg("printSettings");
                     }
                 }
@@ -526,11 +526,11 @@ namespace Dynamics.AX.Application
                     // destination type say Screen.
                     DestinationSettings().destTypes4Print(LACDestTypes4Print.Screen);
                 }
-                if (st != null)
+                if (postHandler11 != null)
                 {
                     prePostArgs.setArg("printSettings", printSettings);
                     prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    st(prePostArgs);
+                    postHandler11(prePostArgs);
                     printSettings = (SrsPrintDestinationSettings)prePostArgs.getArg("printSettings");
                 }
             }
@@ -550,20 +550,20 @@ namespace Dynamics.AX.Application
             // value. The call then acts as a getter that stores the unchanged value back.
             if (useDefault)
             {
-                _printAllPages = rp;
+                _printAllPages = optionFlag1;
             }
             try
             {
-                if (vh == null)
+                if (callDepth16 == null)
                 {
-                    vh = new Stack<int>();
+                    callDepth16 = new Stack<int>();
                 }
-                vh.Push(0);
+                callDepth16.Push(0);
                 return LACCRMReportExecuteResponse.LACCRMReportExecuteResponseCoCHelper.asc(this, _printAllPages, useDefault);
             }
             finally
             {
-                vh.Pop();
+                callDepth16.Pop();
             }
         }
 
@@ -576,26 +576,26 @@ namespace Dynamics.AX.Application
             try
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/LACCE\\AxClass_LACCRMReportExecuteResponse.xpp", "Dynamics.AX.Application.LACCRMReportExecuteResponse::printAllPages", 490U);
-                if (su != null || sv != null)
+                if (preHandler12 != null || postHandler12 != null)
                 {
                     prePostArgs = new XppPrePostArgs(this);
-                    if (su != null)
+                    if (preHandler12 != null)
                     {
                         prePostArgs.addArg("_printAllPages", _printAllPages);
-                        su(prePostArgs);
+                        preHandler12(prePostArgs);
                         _printAllPages = CastHelper.ToBoolean(prePostArgs.getArg("_printAllPages"));
                     }
                 }
                 // The field is assigned after a pre handler may have changed the argument. A post
                 // handler can change the returned value but not the stored field.
-                rp = _printAllPages;
-                result = rp;
-                if (sv != null)
+                optionFlag1 = _printAllPages;
+                result = optionFlag1;
+                if (postHandler12 != null)
                 {
                     prePostArgs.setArg("_printAllPages", _printAllPages);
                     prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     prePostArgs.setReturnValue(result);
-                    sv(prePostArgs);
+                    postHandler12(prePostArgs);
                     _printAllPages = CastHelper.ToBoolean(prePostArgs.getArg("_printAllPages"));
                     result = CastHelper.ToBoolean(prePostArgs.getReturnValue());
                 }
@@ -617,20 +617,20 @@ namespace Dynamics.AX.Application
             // one. Nothing checks fromPage against toPage.
             if (useDefault)
             {
-                _fromPage = rr;
+                _fromPage = optionValue1;
             }
             try
             {
-                if (vi == null)
+                if (callDepth17 == null)
                 {
-                    vi = new Stack<int>();
+                    callDepth17 = new Stack<int>();
                 }
-                vi.Push(0);
+                callDepth17.Push(0);
                 return LACCRMReportExecuteResponse.LACCRMReportExecuteResponseCoCHelper.asd(this, _fromPage, useDefault);
             }
             finally
             {
-                vi.Pop();
+                callDepth17.Pop();
             }
         }
 
@@ -643,24 +643,24 @@ namespace Dynamics.AX.Application
             try
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/LACCE\\AxClass_LACCRMReportExecuteResponse.xpp", "Dynamics.AX.Application.LACCRMReportExecuteResponse::fromPage", 497U);
-                if (sw != null || sx != null)
+                if (preHandler13 != null || postHandler13 != null)
                 {
                     prePostArgs = new XppPrePostArgs(this);
-                    if (sw != null)
+                    if (preHandler13 != null)
                     {
                         prePostArgs.addArg("_fromPage", _fromPage);
-                        sw(prePostArgs);
+                        preHandler13(prePostArgs);
                         _fromPage = CastHelper.ObjectToInt(prePostArgs.getArg("_fromPage"));
                     }
                 }
-                rr = _fromPage;
-                result = rr;
-                if (sx != null)
+                optionValue1 = _fromPage;
+                result = optionValue1;
+                if (postHandler13 != null)
                 {
                     prePostArgs.setArg("_fromPage", _fromPage);
                     prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     prePostArgs.setReturnValue(result);
-                    sx(prePostArgs);
+                    postHandler13(prePostArgs);
                     _fromPage = CastHelper.ObjectToInt(prePostArgs.getArg("_fromPage"));
                     result = CastHelper.ObjectToInt(prePostArgs.getReturnValue());
                 }
@@ -681,20 +681,20 @@ namespace Dynamics.AX.Application
             // When useDefault is true, the current toPage value is kept and returned.
             if (useDefault)
             {
-                _toPage = rs;
+                _toPage = optionValue2;
             }
             try
             {
-                if (vj == null)
+                if (callDepth18 == null)
                 {
-                    vj = new Stack<int>();
+                    callDepth18 = new Stack<int>();
                 }
-                vj.Push(0);
+                callDepth18.Push(0);
                 return LACCRMReportExecuteResponse.LACCRMReportExecuteResponseCoCHelper.ase(this, _toPage, useDefault);
             }
             finally
             {
-                vj.Pop();
+                callDepth18.Pop();
             }
         }
     }

@@ -21,13 +21,13 @@ namespace Dynamics.AX.Application
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/LACCE\AxClass_LACCRMReportExecuteResponse.xpp", "Dynamics.AX.Application.LACCRMReportExecuteResponse::DocuTypeList", 698);
                 // XppPrePostArgs is created only when a pre or post handler exists; with neither,
                 // __pars stays null and the method is a plain store and return.
-                if (ui != null || uj != null)
+                if (preHandler32 != null || postHandler32 != null)
                 {
                     __pars = new XppPrePostArgs(this);
-                    if (ui != null)
+                    if (preHandler32 != null)
                     {
                         __pars.addArg(@"_docuTypeList", _docuTypeList);
-                        ui(__pars);
+                        preHandler32(__pars);
                         // The pre handler may swap the argument, and the swapped value is the one
                         // stored in the field below.
                         _docuTypeList = (global::Microsoft.Dynamics.Ax.Xpp.Array)__pars.getArg(@"_docuTypeList");
@@ -38,14 +38,14 @@ namespace Dynamics.AX.Application
                 // reads still rewrites the field with its current value.
                 docuTypeList = _docuTypeList;
                 __result = docuTypeList;
-                if (uj != null)
+                if (postHandler32 != null)
                 {
-                    // __pars is set here only when uj is not null, and a non-null uj also made the
+                    // __pars is set here only when postHandler32 is not null, and a non-null postHandler32 also made the
                     // block above create __pars, so this never runs on a null __pars.
                     __pars.setArg(@"_docuTypeList", _docuTypeList);
                     __pars.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     __pars.setReturnValue(__result);
-                    uj(__pars);
+                    postHandler32(__pars);
                     _docuTypeList = (global::Microsoft.Dynamics.Ax.Xpp.Array)__pars.getArg(@"_docuTypeList");
                     // The post handler's return value replaces the result, but the field keeps
                     // what was stored before the handler ran.
@@ -77,23 +77,23 @@ namespace Dynamics.AX.Application
 
         try
         {
-        if (wc == null)
+        if (callDepth37 == null)
         {
         // The stack is created lazily on first use, so a fresh or deserialized instance starts
         // with it null.
-        wc = new global::System.Collections.Generic.Stack<int>();
+        callDepth37 = new global::System.Collections.Generic.Stack<int>();
         }
 
         // Each call pushes one entry and the finally below pops it, so the depth equals the number
         // of PreviewFormatList calls still running on this instance, even when one throws.
-        wc.Push(0);
+        callDepth37.Push(0);
         // The helper takes the already-resolved argument, so the useFieldValue choice is made
         // before it runs.
         return LACCRMReportExecuteResponseCoCHelper.asx(this, _previewFormatList, useFieldValue);
         }
         finally
         {
-        wc.Pop();
+        callDepth37.Pop();
         }
         }
 
@@ -106,13 +106,13 @@ namespace Dynamics.AX.Application
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/LACCE\AxClass_LACCRMReportExecuteResponse.xpp", "Dynamics.AX.Application.LACCRMReportExecuteResponse::PreviewFormatList", 709);
-                if (uk != null || ul != null)
+                if (preHandler33 != null || postHandler33 != null)
                 {
                     __pars = new XppPrePostArgs(this);
-                    if (uk != null)
+                    if (preHandler33 != null)
                     {
                         __pars.addArg(@"_previewFormatList", _previewFormatList);
-                        uk(__pars);
+                        preHandler33(__pars);
                         _previewFormatList = (global::Microsoft.Dynamics.Ax.Xpp.Array)__pars.getArg(@"_previewFormatList");
                     }
                 }
@@ -121,12 +121,12 @@ namespace Dynamics.AX.Application
                 // the argument is read back but never stored.
                 previewFormatList = _previewFormatList;
                 __result = previewFormatList;
-                if (ul != null)
+                if (postHandler33 != null)
                 {
                     __pars.setArg(@"_previewFormatList", _previewFormatList);
                     __pars.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     __pars.setReturnValue(__result);
-                    ul(__pars);
+                    postHandler33(__pars);
                     _previewFormatList = (global::Microsoft.Dynamics.Ax.Xpp.Array)__pars.getArg(@"_previewFormatList");
                     __result = (global::Microsoft.Dynamics.Ax.Xpp.Array)__pars.getReturnValue();
                 }
@@ -155,18 +155,18 @@ namespace Dynamics.AX.Application
 
         try
         {
-        if (wd == null)
+        if (callDepth38 == null)
         {
-        wd = new global::System.Collections.Generic.Stack<int>();
+        callDepth38 = new global::System.Collections.Generic.Stack<int>();
         }
 
         // One push per call and one pop in finally keep the stack balanced across throws.
-        wd.Push(0);
+        callDepth38.Push(0);
         return LACCRMReportExecuteResponseCoCHelper.asy(this, _languageList, useFieldValue);
         }
         finally
         {
-        wd.Pop();
+        callDepth38.Pop();
         }
         }
 
@@ -179,13 +179,13 @@ namespace Dynamics.AX.Application
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/LACCE\AxClass_LACCRMReportExecuteResponse.xpp", "Dynamics.AX.Application.LACCRMReportExecuteResponse::LanguageList", 720);
-                if (um != null || un != null)
+                if (preHandler34 != null || postHandler34 != null)
                 {
                     __pars = new XppPrePostArgs(this);
-                    if (um != null)
+                    if (preHandler34 != null)
                     {
                         __pars.addArg(@"_languageList", _languageList);
-                        um(__pars);
+                        preHandler34(__pars);
                         _languageList = (global::Microsoft.Dynamics.Ax.Xpp.Array)__pars.getArg(@"_languageList");
                     }
                 }
@@ -194,12 +194,12 @@ namespace Dynamics.AX.Application
                 // handler reads the stored list.
                 languageList = _languageList;
                 __result = languageList;
-                if (un != null)
+                if (postHandler34 != null)
                 {
                     __pars.setArg(@"_languageList", _languageList);
                     __pars.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     __pars.setReturnValue(__result);
-                    un(__pars);
+                    postHandler34(__pars);
                     _languageList = (global::Microsoft.Dynamics.Ax.Xpp.Array)__pars.getArg(@"_languageList");
                     __result = (global::Microsoft.Dynamics.Ax.Xpp.Array)__pars.getReturnValue();
                 }
@@ -227,19 +227,19 @@ namespace Dynamics.AX.Application
 
         try
         {
-        if (we == null)
+        if (callDepth39 == null)
         {
-        we = new global::System.Collections.Generic.Stack<int>();
+        callDepth39 = new global::System.Collections.Generic.Stack<int>();
         }
 
         // Pushed here and popped in finally, so the depth tracks calls still running on this
         // instance.
-        we.Push(0);
+        callDepth39.Push(0);
         return LACCRMReportExecuteResponseCoCHelper.asz(this, _companyId, useFieldValue);
         }
         finally
         {
-        we.Pop();
+        callDepth39.Pop();
         }
         }
 
@@ -252,16 +252,16 @@ namespace Dynamics.AX.Application
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/LACCE\AxClass_LACCRMReportExecuteResponse.xpp", "Dynamics.AX.Application.LACCRMReportExecuteResponse::CompanyId", 730);
-                if (uo != null || up != null)
+                if (preHandler35 != null || postHandler35 != null)
                 {
                     __pars = new XppPrePostArgs(this);
-                    if (uo != null)
+                    if (preHandler35 != null)
                     {
                         // The pre handler receives the value already cut to the CompanyId length,
                         // and whatever it puts back is read as a string and truncated once more
                         // below.
                         __pars.addArg(@"_companyId", EdtHelper.GetEdtStringTruncated(_companyId, @"CompanyId"));
-                        uo(__pars);
+                        preHandler35(__pars);
                         _companyId = CastHelper.ObjectToString(__pars.getArg(@"_companyId"));
                     }
                 }
@@ -272,12 +272,12 @@ namespace Dynamics.AX.Application
                 // string.
                 companyId = EdtHelper.GetEdtStringTruncated(_companyId, @"CompanyId");
                 __result = companyId;
-                if (up != null)
+                if (postHandler35 != null)
                 {
                     __pars.setArg(@"_companyId", _companyId);
                     __pars.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     __pars.setReturnValue(__result);
-                    up(__pars);
+                    postHandler35(__pars);
                     _companyId = CastHelper.ObjectToString(__pars.getArg(@"_companyId"));
                     // A post handler can replace the result and the argument, but the field keeps
                     // the truncated value stored above; the caller gets the handler's value, not
@@ -308,18 +308,18 @@ namespace Dynamics.AX.Application
 
         try
         {
-        if (wf == null)
+        if (callDepth40 == null)
         {
-        wf = new global::System.Collections.Generic.Stack<int>();
+        callDepth40 = new global::System.Collections.Generic.Stack<int>();
         }
 
         // Balanced by the pop in finally, even when the helper throws.
-        wf.Push(0);
+        callDepth40.Push(0);
         return LACCRMReportExecuteResponseCoCHelper.ata(this, _resultList, useFieldValue);
         }
         finally
         {
-        wf.Pop();
+        callDepth40.Pop();
         }
         }
 
@@ -332,13 +332,13 @@ namespace Dynamics.AX.Application
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/LACCE\AxClass_LACCRMReportExecuteResponse.xpp", "Dynamics.AX.Application.LACCRMReportExecuteResponse::ResultList", 741);
-                if (uq != null || ur != null)
+                if (preHandler36 != null || postHandler36 != null)
                 {
                     __pars = new XppPrePostArgs(this);
-                    if (uq != null)
+                    if (preHandler36 != null)
                     {
                         __pars.addArg(@"_resultList", _resultList);
-                        uq(__pars);
+                        preHandler36(__pars);
                         _resultList = (global::Microsoft.Dynamics.Ax.Xpp.Array)__pars.getArg(@"_resultList");
                     }
                 }
@@ -346,12 +346,12 @@ namespace Dynamics.AX.Application
                 // The produced files are stored after the pre handler may have replaced the list.
                 resultList = _resultList;
                 __result = resultList;
-                if (ur != null)
+                if (postHandler36 != null)
                 {
                     __pars.setArg(@"_resultList", _resultList);
                     __pars.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     __pars.setReturnValue(__result);
-                    ur(__pars);
+                    postHandler36(__pars);
                     _resultList = (global::Microsoft.Dynamics.Ax.Xpp.Array)__pars.getArg(@"_resultList");
                     // A post handler can change what the caller gets back without changing
                     // resultList.
@@ -366,7 +366,7 @@ namespace Dynamics.AX.Application
             return __result;
         }
     
-        public static global::System.Collections.Generic.Stack<int> @SessionCallStack2
+        public static global::System.Collections.Generic.Stack<int> newFromParametersCallStack
         {
             get
             {
@@ -385,7 +385,7 @@ namespace Dynamics.AX.Application
             }
         }
     
-        public static global::System.Collections.Generic.Stack<int> @SessionCallStack3
+        public static global::System.Collections.Generic.Stack<int> loadFromParametersCallStack
         {
             get
             {
@@ -684,8 +684,6 @@ namespace Dynamics.AX.Application
             }               
             set 
             {
-                // The setter's list is passed as the argument, so the stored value changes only if
-                // DocuTypeList uses the argument with the default flag.
                 this.DocuTypeList(global::Microsoft.Dynamics.Ax.Xpp.Array.DotNetCollectionToXppCollection(value, (Microsoft.Dynamics.Ax.Xpp.Types)12));
             } 
         }
@@ -700,8 +698,6 @@ namespace Dynamics.AX.Application
             }               
             set 
             {
-                // PreviewFormatList keeps its field while useFieldValue is true, the default used
-                // here, so this setter passes a value that is then replaced by the current field.
                 this.PreviewFormatList(global::Microsoft.Dynamics.Ax.Xpp.Array.DotNetCollectionToXppCollection(value, (Microsoft.Dynamics.Ax.Xpp.Types)12));
             } 
         }
@@ -716,8 +712,6 @@ namespace Dynamics.AX.Application
             }               
             set 
             {
-                // LanguageList with the default useFieldValue true also takes the current field
-                // over the given value, so this setter keeps languageList as it was.
                 this.LanguageList(global::Microsoft.Dynamics.Ax.Xpp.Array.DotNetCollectionToXppCollection(value, (Microsoft.Dynamics.Ax.Xpp.Types)12));
             } 
         }
@@ -732,8 +726,7 @@ namespace Dynamics.AX.Application
             }               
             set 
             {
-                // CompanyId with the default flag keeps the stored company id over the given
-                // value, and whatever is kept is cut to the CompanyId length.
+                // The given company id is stored, cut to the CompanyId length.
                 this.CompanyId(value);
             } 
         }
@@ -748,8 +741,6 @@ namespace Dynamics.AX.Application
             }               
             set 
             {
-                // ResultList with the default flag keeps the stored list, so the incoming value is
-                // converted but not kept.
                 this.ResultList(global::Microsoft.Dynamics.Ax.Xpp.Array.DotNetCollectionToXppCollection(value, (Microsoft.Dynamics.Ax.Xpp.Types)12));
             } 
         }    

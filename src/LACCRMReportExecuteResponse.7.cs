@@ -21,7 +21,7 @@ namespace Dynamics.AX.Application
                 // The stack lives on the instance, so each object tracks its own position in the
                 // chain. Its top value is the index of the next registered extension to try. The
                 // registered lists are static, so every instance shares them.
-                Stack<int> loopIndexStack = instance.initFromOrigParametersIntance;
+                Stack<int> loopIndexStack = instance.callDepth13;
                 // With no stack, no registered list, or an empty stack, no extension is tried and
                 // control goes straight to the standard method below.
                 if (loopIndexStack != null
@@ -71,7 +71,7 @@ namespace Dynamics.AX.Application
                 }
                 // Standard behaviour. It runs when no extension applies, or as the last link after
                 // every fitting extension has passed control on.
-                instance.LACCRMReportExecuteResponse_initFromOrigParameters();
+                instance.initFromOrigParametersCore();
             }
             /// <summary>
             /// Same dispatch for loadFromPrintSettings. The print destination settings are passed
@@ -82,7 +82,7 @@ namespace Dynamics.AX.Application
             {
                 // Per-instance position in the loadFromPrintSettings chain. The top value is the
                 // next index to try.
-                Stack<int> loopIndexStack = instance.loadFromPrintSettingsIntance;
+                Stack<int> loopIndexStack = instance.callDepth14;
                 if (loopIndexStack != null
                                && loadFromPrintSettingsList != null
                                && loopIndexStack.Count != 0)
@@ -111,7 +111,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 // Reached when the chain is exhausted or was never set up for this instance.
-                instance.LACCRMReportExecuteResponse_loadFromPrintSettings(_settings);
+                instance.loadFromPrintSettingsCore(_settings);
             }
             /// <summary>
             /// Same dispatch for loadToPrintSettings, writing into the given print destination
@@ -120,7 +120,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static void asb(LACCRMReportExecuteResponse instance, SrsPrintDestinationSettings _settings)
             {
-                Stack<int> loopIndexStack = instance.loadToPrintSettingsIntance;
+                Stack<int> loopIndexStack = instance.callDepth15;
                 if (loopIndexStack != null
                                && loadToPrintSettingsList != null
                                && loopIndexStack.Count != 0)
@@ -148,7 +148,7 @@ namespace Dynamics.AX.Application
                         loopIndexStack.Push(index);
                     }
                 }
-                instance.LACCRMReportExecuteResponse_loadToPrintSettings(_settings);
+                instance.loadToPrintSettingsCore(_settings);
             }
             /// <summary>
             /// Getter/setter dispatch for printAllPages. The extensions receive only the value.
@@ -157,7 +157,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static bool asc(LACCRMReportExecuteResponse instance, bool _isPrintAllPages, bool forceReload)
             {
-                Stack<int> loopIndexStack = instance.printAllPagesIntance;
+                Stack<int> loopIndexStack = instance.callDepth16;
                 if (loopIndexStack != null
                                && printAllPagesList != null
                                && loopIndexStack.Count != 0)
@@ -185,7 +185,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 // Standard accessor. It receives both the value and forceReload.
-                return instance.LACCRMReportExecuteResponse_printAllPages(_isPrintAllPages, forceReload);
+                return instance.printAllPagesCore(_isPrintAllPages, forceReload);
             }
             /// <summary>
             /// Dispatch for fromPage, the first page of the range. As with the other accessors,
@@ -194,7 +194,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static int asd(LACCRMReportExecuteResponse instance, int _fromPage, bool forceReload)
             {
-                Stack<int> loopIndexStack = instance.fromPageIntance;
+                Stack<int> loopIndexStack = instance.callDepth17;
                 if (loopIndexStack != null
                                && fromPageList != null
                                && loopIndexStack.Count != 0)
@@ -219,7 +219,7 @@ namespace Dynamics.AX.Application
                         loopIndexStack.Push(index);
                     }
                 }
-                return instance.LACCRMReportExecuteResponse_fromPage(_fromPage, forceReload);
+                return instance.fromPageCore(_fromPage, forceReload);
             }
             /// <summary>
             /// Dispatch for toPage, the last page of the range. It uses its own stack and lists,
@@ -228,7 +228,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static int ase(LACCRMReportExecuteResponse instance, int _toPage, bool forceReload)
             {
-                Stack<int> loopIndexStack = instance.toPageIntance;
+                Stack<int> loopIndexStack = instance.callDepth18;
                 if (loopIndexStack != null
                                && toPageList != null
                                && loopIndexStack.Count != 0)
@@ -253,7 +253,7 @@ namespace Dynamics.AX.Application
                         loopIndexStack.Push(index);
                     }
                 }
-                return instance.LACCRMReportExecuteResponse_toPage(_toPage, forceReload);
+                return instance.wz(_toPage, forceReload);
             }
             /// <summary>
             /// Dispatch for copies, the number of copies. Whatever value the chain returns is
@@ -262,7 +262,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static int asf(LACCRMReportExecuteResponse instance, int _copies, bool forceReload)
             {
-                Stack<int> loopIndexStack = instance.copiesIntance;
+                Stack<int> loopIndexStack = instance.callDepth19;
                 if (loopIndexStack != null
                                && copiesList != null
                                && loopIndexStack.Count != 0)
@@ -287,7 +287,7 @@ namespace Dynamics.AX.Application
                         loopIndexStack.Push(index);
                     }
                 }
-                return instance.LACCRMReportExecuteResponse_copies(_copies, forceReload);
+                return instance.xa(_copies, forceReload);
             }
             /// <summary>
             /// Dispatch for Success. The extensions and the standard method share the same value
@@ -296,7 +296,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static bool asg(LACCRMReportExecuteResponse instance, bool _Success, bool forceReload)
             {
-                Stack<int> loopIndexStack = instance.SuccessIntance;
+                Stack<int> loopIndexStack = instance.callDepth20;
                 if (loopIndexStack != null
                                && SuccessList != null
                                && loopIndexStack.Count != 0)
@@ -321,7 +321,7 @@ namespace Dynamics.AX.Application
                         loopIndexStack.Push(index);
                     }
                 }
-                return instance.LACCRMReportExecuteResponse_Success(_Success, forceReload);
+                return instance.xb(_Success, forceReload);
             }
             /// <summary>
             /// Dispatch for UserLanguage.
@@ -329,7 +329,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static string ash(LACCRMReportExecuteResponse instance, string _userLanguage, bool forceReload)
             {
-                Stack<int> loopIndexStack = instance.UserLanguageIntance;
+                Stack<int> loopIndexStack = instance.callDepth21;
                 if (loopIndexStack != null
                                && UserLanguageList != null
                                && loopIndexStack.Count != 0)
@@ -354,7 +354,7 @@ namespace Dynamics.AX.Application
                         loopIndexStack.Push(index);
                     }
                 }
-                return instance.LACCRMReportExecuteResponse_UserLanguage(_userLanguage, forceReload);
+                return instance.xc(_userLanguage, forceReload);
             }
             /// <summary>
             /// Dispatch for ReportLanguage. It has its own chain, separate from UserLanguage.
@@ -362,7 +362,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static string asi(LACCRMReportExecuteResponse instance, string _reportLanguage, bool forceReload)
             {
-                Stack<int> loopIndexStack = instance.ReportLanguageIntance;
+                Stack<int> loopIndexStack = instance.callDepth22;
                 if (loopIndexStack != null
                                && ReportLanguageList != null
                                && loopIndexStack.Count != 0)
@@ -387,7 +387,7 @@ namespace Dynamics.AX.Application
                         loopIndexStack.Push(index);
                     }
                 }
-                return instance.LACCRMReportExecuteResponse_ReportLanguage(_reportLanguage, forceReload);
+                return instance.xd(_reportLanguage, forceReload);
             }
             /// <summary>
             /// Dispatch for appendErrorLog. It returns nothing, so an extension that does not call
@@ -396,7 +396,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static void asj(LACCRMReportExecuteResponse instance, string _errorLogMessage)
             {
-                Stack<int> loopIndexStack = instance.appendErrorLogIntance;
+                Stack<int> loopIndexStack = instance.callDepth23;
                 if (loopIndexStack != null
                                && appendErrorLogList != null
                                && loopIndexStack.Count != 0)
@@ -424,7 +424,7 @@ namespace Dynamics.AX.Application
                         loopIndexStack.Push(index);
                     }
                 }
-                instance.LACCRMReportExecuteResponse_appendErrorLog(_errorLogMessage);
+                instance.xe(_errorLogMessage);
             }
             /// <summary>
             /// Dispatch for crossCheckOrganisations, which takes no argument. Its boolean result
@@ -433,7 +433,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static bool ask(LACCRMReportExecuteResponse instance)
             {
-                Stack<int> loopIndexStack = instance.crossCheckOrganisationsIntance;
+                Stack<int> loopIndexStack = instance.callDepth24;
                 if (loopIndexStack != null
                                && crossCheckOrganisationsList != null
                                && loopIndexStack.Count != 0)
@@ -458,7 +458,7 @@ namespace Dynamics.AX.Application
                         loopIndexStack.Push(index);
                     }
                 }
-                return instance.LACCRMReportExecuteResponse_crossCheckOrganisations();
+                return instance.xf();
             }
             /// <summary>
             /// Dispatch for ErrorLog, the accessor for the whole log text. appendErrorLog above has
@@ -467,7 +467,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static string asl(LACCRMReportExecuteResponse instance, string _ErrorLog, bool forceReload)
             {
-                Stack<int> loopIndexStack = instance.ErrorLogIntance;
+                Stack<int> loopIndexStack = instance.callDepth25;
                 if (loopIndexStack != null
                                && ErrorLogList != null
                                && loopIndexStack.Count != 0)
@@ -492,7 +492,7 @@ namespace Dynamics.AX.Application
                         loopIndexStack.Push(index);
                     }
                 }
-                return instance.LACCRMReportExecuteResponse_ErrorLog(_ErrorLog, forceReload);
+                return instance.xg(_ErrorLog, forceReload);
             }
             /// <summary>
             /// Dispatch for ReportName.
@@ -500,7 +500,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static string asm(LACCRMReportExecuteResponse instance, string _reportName, bool forceReload)
             {
-                Stack<int> loopIndexStack = instance.ReportNameIntance;
+                Stack<int> loopIndexStack = instance.callDepth26;
                 if (loopIndexStack != null
                                && ReportNameList != null
                                && loopIndexStack.Count != 0)
@@ -525,7 +525,7 @@ namespace Dynamics.AX.Application
                         loopIndexStack.Push(index);
                     }
                 }
-                return instance.LACCRMReportExecuteResponse_ReportName(_reportName, forceReload);
+                return instance.xh(_reportName, forceReload);
             }
             /// <summary>
             /// Dispatch for ReportTitle.
@@ -533,7 +533,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static string asn(LACCRMReportExecuteResponse instance, string _reportTitle, bool forceReload)
             {
-                Stack<int> loopIndexStack = instance.ReportTitleIntance;
+                Stack<int> loopIndexStack = instance.callDepth27;
                 if (loopIndexStack != null
                                && ReportTitleList != null
                                && loopIndexStack.Count != 0)
@@ -558,7 +558,7 @@ namespace Dynamics.AX.Application
                         loopIndexStack.Push(index);
                     }
                 }
-                return instance.LACCRMReportExecuteResponse_ReportTitle(_reportTitle, forceReload);
+                return instance.ReportTitleCore(_reportTitle, forceReload);
             }
             /// <summary>
             /// Dispatch for ReportMappingId.
@@ -566,7 +566,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static string aso(LACCRMReportExecuteResponse instance, string _reportMappingId, bool forceReload)
             {
-                Stack<int> loopIndexStack = instance.ReportMappingIdIntance;
+                Stack<int> loopIndexStack = instance.callDepth28;
                 if (loopIndexStack != null
                                && ReportMappingIdList != null
                                && loopIndexStack.Count != 0)
@@ -591,7 +591,7 @@ namespace Dynamics.AX.Application
                         loopIndexStack.Push(index);
                     }
                 }
-                return instance.LACCRMReportExecuteResponse_ReportMappingId(_reportMappingId, forceReload);
+                return instance.ReportMappingIdCore(_reportMappingId, forceReload);
             }
             /// <summary>
             /// Dispatch for EntityName.
@@ -599,7 +599,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static string asp(LACCRMReportExecuteResponse instance, string entityName, bool forceReload)
             {
-                Stack<int> loopIndexStack = instance.EntityNameIntance;
+                Stack<int> loopIndexStack = instance.callDepth29;
                 if (loopIndexStack != null
                                && EntityNameList != null
                                && loopIndexStack.Count != 0)
@@ -624,7 +624,7 @@ namespace Dynamics.AX.Application
                         loopIndexStack.Push(index);
                     }
                 }
-                return instance.LACCRMReportExecuteResponse_EntityName(entityName, forceReload);
+                return instance.EntityNameCore(entityName, forceReload);
             }
             /// <summary>
             /// Dispatch for ToScreen, one of the screen-or-file output flags.
@@ -632,7 +632,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static bool asq(LACCRMReportExecuteResponse instance, bool _ToScreen, bool forceReload)
             {
-                Stack<int> loopIndexStack = instance.ToScreenIntance;
+                Stack<int> loopIndexStack = instance.callDepth30;
                 if (loopIndexStack != null
                                && ToScreenList != null
                                && loopIndexStack.Count != 0)
@@ -657,7 +657,7 @@ namespace Dynamics.AX.Application
                         loopIndexStack.Push(index);
                     }
                 }
-                return instance.LACCRMReportExecuteResponse_ToScreen(_ToScreen, forceReload);
+                return instance.ToScreenCore(_ToScreen, forceReload);
             }
             /// <summary>
             /// Dispatch for RequestFileData, the other output flag. It has its own chain, separate
@@ -666,7 +666,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static bool asr(LACCRMReportExecuteResponse instance, bool _RequestFileData, bool forceReload)
             {
-                Stack<int> loopIndexStack = instance.RequestFileDataIntance;
+                Stack<int> loopIndexStack = instance.callDepth31;
                 if (loopIndexStack != null
                                && RequestFileDataList != null
                                && loopIndexStack.Count != 0)
@@ -691,7 +691,7 @@ namespace Dynamics.AX.Application
                         loopIndexStack.Push(index);
                     }
                 }
-                return instance.LACCRMReportExecuteResponse_RequestFileData(_RequestFileData, forceReload);
+                return instance.RequestFileDataCore(_RequestFileData, forceReload);
             }
             /// <summary>
             /// Dispatch for DestinationSettings. The settings object passes through as given, and
@@ -700,7 +700,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static LACDestinationSettings ass(LACCRMReportExecuteResponse instance, LACDestinationSettings _DestinationSettings, bool forceReload)
             {
-                Stack<int> loopIndexStack = instance.DestinationSettingsIntance;
+                Stack<int> loopIndexStack = instance.callDepth32;
                 if (loopIndexStack != null
                                && DestinationSettingsList != null
                                && loopIndexStack.Count != 0)
@@ -725,7 +725,7 @@ namespace Dynamics.AX.Application
                         loopIndexStack.Push(index);
                     }
                 }
-                return instance.LACCRMReportExecuteResponse_DestinationSettings(_DestinationSettings, forceReload);
+                return instance.DestinationSettingsCore(_DestinationSettings, forceReload);
             }
             /// <summary>
             /// Dispatch for Ranges. The array is passed through, and whatever array the chain
@@ -734,7 +734,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static Array ast(LACCRMReportExecuteResponse instance, Array _Ranges, bool forceReload)
             {
-                Stack<int> loopIndexStack = instance.RangesIntance;
+                Stack<int> loopIndexStack = instance.callDepth33;
                 if (loopIndexStack != null
                                && RangesList != null
                                && loopIndexStack.Count != 0)
@@ -759,7 +759,7 @@ namespace Dynamics.AX.Application
                         loopIndexStack.Push(index);
                     }
                 }
-                return instance.LACCRMReportExecuteResponse_Ranges(_Ranges, forceReload);
+                return instance.RangesCore(_Ranges, forceReload);
             }
             /// <summary>
             /// Dispatch for PrintersList. It follows the same pattern as Ranges, with its own stack
@@ -770,7 +770,7 @@ namespace Dynamics.AX.Application
             {
                 // The lists for this member are named PrintersListList and PrintersListTypeList,
                 // because the member name already ends in List.
-                Stack<int> loopIndexStack = instance.PrintersListIntance;
+                Stack<int> loopIndexStack = instance.callDepth34;
                 if (loopIndexStack != null
                                && PrintersListList != null
                                && loopIndexStack.Count != 0)
@@ -795,7 +795,7 @@ namespace Dynamics.AX.Application
                         loopIndexStack.Push(index);
                     }
                 }
-                return instance.LACCRMReportExecuteResponse_PrintersList(_PrintersList, forceReload);
+                return instance.PrintersListCore(_PrintersList, forceReload);
             }
         }
     }

@@ -21,7 +21,7 @@ namespace Dynamics.AX.Application
 			// The top of this per-instance stack is the position of the next extension to try in
 			// the current call chain; a null or empty stack means no chain is in progress, so the
 			// base implementation runs directly.
-			Stack<int> wa = _this.wa;
+			Stack<int> wa = _this.callDepth35;
 			if (null != wa)
 			{
 				if (OverlayListList != null && wa.Count > 0)
@@ -73,7 +73,7 @@ namespace Dynamics.AX.Application
 			    }
 			}
 			// Base implementation; reached on every path that does not hand off to an extension.
-			return _this.xq(return_, end);
+			return _this.OverlayListCore(return_, end);
 			}
 			#endregion
 			
@@ -86,7 +86,7 @@ namespace Dynamics.AX.Application
 			public static Array asw(LACCRMReportExecuteResponse _this, Array return_, bool end)
 			{
 		
-			Stack<int> wb = _this.wb;
+			Stack<int> wb = _this.callDepth36;
 			if (null != wb)
 			{
 				if (DocuTypeListList != null && wb.Count > 0)
@@ -124,7 +124,7 @@ namespace Dynamics.AX.Application
 				}
 			    }
 			}
-			return _this.xr(return_, end);
+			return _this.DocuTypeListCore(return_, end);
 			}
 			#endregion
 			
@@ -136,7 +136,7 @@ namespace Dynamics.AX.Application
 			public static Array asx(LACCRMReportExecuteResponse _this, Array return_, bool end)
 			{
 		
-			Stack<int> wc = _this.wc;
+			Stack<int> wc = _this.callDepth37;
 			if (null != wc)
 			{
 				if (PreviewFormatListList != null && wc.Count > 0)
@@ -173,7 +173,7 @@ namespace Dynamics.AX.Application
 				}
 			    }
 			}
-			return _this.xs(return_, end);
+			return _this.PreviewFormatListCore(return_, end);
 			}
 			#endregion
 			
@@ -185,7 +185,7 @@ namespace Dynamics.AX.Application
 			public static Array asy(LACCRMReportExecuteResponse _this, Array return_, bool end)
 			{
 		
-			Stack<int> wd = _this.wd;
+			Stack<int> wd = _this.callDepth38;
 			if (null != wd)
 			{
 				if (LanguageListList != null && wd.Count > 0)
@@ -222,7 +222,7 @@ namespace Dynamics.AX.Application
 				}
 			    }
 			}
-			return _this.xt(return_, end);
+			return _this.LanguageListCore(return_, end);
 			}
 			#endregion
 			
@@ -234,7 +234,7 @@ namespace Dynamics.AX.Application
 			public static string asz(LACCRMReportExecuteResponse _this, string return_, bool end)
 			{
 		
-			Stack<int> we = _this.we;
+			Stack<int> we = _this.callDepth39;
 			if (null != we)
 			{
 				if (CompanyIdList != null && we.Count > 0)
@@ -271,7 +271,7 @@ namespace Dynamics.AX.Application
 				}
 			    }
 			}
-			return _this.xu(return_, end);
+			return _this.CompanyIdCore(return_, end);
 			}
 			#endregion
 			
@@ -283,7 +283,7 @@ namespace Dynamics.AX.Application
 			public static Array ata(LACCRMReportExecuteResponse _this, Array return_, bool end)
 			{
 		
-			Stack<int> wf = _this.wf;
+			Stack<int> wf = _this.callDepth40;
 			if (null != wf)
 			{
 				if (ResultListList != null && wf.Count > 0)
@@ -320,7 +320,7 @@ namespace Dynamics.AX.Application
 				}
 			    }
 			}
-			return _this.xv(return_, end);
+			return _this.ResultListCore(return_, end);
 			}
 			#endregion
 		}

@@ -638,5 +638,105 @@ namespace Dynamics.AX.Application
                 initParameterKeyDepth.Pop();
             }
         }
+
+        // Getter and setter forms of the accessors: X() reads, X(value) sets.
+        public Newtonsoft.Json.Linq.JObject origParameters() => origParameters(default(Newtonsoft.Json.Linq.JObject), true);
+        public Newtonsoft.Json.Linq.JObject origParameters(Newtonsoft.Json.Linq.JObject _value) => origParameters(_value, false);
+        public LACCRMEntityReport entityReport() => entityReport(default(LACCRMEntityReport), true);
+        public Map genericParameters() => genericParameters(default(Map), true);
+        public Map genericParameters(Map _value) => genericParameters(_value, false);
+        public bool printAllPages() => printAllPages(default(bool), true);
+        public bool printAllPages(bool _value) => printAllPages(_value, false);
+        public int fromPage() => fromPage(default(int), true);
+        public int fromPage(int _value) => fromPage(_value, false);
+        public int toPage() => toPage(default(int), true);
+        public int toPage(int _value) => toPage(_value, false);
+        public int copies() => copies(default(int), true);
+        public int copies(int _value) => copies(_value, false);
+        public bool Success() => Success(default(bool), true);
+        public bool Success(bool _value) => Success(_value, false);
+        public string UserLanguage() => UserLanguage(default(string), true);
+        public string UserLanguage(string _value) => UserLanguage(_value, false);
+        public string ReportLanguage() => ReportLanguage(default(string), true);
+        public string ReportLanguage(string _value) => ReportLanguage(_value, false);
+        public string ErrorLog() => ErrorLog(default(string), true);
+        public string ErrorLog(string _value) => ErrorLog(_value, false);
+        public string ReportName() => ReportName(default(string), true);
+        public string ReportName(string _value) => ReportName(_value, false);
+        public string ReportTitle() => ReportTitle(default(string), true);
+        public string ReportTitle(string _value) => ReportTitle(_value, false);
+        public string ReportMappingId() => ReportMappingId(default(string), true);
+        public string ReportMappingId(string _value) => ReportMappingId(_value, false);
+        public string EntityName() => EntityName(default(string), true);
+        public string EntityName(string _value) => EntityName(_value, false);
+        public bool ToScreen() => ToScreen(default(bool), true);
+        public bool ToScreen(bool _value) => ToScreen(_value, false);
+        public bool RequestFileData() => RequestFileData(default(bool), true);
+        public bool RequestFileData(bool _value) => RequestFileData(_value, false);
+        public LACDestinationSettings DestinationSettings() => DestinationSettings(default(LACDestinationSettings), true);
+        public LACDestinationSettings DestinationSettings(LACDestinationSettings _value) => DestinationSettings(_value, false);
+        public Microsoft.Dynamics.Ax.Xpp.Array Ranges() => Ranges(default(Microsoft.Dynamics.Ax.Xpp.Array), true);
+        public Microsoft.Dynamics.Ax.Xpp.Array Ranges(Microsoft.Dynamics.Ax.Xpp.Array _value) => Ranges(_value, false);
+        public Microsoft.Dynamics.Ax.Xpp.Array PrintersList() => PrintersList(default(Microsoft.Dynamics.Ax.Xpp.Array), true);
+        public Microsoft.Dynamics.Ax.Xpp.Array PrintersList(Microsoft.Dynamics.Ax.Xpp.Array _value) => PrintersList(_value, false);
+        public Microsoft.Dynamics.Ax.Xpp.Array OverlayList() => OverlayList(default(Microsoft.Dynamics.Ax.Xpp.Array), true);
+        public Microsoft.Dynamics.Ax.Xpp.Array OverlayList(Microsoft.Dynamics.Ax.Xpp.Array _value) => OverlayList(_value, false);
+        public Microsoft.Dynamics.Ax.Xpp.Array DocuTypeList() => DocuTypeList(default(Microsoft.Dynamics.Ax.Xpp.Array), true);
+        public Microsoft.Dynamics.Ax.Xpp.Array DocuTypeList(Microsoft.Dynamics.Ax.Xpp.Array _value) => DocuTypeList(_value, false);
+        public Microsoft.Dynamics.Ax.Xpp.Array PreviewFormatList() => PreviewFormatList(default(Microsoft.Dynamics.Ax.Xpp.Array), true);
+        public Microsoft.Dynamics.Ax.Xpp.Array PreviewFormatList(Microsoft.Dynamics.Ax.Xpp.Array _value) => PreviewFormatList(_value, false);
+        public Microsoft.Dynamics.Ax.Xpp.Array LanguageList() => LanguageList(default(Microsoft.Dynamics.Ax.Xpp.Array), true);
+        public Microsoft.Dynamics.Ax.Xpp.Array LanguageList(Microsoft.Dynamics.Ax.Xpp.Array _value) => LanguageList(_value, false);
+        public string CompanyId() => CompanyId(default(string), true);
+        public string CompanyId(string _value) => CompanyId(_value, false);
+        public Microsoft.Dynamics.Ax.Xpp.Array ResultList() => ResultList(default(Microsoft.Dynamics.Ax.Xpp.Array), true);
+        public Microsoft.Dynamics.Ax.Xpp.Array ResultList(Microsoft.Dynamics.Ax.Xpp.Array _value) => ResultList(_value, false);
+
+        public partial class LACCRMReportExecuteResponseCoCHelper
+        {
+            public static Map responseMethodDictMap(LACCRMReportExecuteResponse _this) => _this.responseMethodDictMapBody();
+            public static Newtonsoft.Json.Linq.JObject origParameters(LACCRMReportExecuteResponse _this, Newtonsoft.Json.Linq.JObject _origParameters, bool _isOptional) => _this.origParametersBody(_origParameters, _isOptional);
+            public static LACCRMEntityReport entityReport(LACCRMReportExecuteResponse _this, LACCRMEntityReport _entityReport, bool _isOptional) => _this.entityReportBody(_entityReport, _isOptional);
+            public static Map genericParameters(LACCRMReportExecuteResponse _this, Map _genericParameters, bool _isOptional) => _this.genericParametersBody(_genericParameters, _isOptional);
+            public static void initParameterKey(LACCRMReportExecuteResponse _this, string _key, object _value) => _this.initParameterKeyCore(_key, _value);
+            public static LACCRMReportExecuteResponse newFromParameters(LACCRMReportExecuteResponse _this, Newtonsoft.Json.Linq.JObject _parameters) => newFromParametersCore(_parameters);
+            public static LACCRMReportExecuteResponse loadFromParameters(LACCRMReportExecuteResponse _this, Newtonsoft.Json.Linq.JObject _parameters) => loadFromParametersCore(_parameters);
+            public static void init(LACCRMReportExecuteResponse _this, bool _loadFromLastValue, LACCRMReportExecuteContract _contract, bool _dummy1, bool _dummy2) => _this.initCore(_loadFromLastValue, _contract, _dummy1, _dummy2);
+            public static LACRunController getRunController(LACCRMReportExecuteResponse _this, LACReport _report, SrsPrintDestinationSettings _printSettings, bool _loadPrintSettings, bool _dummy1, bool _dummy2, bool _dummy3) => _this.getRunControllerCore(_report, _printSettings, _loadPrintSettings, _dummy1, _dummy2, _dummy3);
+            public static Microsoft.Dynamics.Ax.Xpp.Array aru(LACCRMReportExecuteResponse _this) => _this.initPrintersListCore();
+            public static Microsoft.Dynamics.Ax.Xpp.Array arv(LACCRMReportExecuteResponse _this) => _this.initOveralayListCore();
+            public static Microsoft.Dynamics.Ax.Xpp.Array arw(LACCRMReportExecuteResponse _this) => _this.initDocuTypeListCore();
+            public static Microsoft.Dynamics.Ax.Xpp.Array arx(LACCRMReportExecuteResponse _this) => _this.initPreviewFormatListCore();
+            public static Microsoft.Dynamics.Ax.Xpp.Array ary(LACCRMReportExecuteResponse _this) => _this.initLanguageListCore();
+
+            public static List<cb> initFromOrigParametersList; public static List<System.Type> initFromOrigParametersTypeList;
+            public static List<cc> loadFromPrintSettingsList; public static List<System.Type> loadFromPrintSettingsTypeList;
+            public static List<cd> loadToPrintSettingsList; public static List<System.Type> loadToPrintSettingsTypeList;
+            public static List<ce> printAllPagesList; public static List<System.Type> printAllPagesTypeList;
+            public static List<cf> fromPageList; public static List<System.Type> fromPageTypeList;
+            public static List<cg> toPageList; public static List<System.Type> toPageTypeList;
+            public static List<ch> copiesList; public static List<System.Type> copiesTypeList;
+            public static List<ci> SuccessList; public static List<System.Type> SuccessTypeList;
+            public static List<cj> UserLanguageList; public static List<System.Type> UserLanguageTypeList;
+            public static List<ck> ReportLanguageList; public static List<System.Type> ReportLanguageTypeList;
+            public static List<cl> appendErrorLogList; public static List<System.Type> appendErrorLogTypeList;
+            public static List<cm> crossCheckOrganisationsList; public static List<System.Type> crossCheckOrganisationsTypeList;
+            public static List<cn> ErrorLogList; public static List<System.Type> ErrorLogTypeList;
+            public static List<co> ReportNameList; public static List<System.Type> ReportNameTypeList;
+            public static List<cp> ReportTitleList; public static List<System.Type> ReportTitleTypeList;
+            public static List<cq> ReportMappingIdList; public static List<System.Type> ReportMappingIdTypeList;
+            public static List<cr> EntityNameList; public static List<System.Type> EntityNameTypeList;
+            public static List<cs> ToScreenList; public static List<System.Type> ToScreenTypeList;
+            public static List<ct> RequestFileDataList; public static List<System.Type> RequestFileDataTypeList;
+            public static List<cu> DestinationSettingsList; public static List<System.Type> DestinationSettingsTypeList;
+            public static List<cv> RangesList; public static List<System.Type> RangesTypeList;
+            public static List<cw> PrintersListList; public static List<System.Type> PrintersListTypeList;
+            public static List<cx> OverlayListList; public static List<System.Type> OverlayListTypeList;
+            public static List<cy> DocuTypeListList; public static List<System.Type> DocuTypeListTypeList;
+            public static List<cz> PreviewFormatListList; public static List<System.Type> PreviewFormatListTypeList;
+            public static List<da> LanguageListList; public static List<System.Type> LanguageListTypeList;
+            public static List<db> CompanyIdList; public static List<System.Type> CompanyIdTypeList;
+            public static List<dc> ResultListList; public static List<System.Type> ResultListTypeList;
+        }
     }
 }
