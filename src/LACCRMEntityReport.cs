@@ -832,7 +832,7 @@ namespace Dynamics.AX.Application
         }
 
         [global::System.Diagnostics.DebuggerHidden()]
-        public override LACArchiveForms buildLACArchiveForm()
+        public virtual LACArchiveForms buildLACArchiveForm()
         {
             try
             {
@@ -917,7 +917,7 @@ namespace Dynamics.AX.Application
         }
 
         [global::System.Diagnostics.DebuggerHidden()]
-        public override LACArchiveForms findCreateArchiveForm()
+        public virtual LACArchiveForms findCreateArchiveForm()
         {
             try
             {
@@ -1012,7 +1012,7 @@ namespace Dynamics.AX.Application
         /// </param>
         [global::System.Diagnostics.DebuggerHidden()]
         [Dynamics.AX.Application.Attributes.HookableAttribute]
-        protected override void createParameter([global::System.Runtime.InteropServices.InAttribute()] string parmName, [global::System.Runtime.InteropServices.InAttribute()] string value)
+        protected virtual void createParameter([global::System.Runtime.InteropServices.InAttribute()] string parmName, [global::System.Runtime.InteropServices.InAttribute()] string value)
         {
             try
             {
@@ -1084,7 +1084,7 @@ namespace Dynamics.AX.Application
         /// The generic parameters of the report.
         /// </param>
         [global::System.Diagnostics.DebuggerHidden()]
-        public override void buildRecordedParameters([global::System.Runtime.InteropServices.InAttribute()] Microsoft.Dynamics.Ax.Xpp.Map genericParameters)
+        public virtual void buildRecordedParameters([global::System.Runtime.InteropServices.InAttribute()] Microsoft.Dynamics.Ax.Xpp.Map genericParameters)
         {
             try
             {
@@ -1159,7 +1159,7 @@ namespace Dynamics.AX.Application
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         [global::Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
         [global::System.Diagnostics.DebuggerHidden()]
-        public override LACReport LACReport([global::System.Runtime.InteropServices.InAttribute()] bool _forupdate, [global::System.Runtime.InteropServices.InAttribute(), global::System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool _useDefaultForUpdate)
+        public virtual LACReport LACReport([global::System.Runtime.InteropServices.InAttribute()] bool _forupdate, [global::System.Runtime.InteropServices.InAttribute(), global::System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool _useDefaultForUpdate)
         {
             if (_useDefaultForUpdate)
             {
@@ -1233,7 +1233,7 @@ namespace Dynamics.AX.Application
         }
 
         [global::System.Diagnostics.DebuggerHidden()]
-        public override LACFieldsWithExpression fieldExpression()
+        public virtual LACFieldsWithExpression fieldExpression()
         {
             try
             {
@@ -1308,7 +1308,7 @@ namespace Dynamics.AX.Application
         /// The error message as a string.
         /// </returns>
         [global::System.Diagnostics.DebuggerHidden()]
-        public override string validateConnections([global::System.Runtime.InteropServices.InAttribute()] string uniqueCRMName)
+        public virtual string validateConnections([global::System.Runtime.InteropServices.InAttribute()] string uniqueCRMName)
         {
             try
             {
@@ -1379,7 +1379,7 @@ namespace Dynamics.AX.Application
         }
 
         [global::System.Diagnostics.DebuggerHidden()]
-        public override string findCRMUniqueName([global::System.Runtime.InteropServices.InAttribute()] string connectionId)
+        public virtual string findCRMUniqueName([global::System.Runtime.InteropServices.InAttribute()] string connectionId)
         {
             try
             {

@@ -274,7 +274,7 @@ namespace Dynamics.AX.Application
         }
         
         [System.Diagnostics.DebuggerHidden()]
-        public override LACReportParameter findCreateReportParameter()
+        public virtual LACReportParameter findCreateReportParameter()
         {
             try
             {

@@ -52,7 +52,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public void reset() => position = -1;
     }
 
-    public class Set
+    public class Set : XppObjectBase
     {
         private readonly SortedSet<object> items = new SortedSet<object>(XppComparer.Instance);
         private readonly Types type;

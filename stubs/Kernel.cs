@@ -110,6 +110,8 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public static double ObjectToReal(object o) => o == null ? 0 : Convert.ToDouble(o, CultureInfo.InvariantCulture);
         public static decimal ObjectToDecimal(object o) => o == null ? 0 : Convert.ToDecimal(o, CultureInfo.InvariantCulture);
         public static bool ObjectToBoolean(object o) => TrueFalseHelper.TrueFalse(o);
+        public static bool ToBoolean(object o) => TrueFalseHelper.TrueFalse(o);
+        public static Common ObjectToCommon(object o) => o as Common;
         public static Guid ObjectToGuid(object o) => o is Guid g ? g : o == null || o as string == "" ? Guid.Empty : Guid.Parse(o.ToString());
         public static DateTime ObjectToDate(object o) => o is DateTime d ? d.Date : PredefinedFunctions.GetNullDate();
         public static DateTime ObjectToDateTime(object o) => o is DateTime d ? d : PredefinedFunctions.GetNullDateTime();

@@ -9,7 +9,10 @@ using Microsoft.Dynamics.AX.DataAccess.Kernel;
 namespace Microsoft.Dynamics.AX.DataAccess.Kernel
 {
     public interface ICursor { }
+}
 
+namespace Microsoft.Dynamics.Ax.Xpp
+{
     public class TableSystemFields
     {
         public TableSystemFields(object record) { }
@@ -19,10 +22,7 @@ namespace Microsoft.Dynamics.AX.DataAccess.Kernel
     {
         public TableExtensionFields(object record) { }
     }
-}
 
-namespace Microsoft.Dynamics.Ax.Xpp
-{
     /// <summary>The rows of every table, by table id, for this process.</summary>
     public static class Store
     {
@@ -231,6 +231,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
 
         public object Field(int fieldId) => values.TryGetValue(fieldId, out var v) ? v : EmptyValue(fieldId);
         public void FieldSet(object value, int fieldId) => values[fieldId] = value;
+        public void setFieldValue(string fieldName, object value) => FieldSet(value, Ids.Field(__tablehandle(), fieldName));
 
         /// <summary>The field values by name, for the host's table browser.</summary>
         public IEnumerable<KeyValuePair<string, object>> FieldValues()
