@@ -439,7 +439,7 @@ namespace Dynamics.AX.Application
 						PreviewFormatList(initPreviewFormatList());
 						OverlayList(initOveralayList());
 						lacDestinationSettings = LACSrsPrintDestinationSettings_Extension.lacDestinationSettings(_destinationSettings);
-						LACReportNameFinder.updatePermissionsFromReport(lacDestinationSettings, entityReport().LACReport());
+						LACReportNameFinder.updatePermissionsFromReport(lacDestinationSettings, entityReport().LACReport(false, true));
 					}
 
 					Success(true);
