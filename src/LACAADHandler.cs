@@ -395,6 +395,24 @@ namespace Dynamics.AX.Application
             }
         }
 
+        /// <summary>
+        /// Splits an authority URL into the whole URL, its instance URL (scheme and host) and its tenant (the first path
+        /// segment); none when the value is no http(s) URL with a tenant.
+        /// </summary>
+        public static LACAuthorityUrlComponents aoi(string _authorityUrl)
+        {
+            Uri url;
+            if (!Uri.TryCreate(_authorityUrl, UriKind.Absolute, out url) || (url.Scheme != Uri.UriSchemeHttps && url.Scheme != Uri.UriSchemeHttp) || url.Segments.Length < 2)
+            {
+                return null;
+            }
+            LACAuthorityUrlComponents components = new LACAuthorityUrlComponents();
+            components.parmAuthorityUrl(_authorityUrl, false);
+            components.parmAuthorityInstanceUrl(url.GetLeftPart(UriPartial.Authority), false);
+            components.parmTenant(url.Segments[1].TrimEnd('/'), false);
+            return components;
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
         public void StartConsentImpl(string _clientId, string _urlEncodedRedirectUrl, bool default__urlEncodedRedirectUrl = true)
         {
@@ -601,14 +619,14 @@ namespace Dynamics.AX.Application
                                         // Success closes itself after 3 units as measured by the
                                         // dialog contract. Failure stays open below, so the error
                                         // text can be read.
-                                        dialog.parmAutoCloseAfter(3);
-                                        dialog.parmAutoCloseEnabled(true);
-                                        dialog.parmDialogBoxType(DialogBoxType.InfoBox);
-                                        dialog.parmHeader("Consent successful");
+                                        dialog.parmAutoCloseAfter(3, false);
+                                        dialog.parmAutoCloseEnabled(true, false);
+                                        dialog.parmDialogBoxType(DialogBoxType.InfoBox, false);
+                                        dialog.parmHeader("Consent successful", false);
                                         LACAutoCloseDialogContract LACAutoCloseDialogContract = dialog;
                                         object[] objs = new object[1];
                                         objs[0] = clientId;
-                                        LACAutoCloseDialogContract.parmText(PredefinedFunctions.strfmt("The consent for '%1' was successful.", objs));
+                                        LACAutoCloseDialogContract.parmText(PredefinedFunctions.strfmt("The consent for '%1' was successful.", objs), false);
                                     }
                                     else
                                     {
@@ -616,20 +634,20 @@ namespace Dynamics.AX.Application
                                         // the error and error_description check above.
                                         string error_description = CastHelper.ObjectToString(LACWebSessionHandler.GetValueFromQueryString(queryString, "error_description"));
                                         string error = CastHelper.ObjectToString(LACWebSessionHandler.GetValueFromQueryString(queryString, "error"));
-                                        dialog.parmAutoCloseEnabled(false);
-                                        dialog.parmDialogBoxType(DialogBoxType.StopBox);
-                                        dialog.parmHeader("Consent unsuccessful");
+                                        dialog.parmAutoCloseEnabled(false, false);
+                                        dialog.parmDialogBoxType(DialogBoxType.StopBox, false);
+                                        dialog.parmHeader("Consent unsuccessful", false);
                                         LACAutoCloseDialogContract LACAutoCloseDialogContract = dialog;
                                         object[] objs = new object[3];
                                         objs[0] = clientId;
                                         String strMin = Global.strMin();
                                         // Missing error fields are replaced with strMin, so strfmt
-                                        // never receives null. The message lists the description
-                                        // before the error code.
+                                        // never receives null. The message lists the error code
+                                        // before the description.
                                         objs[1] = !EqualHelper.Equal(error_description, null) ? ((string) error_description) : strMin;
                                         String strMin2 = Global.strMin();
                                         objs[2] = !EqualHelper.Equal(error, null) ? ((string) error) : strMin2;
-                                        LACAutoCloseDialogContract.parmText(PredefinedFunctions.strfmt("The consent for '%1' was unsuccessful.\r\n\r\n%2:\r\n%3", objs));
+                                        LACAutoCloseDialogContract.parmText(PredefinedFunctions.strfmt("The consent for '%1' was unsuccessful.\r\n\r\n%3:\r\n%2", objs), false);
                                     }
                                     // The dialog form is opened by name with the contract as its
                                     // parm object. LACAutoCloseDialog reads header, text, box type

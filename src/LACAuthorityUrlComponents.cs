@@ -318,6 +318,12 @@ namespace Dynamics.AX.Application
         /// false indicates the property should perform a set.
         /// </param>
         /// <returns>The current value of the property</returns>
+        public string parmAuthorityUrl() => parmAuthorityUrl(default, true);
+
+        public string parmAuthorityInstanceUrl() => parmAuthorityInstanceUrl(default, true);
+
+        public string parmTenant() => parmTenant(default, true);
+
         [System.Diagnostics.DebuggerHidden]
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod()]

@@ -1,4 +1,3 @@
-using Dynamics.AX.Application.Properties;
 namespace Dynamics.AX.Application
 {
     using System;

@@ -276,7 +276,7 @@ namespace Dynamics.AX.Application
 
 				if (TrueFalseHelper.TrueFalse(build))
 				{
-					parmButtons(build.parmButtons());
+					parmButtons(build.parmButtons(null, true), false);
 				}
 				if (__XppPrePostapplyBuild1 != null)
 				{
@@ -306,14 +306,14 @@ namespace Dynamics.AX.Application
 
 		public string __parmButtons(string _value)
 		{
-			parmButtons((List)(FormControlUtil.convertStrToValue(Types.Class, _value, 0)));
+			parmButtons((List)(FormControlUtil.convertStrToValue(Types.Class, _value, 0)), false);
 
 			return _value;
 		}
 
 		public string __parmButtons()
 		{
-			return FormControlUtil.convertValueToStr(Types.Class, parmButtons(), 0);
+			return FormControlUtil.convertValueToStr(Types.Class, parmButtons(null, true), 0);
 		}
 	}
 }

@@ -415,15 +415,13 @@ namespace Dynamics.AX.Application
 		{
 			get
 			{
-				// With no arguments the call uses _isDefault's default of true, so this getter
-				// only reads the value.
-				return parmControlName();
+				// _isDefault true: this getter only reads the value.
+				return parmControlName(null, true);
 			}
 			set
 			{
-				// Sets the value by calling the parm accessor. No explicit _isDefault is passed
-				// here.
-				parmControlName(value);
+				// Sets the value by calling the parm accessor with _isDefault false.
+				parmControlName(value, false);
 			}
 		}
 
@@ -433,11 +431,11 @@ namespace Dynamics.AX.Application
 		{
 			get
 			{
-				return parmAutoCloseAfter();
+				return parmAutoCloseAfter(0, true);
 			}
 			set
 			{
-				parmAutoCloseAfter(value);
+				parmAutoCloseAfter(value, false);
 			}
 		}
 
@@ -447,11 +445,11 @@ namespace Dynamics.AX.Application
 		{
 			get
 			{
-				return parmAutoCloseEnabled();
+				return parmAutoCloseEnabled(false, true);
 			}
 			set
 			{
-				parmAutoCloseEnabled(value);
+				parmAutoCloseEnabled(value, false);
 			}
 		}
 
@@ -461,11 +459,11 @@ namespace Dynamics.AX.Application
 		{
 			get
 			{
-				return parmAutoCloseUpdateText();
+				return parmAutoCloseUpdateText(false, true);
 			}
 			set
 			{
-				parmAutoCloseUpdateText(value);
+				parmAutoCloseUpdateText(value, false);
 			}
 		}
 

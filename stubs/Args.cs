@@ -3,7 +3,7 @@ using Microsoft.Dynamics.Ax.Xpp;
 
 namespace Dynamics.AX.Application
 {
-    public class Args
+    public class Args : XppObjectBase
     {
         private Common recordValue;
         private string parmValue = "";

@@ -37,6 +37,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public void Run(TextReader input)
         {
             string line;
+            global::Dynamics.AX.Application.FormRun.HostInput = () => { Report(); string next = input.ReadLine(); if (next != null) Execute(next); return next != null; };
             while ((line = input.ReadLine()) != null)
                 Execute(line);
         }
@@ -110,7 +111,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
         private static object Argument(ParameterInfo p, JObject json)
         {
             if (p.Name.StartsWith("default__"))
-                return json[p.Name.Substring("default__".Length)] == null;
+                return json[p.Name.Substring("default__".Length)] == null && json["_" + p.Name.Substring("default__".Length)] == null;
             var token = json[p.Name];
             if (token != null) return HostValues.FromJson(token, p.ParameterType);
             return p.HasDefaultValue ? p.DefaultValue : HostValues.Empty(p.ParameterType);

@@ -26,6 +26,8 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public virtual int handle() => PredefinedFunctions.ClassName2Id(GetType().Name);
         public virtual void @new() { }
         public virtual XppObjectBase VerifyKernelClass() => this;
+        protected virtual bool __shouldCallNew(Type type) => false;
+        public static object GetClassFactoryVar() => new global::Dynamics.AX.Application.ClassFactory();
     }
 
     public enum XppEventHandlerCalledWhen { Pre, Post }
@@ -110,6 +112,8 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public static double ObjectToReal(object o) => o == null ? 0 : Convert.ToDouble(o, CultureInfo.InvariantCulture);
         public static decimal ObjectToDecimal(object o) => o == null ? 0 : Convert.ToDecimal(o, CultureInfo.InvariantCulture);
         public static bool ObjectToBoolean(object o) => TrueFalseHelper.TrueFalse(o);
+        public static bool ToBoolean(object o) => TrueFalseHelper.TrueFalse(o);
+        public static int ObjectToInt(object o) => ObjectToInt32(o);
         public static Guid ObjectToGuid(object o) => o is Guid g ? g : o == null || o as string == "" ? Guid.Empty : Guid.Parse(o.ToString());
         public static DateTime ObjectToDate(object o) => o is DateTime d ? d.Date : PredefinedFunctions.GetNullDate();
         public static DateTime ObjectToDateTime(object o) => o is DateTime d ? d : PredefinedFunctions.GetNullDateTime();
@@ -177,6 +181,10 @@ namespace Microsoft.Dynamics.Ax.Xpp
         }
 
         public static object getAnyTypeForObject(object o) => o;
+
+        /// <summary>The last CLR exception a catch block recorded.</summary>
+        public static System.Exception LastException;
+        public static void setCLRException(System.Exception e) => LastException = e;
     }
 
     public static partial class PredefinedFunctions

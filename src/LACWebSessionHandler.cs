@@ -1,0 +1,40 @@
+using System;
+using System.Web;
+using Microsoft.Dynamics.Ax.Xpp;
+using Microsoft.Dynamics.Client.ServerForm.Contexts;
+
+namespace Dynamics.AX.Application
+{
+    /// <summary>
+    /// Reads the query string of the address the browser came to the session with.
+    /// </summary>
+    public class LACWebSessionHandler : XppObjectBase
+    {
+        /// <summary>
+        /// The query string's values by name (text keys, text values); none when the session has no request URL.
+        /// </summary>
+        public static Map GetQueryStringFromSession()
+        {
+            Uri url = SessionContext.Current.RequestUrl;
+            if (url == null)
+            {
+                return null;
+            }
+            Map queryString = new Map(Types.String, Types.String);
+            var values = HttpUtility.ParseQueryString(url.Query);
+            foreach (string name in values.AllKeys)
+            {
+                if (name != null)
+                {
+                    queryString.insert(name, values[name]);
+                }
+            }
+            return queryString;
+        }
+
+        public static object GetValueFromQueryString(Map _queryString, string _name)
+        {
+            return _queryString != null && _queryString.exists(_name) ? _queryString.lookup(_name) : null;
+        }
+    }
+}
