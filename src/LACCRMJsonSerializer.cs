@@ -7,6 +7,7 @@ using System.Linq;
 using System.Runtime.InteropServices;
 using Microsoft.Dynamics.Ax.Xpp;
 using Microsoft.Dynamics.AX.XppExecutionTraces;
+using Dynamics.AX.Application.Attributes;
 
 namespace Dynamics.AX.Application
 {
@@ -1459,6 +1460,10 @@ namespace Dynamics.AX.Application
 
                                 methodArgument = deserializeValue(paramMethodReturnType,CastHelper.ObjectToString(jsonReader.Value),paramMethodReturnTypeId);
                                 objTypeDef.Callobject(method.Name(),returnVal,new object[] { methodArgument });
+                            }
+                            else
+                            {
+                                genericParameters().insert(jsonPropertyName, jsonReader.Value);
                             }
                         }
                         else if (!string.IsNullOrEmpty(jsonPropertyName))

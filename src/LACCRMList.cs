@@ -88,6 +88,12 @@ namespace Dynamics.AX.Application
             }
         }
 
+        [DebuggerHidden]
+        public virtual string Name([System.Runtime.InteropServices.In] string _name)
+        {
+            return this.Name(_name, false);
+        }
+
         #region Method Delegates & Methods
         [EditorBrowsable(EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
@@ -164,6 +170,12 @@ namespace Dynamics.AX.Application
             {
                 descriptionChainStack.Pop();
             }
+        }
+
+        [DebuggerHidden]
+        public virtual string Description([System.Runtime.InteropServices.In] string _description)
+        {
+            return this.Description(_description, false);
         }
 
         #region Method Delegates & Methods

@@ -21,7 +21,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
         }
     }
 
-    public class Map
+    public class Map : XppObjectBase
     {
         private readonly SortedDictionary<object, object> items = new SortedDictionary<object, object>(XppComparer.Instance);
         private readonly Types keyTypeId, valueTypeId;
@@ -52,7 +52,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public void reset() => position = -1;
     }
 
-    public class Set
+    public class Set : XppObjectBase
     {
         private readonly SortedSet<object> items = new SortedSet<object>(XppComparer.Instance);
         private readonly Types type;
@@ -87,7 +87,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public void reset() => position = -1;
     }
 
-    public class List
+    public class List : XppObjectBase
     {
         private readonly System.Collections.Generic.List<object> items = new System.Collections.Generic.List<object>();
         private readonly Types type;
@@ -116,7 +116,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
     }
 
     /// <summary>A 1-based array that grows as values are set.</summary>
-    public class Array
+    public class Array : XppObjectBase
     {
         private readonly System.Collections.Generic.List<object> items = new System.Collections.Generic.List<object>();
         private readonly Types type;
@@ -125,6 +125,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
 
         public Types typeId() => type;
         public int lastIndex() => items.Count;
+        internal System.Collections.Generic.List<object> Items => items;
         public object value(int index) => index >= 1 && index <= items.Count ? items[index - 1] : global::Dynamics.AX.Application.Global.nullValueBaseType(type);
 
         public object value(int index, object value)

@@ -94,9 +94,13 @@ namespace Dynamics.AX.Application
 
         public static int symbol2Enum(int enumId, string symbol)
         {
+            if (enumId == enumName2Id("boolean")) return TrueFalseHelper.TrueFalse(symbol) && !symbol.Equals("false", StringComparison.OrdinalIgnoreCase) && symbol != "0" ? 1 : 0;
             var type = HostTypes.FindById(enumId);
             return type != null && type.IsEnum && Enum.TryParse(type, symbol, true, out var v) ? Convert.ToInt32(v) : 0;
         }
+
+        /// <summary>The base type of an extended data type: the stand-in's types carry their base types, so an id names an enum or a text.</summary>
+        public static Types extendedTypeId2Type(int typeId) => HostTypes.FindById(typeId)?.IsEnum == true ? Types.Enum : Types.String;
 
         public static object nullValueBaseType(Types type)
         {

@@ -90,12 +90,14 @@ namespace Microsoft.Dynamics.Ax.Xpp
             string name = head.Substring(dot + 1);
             var method = type.GetMethods(BindingFlags.Public | BindingFlags.Static | BindingFlags.Instance)
                 .Where(m => m.Name.Equals(name, StringComparison.OrdinalIgnoreCase))
-                .OrderByDescending(m => m.GetParameters().Length).FirstOrDefault()
+                .OrderBy(m => m.IsDefined(typeof(OptionalParameterGeneratedMethodAttribute)))
+                .ThenByDescending(m => m.GetParameters().Count(p => json[p.Name] != null)).ThenBy(m => m.GetParameters().Count(p => json[p.Name] == null))
+                .FirstOrDefault()
                 ?? throw new InvalidOperationException("No method " + head);
             object target = null;
             if (!method.IsStatic)
             {
-                target = Activator.CreateInstance(type);
+                target = Activator.CreateInstance(type, nonPublic: true);
                 if (target is Common record)
                 {
                     record.initValue();
@@ -230,20 +232,25 @@ namespace Microsoft.Dynamics.Ax.Xpp
                 case Guid g: return PredefinedFunctions.Guid2Str(g);
                 case JToken j: return j.ToString(Formatting.None);
                 case object[] c: return "[" + string.Join(", ", c.Select(Show)) + "]";
+                case Map m: return "{" + string.Join(", ", m.Items.Select(i => Show(i.Key) + ": " + Show(i.Value))) + "}";
+                case Array a: return "[" + string.Join(", ", a.Items.Select(Show)) + "]";
+                case List l: return "[" + string.Join(", ", l.Items.Select(Show)) + "]";
                 case Common r: return r.GetType().Name + " RecId=" + r.RecId + string.Concat(r.FieldValues().Select(f => "; " + f.Key + "=" + Show(f.Value)));
                 case XppObjectBase o: return ShowObject(o);
                 default: return Convert.ToString(value, System.Globalization.CultureInfo.InvariantCulture);
             }
         }
 
-        /// <summary>An object shows its parm… values.</summary>
+        /// <summary>An object shows its parm… values and its data members.</summary>
         private static string ShowObject(XppObjectBase o)
         {
             var parms = o.GetType().GetMethods(BindingFlags.Public | BindingFlags.Instance)
                 .Where(m => m.Name.StartsWith("parm", StringComparison.OrdinalIgnoreCase) && m.ReturnType != typeof(void)
                             && m.GetParameters().All(p => p.IsOptional || p.Name.StartsWith("default__")))
                 .GroupBy(m => m.Name).Select(g => g.OrderBy(m => m.GetParameters().Length).First());
-            return o.GetType().Name + string.Concat(parms.Select(m => "; " + m.Name + "=" + Show(m.Invoke(o, m.GetParameters().Select(p => p.Name.StartsWith("default__") ? true : p.DefaultValue).ToArray()))));
+            return o.GetType().Name + string.Concat(parms.Select(m => "; " + m.Name + "=" + Show(m.Invoke(o, m.GetParameters().Select(p => p.Name.StartsWith("default__") ? true : p.DefaultValue).ToArray()))))
+                + string.Concat(HostReflection.DataMembers(o.GetType()).Where(d => !d.Value.Name.StartsWith("parm", StringComparison.OrdinalIgnoreCase))
+                    .Select(d => "; " + d.Key + "=" + Show(HostReflection.CallAccessor(o, d.Value.Name, new object[0]))));
         }
     }
 }

@@ -26,6 +26,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public virtual int handle() => PredefinedFunctions.ClassName2Id(GetType().Name);
         public virtual void @new() { }
         public virtual XppObjectBase VerifyKernelClass() => this;
+        protected virtual bool __shouldCallNew(Type type) => false;
     }
 
     public enum XppEventHandlerCalledWhen { Pre, Post }
@@ -105,14 +106,16 @@ namespace Microsoft.Dynamics.Ax.Xpp
     public static class CastHelper
     {
         public static string ObjectToString(object o) => o == null ? "" : o is string s ? s : Convert.ToString(o, CultureInfo.InvariantCulture);
+        public static int ObjectToInt(object o) => ObjectToInt32(o);
+        public static bool ToBoolean(object o) => TrueFalseHelper.TrueFalse(o);
         public static int ObjectToInt32(object o) => o == null || o is string s && s == "" ? 0 : o is Enum e ? Convert.ToInt32(e) : Convert.ToInt32(o, CultureInfo.InvariantCulture);
         public static long ObjectToInt64(object o) => o == null || o is string s && s == "" ? 0 : o is Enum e ? Convert.ToInt64(e) : Convert.ToInt64(o, CultureInfo.InvariantCulture);
-        public static double ObjectToReal(object o) => o == null ? 0 : Convert.ToDouble(o, CultureInfo.InvariantCulture);
+        public static decimal ObjectToReal(object o) => o == null ? 0 : Convert.ToDecimal(o, CultureInfo.InvariantCulture);
         public static decimal ObjectToDecimal(object o) => o == null ? 0 : Convert.ToDecimal(o, CultureInfo.InvariantCulture);
         public static bool ObjectToBoolean(object o) => TrueFalseHelper.TrueFalse(o);
         public static Guid ObjectToGuid(object o) => o is Guid g ? g : o == null || o as string == "" ? Guid.Empty : Guid.Parse(o.ToString());
         public static DateTime ObjectToDate(object o) => o is DateTime d ? d.Date : PredefinedFunctions.GetNullDate();
-        public static DateTime ObjectToDateTime(object o) => o is DateTime d ? d : PredefinedFunctions.GetNullDateTime();
+        public static DateTime ObjectToDateTime(object o) => o is DateTime d ? d : o is AxShared.utcdatetime u ? u : PredefinedFunctions.GetNullDateTime();
         public static object[] ObjectToContainer(object o) => o as object[] ?? new object[0];
     }
 
@@ -267,7 +270,8 @@ namespace Microsoft.Dynamics.Ax.Xpp
 
         public static string delprefix(string s) => s;
 
-        public static object qpeek(object[] c, int index) => c != null && index >= 1 && index <= c.Length ? c[index - 1] : null;
+        /// <summary>1-based element of a container; an element packed alone (ContainerPack) is its value.</summary>
+        public static object qpeek(object[] c, int index) => c != null && index >= 1 && index <= c.Length ? (c[index - 1] is object[] p && p.Length == 1 ? p[0] : c[index - 1]) : null;
         public static int qlen(object[] c) => c?.Length ?? 0;
         public static object[] ContainerPack(params object[] values) => values;
 
@@ -319,6 +323,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
                 case double _: return Types.Real;
                 case decimal _: return Types.Real;
                 case DateTime d: return d.TimeOfDay == TimeSpan.Zero ? Types.Date : Types.UtcDateTime;
+                case AxShared.utcdatetime _: return Types.UtcDateTime;
                 case object[] _: return Types.Container;
                 case Common _: return Types.Record;
                 default: return Types.Class;
@@ -340,11 +345,12 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public static void TryStart(ref string funcName) { }
     }
 
-    /// <summary>The kernel's base types, as Typeof answers them.</summary>
+    /// <summary>The kernel's base types, as Typeof answers them. Class is 10 (the item type of data collections
+    /// of class objects) and AnyType 12 (the item type of collections made from .NET lists).</summary>
     public enum Types
     {
-        AnyType = 0, String = 0 + 1, Integer = 2, Real = 3, Date = 4, Enum = 5, Record = 6, Container = 7, Class = 8,
-        RString = 9, Int64 = 10, Guid = 11, UtcDateTime = 12, VarString = 13, BlobReference = 14, UserType = 15
+        String = 0, Integer = 1, Real = 2, Date = 3, Enum = 4, Record = 6, Container = 7, Class = 10, UserType = 11,
+        AnyType = 12, Int64 = 13, Guid = 14, UtcDateTime = 15, VarString = 16, RString = 17, BlobReference = 18, Time = 19
     }
 }
 
