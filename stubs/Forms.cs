@@ -253,14 +253,4 @@ namespace Dynamics.AX.Application.Attributes
 
     [AttributeUsage(AttributeTargets.All, AllowMultiple = true)]
     public class FormDesignPropertyAttribute : Attribute { public FormDesignPropertyAttribute(string label, string category) { } }
-
-    [AttributeUsage(AttributeTargets.All, AllowMultiple = true)]
-    public class DataContractAttribute : Attribute { }
-
-    [AttributeUsage(AttributeTargets.All, AllowMultiple = true)]
-    public class DataMemberAttribute : Attribute
-    {
-        public DataMemberAttribute() { }
-        public DataMemberAttribute(string name) { }
-    }
 }

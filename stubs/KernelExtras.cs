@@ -1,9 +1,7 @@
-// Stand-in for more of the ERP host's X++ kernel: the NoYes enum, session statics, the Hookable
-// attribute, and the console's reading of a JSON object as a Map. Only what src calls.
+// Stand-in for more of the ERP host's X++ kernel: the NoYes enum, session statics and the Hookable
+// attribute. Only what src calls.
 using System;
 using System.Collections.Generic;
-using System.Reflection;
-using Newtonsoft.Json.Linq;
 
 namespace Microsoft.Dynamics.Ax.Xpp
 {
@@ -17,20 +15,6 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public static string GetKey(long typeHandle, int index) => typeHandle + "." + index;
         public static object GetObjectInSession(string key) { lock (values) return values.TryGetValue(key, out var v) ? v : null; }
         public static void SetObjectInSession(string key, object value) { lock (values) values[key] = value; }
-    }
-
-    public static class MapValues
-    {
-        /// <summary>The console gives a JSON object for a Map parameter as a Map of texts.</summary>
-        [HostStartup]
-        private static void AddConverter(Assembly module, string[] args)
-            => HostValues.Converters.Add((token, type) =>
-            {
-                if (type != typeof(Map) || !(token is JObject json)) return null;
-                var map = new Map(Types.String, Types.String);
-                foreach (var p in json.Properties()) map.insert(p.Name, (string)p.Value);
-                return map;
-            });
     }
 }
 

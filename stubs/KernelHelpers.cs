@@ -1,0 +1,9 @@
+// Stand-in for more of the ERP host's X++ runtime kernel: multiplication. It is not the host: only the members
+// that src calls.
+namespace Microsoft.Dynamics.Ax.Xpp
+{
+    public static class MultiplyHelper
+    {
+        public static long Multiply(long a, long b) => a * b;
+    }
+}
