@@ -196,6 +196,7 @@ namespace Dynamics.AX.Application
                     }
                     _map.insert(LACCRM_LACCRMReleaseVersionAttributeName(_this), LACParameters.find().version(LACCRM_LasernetCRMModuleName));
                     _map.insert(LACCRM_LACCRMVersionBuildOnAttributeName(_this), PredefinedFunctions.Mkdate(18, 12, 2018));
+                    args.setReturnValue(_map);
                 }
                 if (LACCRM_LACXMLExportBase_Post_RootLevelVersionsEventHandler_3337370 != null)
                 {

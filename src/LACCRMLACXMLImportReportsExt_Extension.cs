@@ -101,7 +101,7 @@ namespace Dynamics.AX.Application
             XppPrePostArgs e = default(XppPrePostArgs);
             try
             {
-                XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/LACCE\AxClass_LACCRMLACXMLImportReportsExt_Extension.xpp", @"Dynamics.AX.Application.LACCRMLACXMLImportReportsExt_Extension::LACCRM_LACXMLImportReportsExt_Post_SupportedTables", 35);
+                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/LACCE\AxClass_LACCRMLACXMLImportReportsExt_Extension.xpp", @"Dynamics.AX.Application.LACCRMLACXMLImportReportsExt_Extension::LACCRM_LACXMLImportReportsExt_Post_SupportedTables", 35);
                 if(afh != null || afi != null)
                 {
                     e = new XppPrePostArgs(null);
@@ -137,7 +137,7 @@ namespace Dynamics.AX.Application
             }
             finally
             {
-                XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/LACCE\AxClass_LACCRMLACXMLImportReportsExt_Extension.xpp", @"Dynamics.AX.Application.LACCRMLACXMLImportReportsExt_Extension::LACCRM_LACXMLImportReportsExt_Post_SupportedTables", 35);
+                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/LACCE\AxClass_LACCRMLACXMLImportReportsExt_Extension.xpp", @"Dynamics.AX.Application.LACCRMLACXMLImportReportsExt_Extension::LACCRM_LACXMLImportReportsExt_Post_SupportedTables", 35);
             }
         }
         [
@@ -155,7 +155,7 @@ namespace Dynamics.AX.Application
             XppPrePostArgs e = default(XppPrePostArgs);
             try
             {
-                XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/LACCE\AxClass_LACCRMLACXMLImportReportsExt_Extension.xpp", @"Dynamics.AX.Application.LACCRMLACXMLImportReportsExt_Extension::LACCRM_LACXMLImportReportsExt_Pre_HandleGenericRecordSection", 90);
+                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/LACCE\AxClass_LACCRMLACXMLImportReportsExt_Extension.xpp", @"Dynamics.AX.Application.LACCRMLACXMLImportReportsExt_Extension::LACCRM_LACXMLImportReportsExt_Pre_HandleGenericRecordSection", 90);
                 if(afj != null || afk != null)
                 {
                     e = new XppPrePostArgs(null);
@@ -206,7 +206,7 @@ namespace Dynamics.AX.Application
             }
             finally
             {
-                XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/LACCE\AxClass_LACCRMLACXMLImportReportsExt_Extension.xpp", @"Dynamics.AX.Application.LACCRMLACXMLImportReportsExt_Extension::LACCRM_LACXMLImportReportsExt_Pre_HandleGenericRecordSection", 90);
+                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/LACCE\AxClass_LACCRMLACXMLImportReportsExt_Extension.xpp", @"Dynamics.AX.Application.LACCRMLACXMLImportReportsExt_Extension::LACCRM_LACXMLImportReportsExt_Pre_HandleGenericRecordSection", 90);
             }
         }
         

@@ -9,7 +9,7 @@ using System.Reflection;
 
 namespace Microsoft.Dynamics.Ax.Xpp
 {
-    public enum CompilerElementType { Class, Table, Form, Interface, Enum }
+    public enum CompilerElementType { Class, Table, Form, Interface, Enum, ClassExtension }
 
     [AttributeUsage(AttributeTargets.All, AllowMultiple = true)]
     public class CompilerTypeAttribute : Attribute
@@ -23,6 +23,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
     /// <summary>Base of every compiled X++ class.</summary>
     public abstract class XppObjectBase
     {
+        public static object GetInfologVar() => global::Dynamics.AX.Application.Info.Current;
         public virtual int handle() => PredefinedFunctions.ClassName2Id(GetType().Name);
         public virtual void @new() { }
         public virtual XppObjectBase VerifyKernelClass() => this;

@@ -1,0 +1,41 @@
+// Stand-in for the ERP host's field reflection (SysDictField), its infolog object (Info) and its class extension
+// attribute (ExtensionOf): only the members that src calls.
+using Microsoft.Dynamics.Ax.Xpp;
+
+namespace Dynamics.AX.Application
+{
+    /// <summary>A field of a table, by table id and field id.</summary>
+    public class SysDictField : XppObjectBase
+    {
+        private readonly int table, field;
+
+        public SysDictField(int tableId, int fieldId) { table = tableId; field = fieldId; }
+
+        public int id() => field;
+        public string name() => Ids.FieldName(table, field);
+    }
+
+    /// <summary>The session's infolog as an object (what GetInfologVar gives).</summary>
+    public class Info : XppObjectBase
+    {
+        public static readonly Info Current = new Info();
+
+        /// <summary>Removes the lines after the first fromLine lines.</summary>
+        public void clear(int fromLine)
+        {
+            if (fromLine >= 0 && fromLine < Infolog.Lines.Count)
+                Infolog.Lines.RemoveRange(fromLine, Infolog.Lines.Count - fromLine);
+        }
+    }
+}
+
+namespace Dynamics.AX.Application.Attributes
+{
+    /// <summary>Marks a class that extends the named class.</summary>
+    [System.AttributeUsage(System.AttributeTargets.Class)]
+    public class ExtensionOfAttribute : System.Attribute
+    {
+        public readonly string ClassName;
+        public ExtensionOfAttribute(string className) { ClassName = className; }
+    }
+}

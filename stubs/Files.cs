@@ -1,0 +1,46 @@
+// Stand-in for the ERP host's application class File (SendFileToUser): the file the user would get is written
+// into an output folder (setting: environment variable HOST_FILES_DIR, default <temp>/host-files) and recorded;
+// the console prints each one as "File: <name> -> <path>".
+using System;
+using System.Collections.Generic;
+using System.IO;
+using Microsoft.Dynamics.Ax.Xpp;
+
+namespace Dynamics.AX.Application
+{
+    public class File
+    {
+        /// <summary>The files sent to the user in this session: their names and where they were written.</summary>
+        public static readonly List<(string Name, string Path)> Sent = new List<(string, string)>();
+
+        public static string Folder()
+        {
+            string folder = Environment.GetEnvironmentVariable("HOST_FILES_DIR");
+            return string.IsNullOrEmpty(folder) ? System.IO.Path.Combine(System.IO.Path.GetTempPath(), "host-files") : folder;
+        }
+
+        public static void SendFileToUser(Stream stream, string fileName)
+        {
+            Directory.CreateDirectory(Folder());
+            string path = System.IO.Path.Combine(Folder(), System.IO.Path.GetFileName(fileName));
+            stream.Position = 0;
+            using (var target = System.IO.File.Create(path)) stream.CopyTo(target);
+            Sent.Add((fileName, path));
+        }
+    }
+}
+
+namespace Microsoft.Dynamics.Ax.Xpp
+{
+    public partial class HostConsole
+    {
+        private int shownFiles = global::Dynamics.AX.Application.File.Sent.Count;
+
+        [HostReport]
+        private void ShowFiles()
+        {
+            for (; shownFiles < global::Dynamics.AX.Application.File.Sent.Count; shownFiles++)
+                output.WriteLine("File: " + global::Dynamics.AX.Application.File.Sent[shownFiles].Name + " -> " + global::Dynamics.AX.Application.File.Sent[shownFiles].Path);
+        }
+    }
+}
