@@ -6,7 +6,6 @@ namespace Dynamics.AX.Application
 	using System.Diagnostics;
 	using System.ComponentModel;
 	using System.Collections.Generic;
-	using Microsoft.Dynamics.Xpp.DesignerSupport;
 	using System.Runtime.InteropServices;
 	using Dynamics.AX.Application.Attributes;
 	[CompilerType(CompilerElementType.Class)]

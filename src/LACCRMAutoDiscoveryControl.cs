@@ -425,7 +425,7 @@ namespace Dynamics.AX.Application
                 _build = ((LACBuildCRMAutoDiscoverCtrl)(this.build()));
                 if (TrueFalseHelper.TrueFalse(_build))
                 {
-                    this.parmButtons(_build.parmButtons());
+                    this.parmButtons(_build.parmButtons(null, true), false);
                 }
                 if ((LACCRMAutoDiscoveryControl.applyBuildPost != null))
                 {
@@ -454,7 +454,7 @@ namespace Dynamics.AX.Application
         
         public string __parmButtons(string __setThis)
         {
-            this.parmButtons(((List)(FormControlUtil.convertStrToValue(Types.Class, __setThis, 0))));
+            this.parmButtons(((List)(FormControlUtil.convertStrToValue(Types.Class, __setThis, 0))), false);
             return __setThis;
         }
         

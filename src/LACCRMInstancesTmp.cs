@@ -188,7 +188,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override void initFromJsonObject([System.Runtime.InteropServices.In] Newtonsoft.Json.Linq.JObject _jObject)
+        public virtual void initFromJsonObject([System.Runtime.InteropServices.In] Newtonsoft.Json.Linq.JObject _jObject)
         {
             try
             {

@@ -5,7 +5,6 @@ using System.Diagnostics.CodeAnalysis;
 using ___KernelAXClasses = Microsoft.Dynamics.AX.DataAccess.Kernel;
 using Microsoft.Dynamics.Ax.Xpp;
 using Microsoft.Dynamics.Ax.Xpp.AxShared;
-using Microsoft.Dynamics.Ax.Xpp.Support;
 using Microsoft.Dynamics.Client.ServerForm.Contexts;
 
 namespace Dynamics.AX.Application
@@ -267,7 +266,7 @@ namespace Dynamics.AX.Application
 
             // The base defaults run first, so the session-derived values below override them and
             // not the other way round.
-            base.Initvalue();
+            base.initValue();
 
             requestUrl = SessionContext.Current.RequestUrl;
             if (TrueFalseHelper.TrueFalse(requestUrl))
@@ -346,10 +345,10 @@ namespace Dynamics.AX.Application
             }
 
             contract = new LACCRMInstLookupDialogContract();
-            contract.parmAADClientId(CRMClientId);
+            contract.parmAADClientId(CRMClientId, false);
             // The authority URL is passed as the unique id unchanged, even when it is empty or
             // cannot be split below.
-            contract.parmUniqueId(CRMAuthorityUrl);
+            contract.parmUniqueId(CRMAuthorityUrl, false);
 
             // An empty authority URL skips splitting entirely, leaving the contract's instance URL
             // and tenant unset.
@@ -358,8 +357,8 @@ namespace Dynamics.AX.Application
                 LACAuthorityUrlComponents urlComponents = LACAADHandler.SplitFullAuthorityUrl(CRMAuthorityUrl);
                 if (TrueFalseHelper.TrueFalse(urlComponents))
                 {
-                    contract.parmAuthorityInstanceURL(urlComponents.parmAuthorityInstanceUrl());
-                    contract.parmTenant(urlComponents.parmTenant());
+                    contract.parmAuthorityInstanceURL(urlComponents.parmAuthorityInstanceUrl(), false);
+                    contract.parmTenant(urlComponents.parmTenant(), false);
                 }
                 else
                 {

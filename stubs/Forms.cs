@@ -13,7 +13,7 @@ namespace Dynamics.AX.Application
 {
     public enum DialogBoxType { InfoBox = 0, WarnBox = 1, StopBox = 2 }
 
-    public enum FormControlType { StaticText, String, Button }
+    public enum FormControlType { StaticText, String, Button, Grid }
 
     /// <summary>A control of a form's design: a name, a value, visible/enabled/mandatory, and the form's event methods.</summary>
     public class FormControl : XppObjectBase
@@ -64,7 +64,7 @@ namespace Dynamics.AX.Application
 
         public FormControl addControl(FormControlType type, string name)
         {
-            var control = type == FormControlType.Button ? new FormButtonControl() : type == FormControlType.String ? new FormStringControl() : (FormControl)new FormStaticTextControl();
+            var control = type == FormControlType.Grid ? new FormGridControl() : type == FormControlType.Button ? new FormButtonControl() : type == FormControlType.String ? new FormStringControl() : (FormControl)new FormStaticTextControl();
             control.name(name);
             Controls.Add(control);
             return control;

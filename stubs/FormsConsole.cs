@@ -61,7 +61,10 @@ namespace Microsoft.Dynamics.Ax.Xpp
             if (form == null) return;
             output.WriteLine("Form " + form.name());
             foreach (var c in form.design().Controls.Where(c => !(c is FormButtonControl)))
+            {
                 output.WriteLine("  " + c.name() + ": " + c.Shown().Replace("\r\n", "\\n").Replace("\n", "\\n") + (c.visible() ? "" : " [hidden]") + (c.enabled() ? "" : " [disabled]") + (c.mandatory() ? " [mandatory]" : ""));
+                if (c is FormGridControl grid) foreach (var row in grid.ShownRows()) output.WriteLine("    " + row);
+            }
             output.WriteLine("  Buttons: " + string.Join(", ", form.design().Controls.OfType<FormButtonControl>().Where(b => b.visible() && b.enabled()).Select(b => b.name())));
         }
     }

@@ -114,5 +114,7 @@ namespace Dynamics.AX.Application
         }
 
         public static string exceptionTextFallThrough() => "";
+
+        public static object[] list2Con(List list) => list.Items.ToArray();
     }
 }

@@ -17,6 +17,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
         private readonly TextWriter output;
         private readonly Dictionary<string, Action<string>> commands = new Dictionary<string, Action<string>>(StringComparer.OrdinalIgnoreCase);
         private int shownInfolog;
+        private bool reportDue;
 
         public HostConsole(TextWriter output)
         {
@@ -37,7 +38,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public void Run(TextReader input)
         {
             string line;
-            global::Dynamics.AX.Application.FormRun.HostInput = () => { Report(); string next = input.ReadLine(); if (next != null) Execute(next); return next != null; };
+            global::Dynamics.AX.Application.FormRun.HostInput = () => { if (reportDue) Report(); string next = input.ReadLine(); if (next != null) Execute(next); return next != null; };
             while ((line = input.ReadLine()) != null)
                 Execute(line);
         }
@@ -48,6 +49,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
             line = line.Trim();
             if (line.Length == 0 || line.StartsWith("#")) return;
             output.WriteLine("> " + line);
+            reportDue = true;
             string verb = line.Split(' ')[0];
             string rest = line.Substring(verb.Length).Trim();
             try
@@ -66,6 +68,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
 
         private void Report()
         {
+            reportDue = false;
             for (; shownInfolog < Infolog.Lines.Count; shownInfolog++)
                 output.WriteLine(Infolog.Lines[shownInfolog].Kind + ": " + Infolog.Lines[shownInfolog].Text);
             foreach (var report in reports) report();
@@ -106,6 +109,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
             var args = method.GetParameters().Select(p => Argument(p, json)).ToArray();
             object result = method.Invoke(target, args);
             if (method.ReturnType != typeof(void)) output.WriteLine(HostValues.Show(result));
+            if (target is Common called) output.WriteLine(HostValues.Show(called));
         }
 
         private static object Argument(ParameterInfo p, JObject json)

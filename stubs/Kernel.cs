@@ -117,7 +117,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public static int ObjectToInt(object o) => ObjectToInt32(o);
         public static Guid ObjectToGuid(object o) => o is Guid g ? g : o == null || o as string == "" ? Guid.Empty : Guid.Parse(o.ToString());
         public static DateTime ObjectToDate(object o) => o is DateTime d ? d.Date : PredefinedFunctions.GetNullDate();
-        public static DateTime ObjectToDateTime(object o) => o is DateTime d ? d : PredefinedFunctions.GetNullDateTime();
+        public static DateTime ObjectToDateTime(object o) => o is DateTime d ? d : o is AxShared.utcdatetime u ? u : PredefinedFunctions.GetNullDateTime();
         public static object[] ObjectToContainer(object o) => o as object[] ?? new object[0];
     }
 

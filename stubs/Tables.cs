@@ -157,7 +157,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
                 return;
             }
             var (buffer, mode, _) = Buffers[index];
-            var rows = Store.Rows(buffer.__tablehandle()).ToList();
+            var rows = buffer.Rows().ToList();
             if (mode == 2 || mode == 3)
             {
                 bool any = rows.Any(r => { current[buffer] = r; bool m = Matches(buffer, current); current.Remove(buffer); return m; });
@@ -194,6 +194,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
         private Dictionary<int, object> origValues = new Dictionary<int, object>();
         internal exprNode where;
         internal SelectStatement statement;
+        private List<Dictionary<int, object>> tmpRows;
         private static readonly Dictionary<(Type, int), object> emptyValues = new Dictionary<(Type, int), object>();
 
         public Common() { }
@@ -268,6 +269,12 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public object GetDebuggerDisplay(string field) => Field(Ids.Field(__tablehandle(), field));
         public void SetNullableFieldValue(string field, object value) => FieldSet(value, Ids.Field(__tablehandle(), field));
 
+        /// <summary>Makes the buffer temporary: its rows stay with the buffer (and the buffers that share them), not in the Store.</summary>
+        public void setTmp() => tmpRows = tmpRows ?? new List<Dictionary<int, object>>();
+        public bool isTmp() => tmpRows != null;
+        public void setTmpData(Common other) => tmpRows = other.tmpRows;
+        internal List<Dictionary<int, object>> Rows() => tmpRows ?? Store.Rows(__tablehandle());
+
         public virtual void initValue() { }
         public virtual void insert() => Insert();
         public virtual void update() => Update();
@@ -279,19 +286,19 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public void Insert()
         {
             RecId = Store.NewRecId();
-            Store.Rows(__tablehandle()).Add(new Dictionary<int, object>(values));
+            Rows().Add(new Dictionary<int, object>(values));
             origValues = new Dictionary<int, object>(values);
         }
 
         public void Update()
         {
-            var rows = Store.Rows(__tablehandle());
+            var rows = Rows();
             int i = rows.FindIndex(r => (long)r[Store.RecIdField] == RecId);
             if (i >= 0) rows[i] = new Dictionary<int, object>(values);
             origValues = new Dictionary<int, object>(values);
         }
 
-        public void Delete() => Store.Rows(__tablehandle()).RemoveAll(r => (long)r[Store.RecIdField] == RecId);
+        public void Delete() => Rows().RemoveAll(r => (long)r[Store.RecIdField] == RecId);
 
         // select statements
         public void Find(int tableId) => Start();

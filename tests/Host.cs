@@ -18,5 +18,13 @@ namespace Tests
             foreach (var line in lines) console.Execute(line);
             return output.ToString();
         }
+
+        /// <summary>Runs the lines as the start's standard input: a form that waits takes the lines that follow.</summary>
+        public static string Input(params string[] lines)
+        {
+            var output = new StringWriter();
+            new HostConsole(output).Run(new StringReader(string.Join("\n", lines)));
+            return output.ToString();
+        }
     }
 }

@@ -1,0 +1,20 @@
+namespace Dynamics.AX.Application
+{
+    using Microsoft.Dynamics.Ax.Xpp;
+
+    public partial class LACCRMSetup
+    {
+        /// <summary>
+        /// The sign-in authority URLs the setup offers, the default first: the authority that the module's admin
+        /// consent uses, then the national clouds' authorities. Each ends in the tenant "common".
+        /// </summary>
+        public static List LookupAuthorityUrls()
+        {
+            List authorityUrls = new List(Types.String);
+            authorityUrls.addEnd("https://login.microsoftonline.com/common");
+            authorityUrls.addEnd("https://login.microsoftonline.us/common");
+            authorityUrls.addEnd("https://login.chinacloudapi.cn/common");
+            return authorityUrls;
+        }
+    }
+}
