@@ -118,5 +118,7 @@ namespace Dynamics.AX.Application
         }
 
         public static string exceptionTextFallThrough() => "";
+
+        public static object[] list2Con(List list) => list.Items.ToArray();
     }
 }
