@@ -4,6 +4,7 @@ namespace Dynamics.AX.Application
     using Microsoft.Dynamics.AX.XppExecutionTraces;
     using Newtonsoft.Json;
     using Newtonsoft.Json.Linq;
+    using Dynamics.AX.Application.Attributes;
     using System;
     using System.CodeDom.Compiler;
     using System.Collections.Generic;

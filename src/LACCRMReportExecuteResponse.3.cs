@@ -331,10 +331,8 @@ namespace Dynamics.AX.Application
                         }
                         object valueSource = parameter;
                         object[] valueArgs = new object[0];
-                        // An array parameter is read item by item into an X++ string array. Each
-                        // item overwrites value, so only the last array item reaches
-                        // initParameterKey; the built array is not passed on. An empty array
-                        // leaves value as it was after the previous key.
+                        // An array parameter is read item by item into an X++ string array,
+                        // which initParameterKey takes whole.
                         if (Microsoft.Dynamics.Ax.Xpp.CLRInterop.MakeReflectionCall(valueSource, "get_Value", valueArgs) is JArray)
                         {
                             Microsoft.Dynamics.Ax.Xpp.Array values = new Microsoft.Dynamics.Ax.Xpp.Array(Types.String);
@@ -361,6 +359,8 @@ namespace Dynamics.AX.Application
                                 }
                                 values.value(values.lastIndex() + 1, value);
                             }
+                            initParameterKey(key, values);
+                            continue;
                         }
                         else
                         {

@@ -9,6 +9,7 @@ namespace Dynamics.AX.Application
     using System.Runtime.InteropServices;
     using System.Collections.Generic;
     using global::Dynamics.AX.Application.Attributes;
+    using DataMemberAttribute = global::Dynamics.AX.Application.Attributes.DataMemberAttribute;
     
     [CompilerTypeAttribute(CompilerElementType.Class)]
     [System.Runtime.Serialization.DataContractAttribute(Name = "LACCRMReportExecuteResponse")]

@@ -26,6 +26,15 @@ namespace Dynamics.AX.Application
             if (fromLine >= 0 && fromLine < Infolog.Lines.Count)
                 Infolog.Lines.RemoveRange(fromLine, Infolog.Lines.Count - fromLine);
         }
+
+        /// <summary>The lines from one line number to another (1-based, both included), each a container of type and text.</summary>
+        public object[] copy(int fromLine, int toLine)
+        {
+            var lines = new System.Collections.Generic.List<object>();
+            for (int i = System.Math.Max(fromLine, 1); i <= System.Math.Min(toLine, Infolog.Lines.Count); i++)
+                lines.Add(new object[] { (int)Infolog.Lines[i - 1].Kind, Infolog.Lines[i - 1].Text });
+            return lines.ToArray();
+        }
     }
 }
 

@@ -148,6 +148,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
     public static class PlusHelper
     {
         public static string Plus(string a, string b) => (a ?? "") + (b ?? "");
+        public static string Plus(string a, object b) => (a ?? "") + CastHelper.ObjectToString(b);
         public static object Plus(object a, object b) => a is string || b is string ? CastHelper.ObjectToString(a) + CastHelper.ObjectToString(b) : (object)(Convert.ToDecimal(a) + Convert.ToDecimal(b));
     }
 
