@@ -204,7 +204,7 @@ namespace Dynamics.AX.Application
         /// <summary>The form of that name (a FormRun class), started with the Args.</summary>
         public FormRun formRunClass(Args args)
         {
-            var type = HostTypes.Find(args.name());
+            var type = HostTypes.Find(args.name(), true);
             if (type == null || !typeof(FormRun).IsAssignableFrom(type)) throw new InvalidOperationException("No form named " + args.name());
             var form = (FormRun)Activator.CreateInstance(type);
             form.args(args);

@@ -37,16 +37,19 @@ namespace Microsoft.Dynamics.Ax.Xpp
     {
         private static readonly Dictionary<string, Type> cache = new Dictionary<string, Type>(StringComparer.OrdinalIgnoreCase);
 
-        public static Type Find(string name)
+        /// <summary>The class, table or enum of that name; with form true, the form of that name.</summary>
+        public static Type Find(string name, bool form = false)
         {
             lock (cache)
             {
-                if (cache.TryGetValue(name, out var t)) return t;
+                string key = (form ? "form:" : "") + name;
+                if (cache.TryGetValue(key, out var t)) return t;
                 t = AppDomain.CurrentDomain.GetAssemblies()
                     .SelectMany(a => { try { return a.GetTypes(); } catch (System.Reflection.ReflectionTypeLoadException e) { return e.Types.Where(x => x != null).ToArray(); } })
-                    .Where(x => x.Name.Equals(name, StringComparison.OrdinalIgnoreCase) && x.Namespace != null && x.Namespace.StartsWith("Dynamics.AX.Application"))
-                    .OrderBy(x => x.Namespace == "Dynamics.AX.Application.Forms" ? 0 : 1).FirstOrDefault();
-                if (t != null) cache[name] = t;
+                    .FirstOrDefault(x => x.Name.Equals(name, StringComparison.OrdinalIgnoreCase)
+                                         && (form ? x.Namespace == "Dynamics.AX.Application.Forms" : x.Namespace == "Dynamics.AX.Application"));
+                if (t == null && !form) t = Find(name, true);
+                if (t != null) cache[key] = t;
                 return t;
             }
         }

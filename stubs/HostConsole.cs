@@ -139,11 +139,18 @@ namespace Microsoft.Dynamics.Ax.Xpp
             RunMenuItem(head, args);
         }
 
+        /// <summary>A menu item runs its class's main, or opens its form.</summary>
         public static void RunMenuItem(string name, Args args)
         {
-            var main = TypeNamed(name).GetMethod("main", BindingFlags.Public | BindingFlags.Static | BindingFlags.IgnoreCase)
-                ?? throw new InvalidOperationException(name + " has no main");
-            main.Invoke(null, new object[] { args });
+            var main = HostTypes.Find(name)?.GetMethod("main", BindingFlags.Public | BindingFlags.Static | BindingFlags.IgnoreCase);
+            if (main != null)
+            {
+                main.Invoke(null, new object[] { args });
+                return;
+            }
+            var form = new ClassFactory().formRunClass(args);
+            form.init();
+            form.run();
         }
 
         /// <summary>insert Table {json}: the table browser adds a record, through the table's insert.</summary>
