@@ -275,6 +275,7 @@ namespace Dynamics.AX.Application
 						LACReport report = LACCRMReportExecute.findReportFromParameters(parameters);
 						LACRunQueryServiceController controller = LACRunQueryServiceController.newReport(report.ReportName, false);
 						LACCRMReportExecute.initContractFromParameters(controller.parmLACRunQueryDataContract(), parameters);
+						controller.parmUIBuilder(new LACCRMRunQueryUIBuilder(controller.parmLACRunQueryDataContract(), controller, report.ReportName));
 						((LACRunController)controller).startOperation();
 						SRSReportExecutionInfo executionInfo = ((LACRunDataContract)controller.parmLACRunQueryDataContract()).parmReportExecutionInfo();
 						flag = executionInfo.parmIsSuccessful();
@@ -392,7 +393,7 @@ namespace Dynamics.AX.Application
 						args = (arg.getArg("args") as Args);
 					}
 				}
-				LACCRMReportExecute.executeReport(null);
+				LACCRMReportExecute.executeReport(LACWebSessionHandler.GetQueryStringValuesFromSession());
 
 				if (mainPost != null)
 				{

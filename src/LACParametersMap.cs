@@ -18,5 +18,13 @@ namespace Dynamics.AX.Application
             this.values.insert(_name, _value);
             this.texts.insert(_name, _text);
         }
+
+        /// <summary>
+        /// The parameters' texts by name.
+        /// </summary>
+        public Map parametersText()
+        {
+            return this.texts;
+        }
     }
 }

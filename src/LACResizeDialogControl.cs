@@ -6,7 +6,6 @@ namespace Dynamics.AX.Application
 	using Dynamics.AX.Application.Attributes;
 	using System.Diagnostics;
 	using System.Collections.Generic;
-	using Microsoft.Dynamics.Xpp.DesignerSupport;
 	using System.Runtime.InteropServices;
 	[CompilerType(CompilerElementType.Class)]
 	[FormControlAttribute("LACResizeDialogControl", "/resources/html/LACResizeDialogControl", "LACBuildResizeDialogControl")]

@@ -6,7 +6,7 @@ namespace Dynamics.AX.Application
     /// Runs a report setup: started with the report (Args.record) and the archive form context it runs in
     /// (Args.caller), it holds the print settings and the run data contract with the run parameters.
     /// </summary>
-    public class LACRunController : XppObjectBase
+    public class LACRunController : LACRunQueryServiceController
     {
         private Args args;
         private bool showDialog;

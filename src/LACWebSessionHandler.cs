@@ -32,6 +32,28 @@ namespace Dynamics.AX.Application
             return queryString;
         }
 
+        /// <summary>
+        /// The query string's values by name, each name with the list of its values (text keys, lists of texts).
+        /// </summary>
+        public static Map GetQueryStringValuesFromSession()
+        {
+            Map queryString = new Map(Types.String, Types.Class);
+            var values = HttpUtility.ParseQueryString(SessionContext.Current.RequestUrl.Query);
+            foreach (string name in values.AllKeys)
+            {
+                if (name != null)
+                {
+                    List list = new List(Types.String);
+                    foreach (string value in values.GetValues(name))
+                    {
+                        list.addEnd(value);
+                    }
+                    queryString.insert(name, list);
+                }
+            }
+            return queryString;
+        }
+
         public static object GetValueFromQueryString(Map _queryString, string _name)
         {
             return _queryString != null && _queryString.exists(_name) ? _queryString.lookup(_name) : null;

@@ -49,12 +49,12 @@ namespace Dynamics.AX.Application
 
     public class FormButtonControl : FormControl { }
 
-    public class Form : XppObjectBase { }
+    public partial class Form : XppObjectBase { }
 
     public class FormContainer : XppObjectBase { }
 
     /// <summary>A form's design: its controls by name.</summary>
-    public class FormDesign : FormContainer
+    public partial class FormDesign : FormContainer
     {
         private readonly FormRun form;
         private readonly List<(string name, Type type, FormBuildControl build)> extensible = new List<(string, Type, FormBuildControl)>();
@@ -121,6 +121,9 @@ namespace Dynamics.AX.Application
         private FormRun formRunValue;
         internal readonly List<FormProperty> Properties = new List<FormProperty>();
 
+        public FormTemplateControl() { }
+        public FormTemplateControl(FormBuildControl _build, FormRun _formRun) { }
+
         public void @new(FormBuildControl _build, FormRun _formRun) { buildControl = _build; formRunValue = _formRun; }
         public void setTemplateId(string id) { }
         public void setResourceBundleName(string name) { }
@@ -173,14 +176,13 @@ namespace Dynamics.AX.Application
 
         public Args args() => formArgs;
         public Args args(Args value) => formArgs = value;
-        public FormDesign design() => formDesign;
+        public FormDesign design() => formDesign ??= new FormDesign(this);
         public string name() => GetType().Name;
         protected virtual void buildDesign(FormDesign design) { }
 
         public virtual void init()
         {
-            formDesign = new FormDesign(this);
-            buildDesign(formDesign);
+            buildDesign(design());
             formDesign.CreateExtensibleControls();
         }
 

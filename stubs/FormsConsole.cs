@@ -59,7 +59,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
         {
             var form = FormRun.Top;
             if (form == null) return;
-            output.WriteLine("Form " + form.name());
+            output.WriteLine("Form " + form.name() + form.design().Heading());
             foreach (var c in form.design().Controls.Where(c => !(c is FormButtonControl)))
             {
                 output.WriteLine("  " + c.name() + ": " + c.Shown().Replace("\r\n", "\\n").Replace("\n", "\\n") + (c.visible() ? "" : " [hidden]") + (c.enabled() ? "" : " [disabled]") + (c.mandatory() ? " [mandatory]" : ""));

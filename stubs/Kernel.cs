@@ -29,6 +29,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public virtual XppObjectBase VerifyKernelClass() => this;
         protected virtual bool __shouldCallNew(Type type) => false;
         public static object GetClassFactoryVar() => new global::Dynamics.AX.Application.ClassFactory();
+        public static object MakeReflectionCallOnObjectType(object target, string method, object[] args) => CLRInterop.MakeReflectionCall(target, method, args);
     }
 
     public enum XppEventHandlerCalledWhen { Pre, Post }
