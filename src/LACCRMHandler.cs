@@ -8,11 +8,23 @@ namespace Dynamics.AX.Application
     public class LACCRMHandler : Microsoft.Dynamics.Ax.Xpp.XppObjectBase
     {
         /// <summary>
-        /// Returns a fixed version string; the connection arguments are not used.
+        /// Asks the CRM for its version, with a token for the given client.
         /// </summary>
         public virtual string RetrieveVersion(string _apiURL, string _apiVersion, string _clientId, string _clientSecret, string _authUrl)
         {
-            return "9.0.0.0";
+            return (string)JObject.Parse(this.CallCrmWebApi(System.Net.Http.HttpMethod.Get, "RetrieveVersion()", null, _apiURL, _apiVersion, _clientId, _clientSecret, _authUrl))["Version"];
+        }
+
+        /// <summary>
+        /// Calls the CRM Web API (api/data/v&lt;major&gt;.&lt;minor&gt;/ below the API URL) with a token of the
+        /// sign-in service at the authority for the client; returns the answer's text.
+        /// </summary>
+        private string CallCrmWebApi(System.Net.Http.HttpMethod _method, string _query, string _body, string _apiURL, string _apiVersion, string _clientId, string _clientSecret, string _authUrl)
+        {
+            string apiURL = _apiURL.EndsWith("/") ? _apiURL : _apiURL + "/";
+            object[] version = Global.str2con(_apiVersion, ".", false);
+            string token = LACConnectionHelper_Odata.requestToken(_authUrl, apiURL, _clientId, _clientSecret);
+            return LACConnectionHelper_Odata.callWebApi(_method, apiURL + PredefinedFunctions.strfmt("api/data/v%1.%2/", new object[] { PredefinedFunctions.qpeek(version, 1), PredefinedFunctions.qpeek(version, 2) }) + _query, token, _body);
         }
 
         // utf-8 string
@@ -134,10 +146,30 @@ namespace Dynamics.AX.Application
 
             string machineName          = this.GetMachineName();
 
-            // Stream building always ends here by raising an error, so the UTF8, Bin, download and
-            // deploy paths never get a stream back. The query string and machine name above are
-            // computed but not used yet.
-            throw XppExceptions.Throw((int)Global.error("Replace LACDeepLinkRelease with actual deep link menu"));
+            // The package's files ship beside the module (Solution folder). The ERP client id and the
+            // encoded deep link (the ERP address with the menu item that runs a report from a
+            // record link) go into customizations.xml; the machine name and the managed flag into
+            // solution.xml.
+            string solutionFolder       = System.IO.Path.Combine(AppContext.BaseDirectory, "Solution");
+            XmlDocument customizations  = new XmlDocument();
+            XmlDocument solution        = new XmlDocument();
+            customizations.LoadXml(System.IO.File.ReadAllText(System.IO.Path.Combine(solutionFolder, "customizations.xml")));
+            solution.LoadXml(System.IO.File.ReadAllText(System.IO.Path.Combine(solutionFolder, "solution.xml")));
+
+            this.SetXmlValue("//EnvironmentVariableDefinition[@schemaname='lac_ERPClientId']/DefaultValue", _axClientId, customizations);
+            this.SetXmlValue("//EnvironmentVariableDefinition[@schemaname='lac_ERPDeepLink']/DefaultValue", urlQueryString + System.Web.HttpUtility.UrlEncode("?mi=LACCRMReportExecute"), customizations);
+            this.SetXmlAttribute("/ImportExportXml/SolutionManifest/Descriptions/Description", "description", machineName, solution);
+            this.SetXmlValue("/ImportExportXml/SolutionManifest/Managed", _managedSolution ? "1" : "0", solution);
+
+            System.IO.MemoryStream solutionStream = new System.IO.MemoryStream();
+            using (ZipArchive archive = new ZipArchive(solutionStream, ZipArchiveMode.Create, true))
+            {
+                this.AddFileToArchive("[Content_Types].xml", System.IO.File.ReadAllText(System.IO.Path.Combine(solutionFolder, "[Content_Types].xml")), archive);
+                this.AddFileToArchive("customizations.xml", customizations.OuterXml, archive);
+                this.AddFileToArchive("solution.xml", solution.OuterXml, archive);
+            }
+            solutionStream.Position = 0;
+            return solutionStream;
         }
 
         public virtual string GetMachineName()
@@ -265,12 +297,20 @@ namespace Dynamics.AX.Application
         }
 
         /// <summary>
-        /// Always reports failure, so DeployCrmSolution returns false even when all of its inputs
-        /// are present.
+        /// Posts the import request to the CRM; true when the CRM accepted it (a refusal is in the
+        /// infolog).
         /// </summary>
         public virtual bool ImportSolution(string _apiURL, string _apiVersion, string _solution, string _clientId, string _clientSecret, string _authUrl)
         {
-            return false;
+            try
+            {
+                this.CallCrmWebApi(System.Net.Http.HttpMethod.Post, "ImportSolution", _solution, _apiURL, _apiVersion, _clientId, _clientSecret, _authUrl);
+                return true;
+            }
+            catch (ErrorException)
+            {
+                return false;
+            }
         }
     }
 }

@@ -93,6 +93,14 @@ namespace Dynamics.AX.Application
 		}
 
 		/// <summary>
+		/// A connection is written only when the helper of its type finds it valid.
+		/// </summary>
+		public virtual bool validateWrite()
+		{
+			return this.helper().validate();
+		}
+
+		/// <summary>
 		/// A new helper of the class whose LACConnectionType attribute names this connection's type,
 		/// set to this connection.
 		/// </summary>

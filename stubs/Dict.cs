@@ -1,4 +1,4 @@
-// Stand-in for the ERP host's field reflection (SysDictField), its infolog object (Info) and its class extension
+// Stand-in for the ERP host's table and field reflection (SysDictTable, SysDictField), its infolog object (Info) and its class extension
 // attribute (ExtensionOf): only the members that src calls.
 using Microsoft.Dynamics.Ax.Xpp;
 
@@ -13,6 +13,20 @@ namespace Dynamics.AX.Application
 
         public int id() => field;
         public string name() => Ids.FieldName(table, field);
+
+        /// <summary>The stand-in's fields have no labels: the label is the field's name.</summary>
+        public string label() => name();
+    }
+
+    /// <summary>A table, by table id.</summary>
+    public class SysDictTable : XppObjectBase
+    {
+        private readonly int table;
+
+        public SysDictTable(int tableId) { table = tableId; }
+
+        /// <summary>The stand-in's tables have no labels: the label is the table's name.</summary>
+        public string Label() => Ids.Name(table);
     }
 
     /// <summary>The session's infolog as an object (what GetInfologVar gives).</summary>

@@ -45,7 +45,18 @@ namespace Dynamics.AX.Application
 
     public class FormStaticTextControl : FormControl { }
 
-    public class FormStringControl : FormControl { }
+    /// <summary>A string control: its lookup also raises OnLookup for the handlers attached to it.</summary>
+    public class FormStringControl : FormControl
+    {
+        public event FormControlEventHandler OnLookup;
+        public override void lookup() { base.lookup(); OnLookup?.Invoke(this, new FormControlEventArgs()); }
+    }
+
+    public delegate void FormControlEventHandler(FormControl sender, FormControlEventArgs e);
+
+    public class FormControlEventArgs : EventArgs { }
+
+    public class FormGroupControl : FormControl { }
 
     public class FormButtonControl : FormControl { }
 
@@ -157,7 +168,13 @@ namespace Dynamics.AX.Application
     }
 
     /// <summary>A form: a class deriving from FormRun, whose design its buildDesign method lays out.</summary>
-    public class FormRun : XppObjectBase
+    /// <summary>The form runtime's base: what a form is when only its design is needed.</summary>
+    public abstract class xFormRun : XppObjectBase
+    {
+        public abstract FormDesign design();
+    }
+
+    public class FormRun : xFormRun
     {
         private Args formArgs;
         private FormDesign formDesign;
@@ -173,7 +190,7 @@ namespace Dynamics.AX.Application
 
         public Args args() => formArgs;
         public Args args(Args value) => formArgs = value;
-        public FormDesign design() => formDesign;
+        public override FormDesign design() => formDesign;
         public string name() => GetType().Name;
         protected virtual void buildDesign(FormDesign design) { }
 
