@@ -1,5 +1,6 @@
 // Stand-in for the ERP host's web client acting on forms, as console commands: the user's clicks, entries and
-// closing of the form on top, the browser script's form commands, and the display of the form on top.
+// closing of the form on top, the browser script's form commands, and the display of the form on top (of a form
+// with tab pages, only the visible page and its controls).
 using System;
 using System.Linq;
 using Dynamics.AX.Application;
@@ -60,12 +61,13 @@ namespace Microsoft.Dynamics.Ax.Xpp
             var form = FormRun.Top;
             if (form == null) return;
             output.WriteLine("Form " + form.name());
-            foreach (var c in form.design().Controls.Where(c => !(c is FormButtonControl)))
+            var hiddenTabs = form.design().Controls.OfType<FormTabPageControl>().Where(t => !t.visible()).SelectMany(t => t.Controls.Prepend(t)).ToHashSet();
+            foreach (var c in form.design().Controls.Where(c => !(c is FormButtonControl) && !hiddenTabs.Contains(c)))
             {
                 output.WriteLine("  " + c.name() + ": " + c.Shown().Replace("\r\n", "\\n").Replace("\n", "\\n") + (c.visible() ? "" : " [hidden]") + (c.enabled() ? "" : " [disabled]") + (c.mandatory() ? " [mandatory]" : ""));
                 if (c is FormGridControl grid) foreach (var row in grid.ShownRows()) output.WriteLine("    " + row);
             }
-            output.WriteLine("  Buttons: " + string.Join(", ", form.design().Controls.OfType<FormButtonControl>().Where(b => b.visible() && b.enabled()).Select(b => b.name())));
+            output.WriteLine("  Buttons: " + string.Join(", ", form.design().Controls.OfType<FormButtonControl>().Where(b => b.visible() && b.enabled() && !hiddenTabs.Contains(b)).Select(b => b.name())));
         }
     }
 }

@@ -141,7 +141,10 @@ namespace Microsoft.Dynamics.Ax.Xpp
 
         public static void RunMenuItem(string name, Args args)
         {
-            var main = TypeNamed(name).GetMethod("main", BindingFlags.Public | BindingFlags.Static | BindingFlags.IgnoreCase)
+            var type = TypeNamed(name);
+            const BindingFlags flags = BindingFlags.Public | BindingFlags.Static | BindingFlags.IgnoreCase;
+            // A form and the class its menu item runs may share the name: the class's main runs.
+            var main = type.GetMethod("main", flags) ?? type.Assembly.GetType("Dynamics.AX.Application." + name, false, true)?.GetMethod("main", flags)
                 ?? throw new InvalidOperationException(name + " has no main");
             main.Invoke(null, new object[] { args });
         }

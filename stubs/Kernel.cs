@@ -9,7 +9,7 @@ using System.Reflection;
 
 namespace Microsoft.Dynamics.Ax.Xpp
 {
-    public enum CompilerElementType { Class, Table, Form, Interface, Enum, ClassExtension }
+    public enum CompilerElementType { Class, Table, Form, Interface, Enum, ClassExtension, @class = Class }
 
     [AttributeUsage(AttributeTargets.All, AllowMultiple = true)]
     public class CompilerTypeAttribute : Attribute
