@@ -1021,6 +1021,34 @@ namespace Dynamics.AX.Application
             return result;
         }
 
+        // Getter and setter forms of the accessors: X() reads, X(value) sets.
+        public LACCRMCommand command() => command(default(LACCRMCommand), true);
+        public LACCRMCommand command(LACCRMCommand _value) => command(_value, false);
+        public string message() => message(default(string), true);
+        public string message(string _value) => message(_value, false);
+        public string fileType() => fileType(default(string), true);
+        public string fileType(string _value) => fileType(_value, false);
+        public LACDestinationSettings destinationSettings() => destinationSettings(default(LACDestinationSettings), true);
+        public LACDestinationSettings destinationSettings(LACDestinationSettings _value) => destinationSettings(_value, false);
+        public bool toScreen() => toScreen(default(bool), true);
+        public bool toScreen(bool _value) => toScreen(_value, false);
+        public string url() => url(default(string), true);
+        public string url(string _value) => url(_value, false);
+        public string FileStorageCategory() => FileStorageCategory(default(string), true);
+        public string FileStorageCategory(string _value) => FileStorageCategory(_value, false);
+        public string FileMimeType() => FileMimeType(default(string), true);
+        public string FileMimeType(string _value) => FileMimeType(_value, false);
+        public string FileId() => FileId(default(string), true);
+        public string FileId(string _value) => FileId(_value, false);
+        public string FileOriginalName() => FileOriginalName(default(string), true);
+        public string FileOriginalName(string _value) => FileOriginalName(_value, false);
+        public string FileStorage() => FileStorage(default(string), true);
+        public string FileStorage(string _value) => FileStorage(_value, false);
+        public string FilePath() => FilePath(default(string), true);
+        public string FilePath(string _value) => FilePath(_value, false);
+        public string base64Data() => base64Data(default(string), true);
+        public string base64Data(string _value) => base64Data(_value, false);
+
         [DebuggerHidden]
         public static LACCRMAttachmentFileResult construct()
         {

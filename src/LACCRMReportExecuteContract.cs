@@ -472,7 +472,7 @@ namespace Dynamics.AX.Application
 
                             string errorLog = PredefinedFunctions.GetNullString();
                             object[] infologLines = ((Info
-                            )GetInfologVar()).copy(infologLineStart, Global.infologLine());
+                            )GetInfologVar()).copy(infologLineStart + 1, Global.infologLine());
                             for (int lineIndex = 1; lineIndex <= PredefinedFunctions.qlen(infologLines); lineIndex++)
                             {
                                 if (PredefinedFunctions.Typeof(PredefinedFunctions.qpeek(infologLines, lineIndex)) == Types.Container ? PredefinedFunctions.qlen((object[]
@@ -840,6 +840,21 @@ namespace Dynamics.AX.Application
             {
                 runReportChainIndexes.Pop();
             }
+        }
+
+        /// <summary>
+        /// Runs the report of the response to its destination: the run controller built from the response, its run,
+        /// the result list from what the run gave; the print settings are kept as the user's last value for the
+        /// report, which the next request's first call reads.
+        /// </summary>
+        protected JObject
+        runReportImplementation([In] LACCRMReportExecuteResponse response)
+        {
+            LACRunController controller = response.getRunController(null, null, true, true, true, false);
+            controller.startOperation();
+            response.ResultList(initResultsArray(controller.parmLACRunDataContract().parmReportExecutionInfo(), response, controller));
+            xSysLastValue.putValue(controller.parmPrintSettings().pack(), PredefinedFunctions.curext(), PredefinedFunctions.curusrid(), UtilElementType.Class, "LACCRMReportExecuteContract", response.ReportName());
+            return buildJsonFromResponse(response);
         }
 
         [DebuggerHidden]

@@ -27,6 +27,7 @@ namespace Dynamics.AX.Application
         private NoYes allowForcedReRunValue;
         private NoYes forceReRunValue;
         private Map outputFiles;
+        private SrsPrintDestinationSettings printDestinationSettings;
 
         public LACDestTypes4Print destTypes4Print() => destType;
         [DataMemberAttribute("DestTypes4Print")]
@@ -88,6 +89,24 @@ namespace Dynamics.AX.Application
             return this.outputFiles;
         }
 
+        /// <summary>The output file of a file type; null when the run gave none.</summary>
+        public LACAttachmentFile outputFile(LACFileType _fileType)
+        {
+            return this.outputFileMap().exists(_fileType) ? (LACAttachmentFile)this.outputFileMap().lookup(_fileType) : null;
+        }
+
+        /// <summary>The host's print destination settings these settings belong to.</summary>
+        public SrsPrintDestinationSettings srsPrintDestinationSettings()
+        {
+            return this.printDestinationSettings;
+        }
+
+        public SrsPrintDestinationSettings srsPrintDestinationSettings(SrsPrintDestinationSettings _printDestinationSettings)
+        {
+            this.printDestinationSettings = _printDestinationSettings;
+            return this.printDestinationSettings;
+        }
+
         /// <summary>
         /// The print medium that prints to a destination type.
         /// </summary>
@@ -98,6 +117,7 @@ namespace Dynamics.AX.Application
                 case LACDestTypes4Print.Printer: return SRSPrintMediumType_LACExtension_Values.LACPrinter;
                 case LACDestTypes4Print.File: return SRSPrintMediumType_LACExtension_Values.LACFile;
                 case LACDestTypes4Print.Email: return SRSPrintMediumType_LACExtension_Values.LACEmail;
+                case LACDestTypes4Print.LACCRMActivityPath: return SRSPrintMediumType_LACExtension_Values.LACEmail;
                 case LACDestTypes4Print.Fax: return SRSPrintMediumType_LACExtension_Values.LACFax;
                 case LACDestTypes4Print.CustomPrinter: return SRSPrintMediumType_LACExtension_Values.LACCustomPrinter;
                 case LACDestTypes4Print.Inbox: return SRSPrintMediumType_LACExtension_Values.LACInbox;

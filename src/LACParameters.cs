@@ -6,6 +6,7 @@ namespace Dynamics.AX.Application
     public class LACParameters : Common
     {
         public static readonly int __k_LACParametersId = PredefinedFunctions.Tablename2id("LACParameters");
+        public static readonly int __k_WebServiceTimeout_ID = PredefinedFunctions.Fieldname2id(__k_LACParametersId, "WebServiceTimeout");
 
         public LACParameters() : base(__k_LACParametersId)
         {
@@ -19,6 +20,13 @@ namespace Dynamics.AX.Application
         public override Common makeRecord()
         {
             return new LACParameters();
+        }
+
+        /// <summary>How long a call to a web service may take, in milliseconds (0: the caller's default).</summary>
+        public int WebServiceTimeout
+        {
+            get { return (int)this.Field(__k_WebServiceTimeout_ID); }
+            set { this.FieldSet(value, __k_WebServiceTimeout_ID); }
         }
 
         /// <summary>The parameters record; it is created the first time it is asked for.</summary>

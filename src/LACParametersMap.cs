@@ -18,5 +18,22 @@ namespace Dynamics.AX.Application
             this.values.insert(_name, _value);
             this.texts.insert(_name, _text);
         }
+
+        public bool exists(object _name)
+        {
+            return this.values.exists(_name);
+        }
+
+        /// <summary>The value a parameter was given (not its text).</summary>
+        public object lookupOrig(object _name)
+        {
+            return this.values.lookup(_name);
+        }
+
+        /// <summary>The parameters' texts by name.</summary>
+        public MapEnumerator getTextEnumerator()
+        {
+            return this.texts.getEnumerator();
+        }
     }
 }

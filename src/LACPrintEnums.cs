@@ -9,7 +9,16 @@ namespace Dynamics.AX.Application
         Email = 3,
         Fax = 4,
         CustomPrinter = 5,
-        Inbox = 6
+        Inbox = 6,
+        LACCRMActivityPath = 7
+    }
+
+    /// <summary>The kinds of output file a report run gives: the report, its job info, and the report as PDF.</summary>
+    public enum LACFileType
+    {
+        Report = 0,
+        Job = 1,
+        LACPdf = 2
     }
 
     /// <summary>The kind of a printer.</summary>

@@ -15,6 +15,7 @@ namespace Dynamics.AX.Application
                 settings = new LACDestinationSettings();
                 _this.extensionState(StateName, settings);
             }
+            settings.srsPrintDestinationSettings(_this);
             return settings;
         }
 

@@ -1,6 +1,7 @@
-// Stand-in for the ERP host's application class File (SendFileToUser): the file the user would get is written
-// into an output folder (setting: environment variable HOST_FILES_DIR, default <temp>/host-files) and recorded;
-// the console prints each one as "File: <name> -> <path>".
+// Stand-in for the ERP host's application class File (SendFileToUser, SendFileToTempStore): the file the user would
+// get is written into an output folder (setting: environment variable HOST_FILES_DIR, default <temp>/host-files) and
+// recorded; the console prints each one as "File: <name> -> <path>". A file put in the temporary store is written
+// into the folder's "temp" folder, and its address is the file's address.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -26,6 +27,17 @@ namespace Dynamics.AX.Application
             stream.Position = 0;
             using (var target = System.IO.File.Create(path)) stream.CopyTo(target);
             Sent.Add((fileName, path));
+        }
+
+        /// <summary>Puts the file in the temporary store; returns the address it is downloaded from.</summary>
+        public static string SendFileToTempStore(Stream stream, string fileName, string strategy, bool showProgress)
+        {
+            string folder = System.IO.Path.Combine(Folder(), "temp", Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
+            string path = System.IO.Path.Combine(folder, System.IO.Path.GetFileName(fileName));
+            stream.Position = 0;
+            using (var target = System.IO.File.Create(path)) stream.CopyTo(target);
+            return new Uri(path).AbsoluteUri;
         }
     }
 }

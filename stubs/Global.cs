@@ -32,7 +32,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public static ExceptionType Add(ExceptionType kind, string text) { Lines.Add((kind, text ?? "")); return kind; }
     }
 
-    /// <summary>The host's types by name: classes, tables, forms and enums of the loaded application.</summary>
+    /// <summary>The host's types by name: classes, tables, forms and enums of the loaded application, and the kernel's NoYes.</summary>
     public static class HostTypes
     {
         private static readonly Dictionary<string, Type> cache = new Dictionary<string, Type>(StringComparer.OrdinalIgnoreCase);
@@ -49,6 +49,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
                     .FirstOrDefault(x => x.Name.Equals(name, StringComparison.OrdinalIgnoreCase)
                                          && (form ? x.Namespace == "Dynamics.AX.Application.Forms" : x.Namespace == "Dynamics.AX.Application"));
                 if (t == null && !form) t = Find(name, true);
+                if (t == null && !form && name.Equals(nameof(NoYes), StringComparison.OrdinalIgnoreCase)) t = typeof(NoYes);
                 if (t != null) cache[key] = t;
                 return t;
             }

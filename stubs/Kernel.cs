@@ -179,7 +179,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
     {
         public static object MakeReflectionCall(object target, string method, object[] args)
         {
-            var m = target.GetType().GetMethods().First(x => x.Name == method && x.GetParameters().Length == args.Length);
+            var m = target.GetType().GetMethods().First(x => x.Name.Equals(method, StringComparison.OrdinalIgnoreCase) && x.GetParameters().Length == args.Length);
             return m.Invoke(target, args);
         }
 

@@ -8,12 +8,26 @@ namespace Dynamics.AX.Application
     public class XmlDocument : System.Xml.XmlDocument
     {
         public XmlNodeList selectNodes(string _xpath) => new XmlNodeList(SelectNodes(_xpath));
+
+        /// <summary>A document read from its text.</summary>
+        public static XmlDocument newXml(string _xml)
+        {
+            XmlDocument document = new XmlDocument();
+            document.LoadXml(_xml);
+            return document;
+        }
+
+        public XmlNode documentElement() => XmlNode.Of(DocumentElement);
+        public XmlNode createElement(string _name) => XmlNode.Of(CreateElement(_name));
+        public string xml() => OuterXml;
     }
 
     public class XmlNodeList : XppObjectBase
     {
         internal readonly System.Xml.XmlNodeList Nodes;
         public XmlNodeList(System.Xml.XmlNodeList _nodes) { Nodes = _nodes; }
+        public int length() => Nodes.Count;
+        public XmlNode item(int _index) => XmlNode.Of(Nodes[_index]);
     }
 
     /// <summary>Walks a node list: moreValues, value, next.</summary>
@@ -30,7 +44,7 @@ namespace Dynamics.AX.Application
 
     public class XmlNode : XppObjectBase
     {
-        protected readonly System.Xml.XmlNode Node;
+        protected internal readonly System.Xml.XmlNode Node;
         protected XmlNode(System.Xml.XmlNode _node) { Node = _node; }
 
         internal static XmlNode Of(System.Xml.XmlNode _node)
@@ -38,6 +52,12 @@ namespace Dynamics.AX.Application
 
         public XmlNamedNodeMap attributes() => new XmlNamedNodeMap(Node.Attributes);
         public string innerText(string _value) => Node.InnerText = _value;
+        public XmlNode selectSingleNode(string _xpath) => Of(Node.SelectSingleNode(_xpath));
+        public string name() => Node.Name;
+        public string text() => Node.InnerText;
+        public string text(string _value) => Node.InnerText = _value;
+        public XmlNode appendChild(XmlNode _child) => Of(Node.AppendChild(_child.Node));
+        public XmlDocument ownerDocument() => (XmlDocument)Node.OwnerDocument;
     }
 
     public class XmlAttribute : XmlNode

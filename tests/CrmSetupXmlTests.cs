@@ -31,7 +31,7 @@ namespace Tests
             var output = Host.Run(Setups().Append("open LACXMLExportReportsExt").ToArray());
             var export = output.Substring(output.IndexOf("> open"));
             Assert.DoesNotContain("Warning:", export);
-            var xml = new XmlDocument();
+            var xml = new System.Xml.XmlDocument();
             xml.Load(ExportedFile(export));
             var root = xml.DocumentElement;
             Assert.NotEqual("", root.GetAttribute("LACCRMReleaseVersion"));

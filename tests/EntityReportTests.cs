@@ -24,7 +24,7 @@ namespace Tests
         [Fact]
         public void FindReportGivesTheOneMatchingSetupOrSaysWhy()
         {
-            Store.Clear();
+            ReportRequestTests.ClearSetups();
             const string a = "{E8000000-0000-0000-0000-00000000000A}", b = "{E8000000-0000-0000-0000-00000000000B}";
             var output = Host.Run("insert LACCRMEntityReport {\"Id\":\"" + a + "\",\"ReportName\":\"ER8A\",\"Active\":1}",
                                   "insert LACCRMEntityReportParms {\"EntityReportId\":\"" + a + "\",\"Name\":\"PrimaryEntityType\",\"Value\":\"account\",\"Check\":1}",
@@ -42,7 +42,7 @@ namespace Tests
         [Fact]
         public void FindReportLeavesOutRecordingInactiveAndUncheckedSetups()
         {
-            Store.Clear();
+            ReportRequestTests.ClearSetups();
             var output = Host.Run("insert LACCRMEntityReport {\"Id\":\"{E8000000-0000-0000-0000-0000000000C1}\",\"ReportName\":\"ER8Rec\",\"Active\":1,\"Recording\":1}",
                                   "insert LACCRMEntityReport {\"ReportName\":\"ER8Off\",\"Active\":0}",
                                   "insert LACCRMEntityReport {\"Id\":\"{E8000000-0000-0000-0000-0000000000C2}\",\"ReportName\":\"ER8Free\",\"Active\":1}",
