@@ -212,6 +212,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
             if (type.IsEnum) return token.Type == JTokenType.String ? Enum.Parse(type, (string)token, true) : Enum.ToObject(type, (int)token);
             if (type == typeof(bool)) return token.Type == JTokenType.Integer ? (int)token != 0 : (bool)token;
             if (type == typeof(object)) return ((JValue)token).Value;
+            if (type == typeof(object[]) && token is JArray) return Container(token);
             foreach (var convert in Converters)
             {
                 var value = convert(token, type);
@@ -219,6 +220,10 @@ namespace Microsoft.Dynamics.Ax.Xpp
             }
             return token.ToObject(type);
         }
+
+        /// <summary>A container from a JSON array: an inner array is a container in it, a whole number an int where it fits.</summary>
+        private static object[] Container(JToken token)
+            => token.Select(t => t is JArray ? Container(t) : t.Type == JTokenType.Integer && (long)t >= int.MinValue && (long)t <= int.MaxValue ? (int)t : ((JValue)t).Value).ToArray();
 
         /// <summary>Conversions that other parts of the host add (Maps, records …): null when the type is not theirs.</summary>
         public static readonly List<Func<JToken, Type, object>> Converters = new List<Func<JToken, Type, object>>();

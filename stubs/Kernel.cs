@@ -219,7 +219,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
                     int n = format[i + 1] - '0';
                     i++;
                     if (n >= 1 && n <= args.Length)
-                        sb.Append(args[n - 1] is bool b ? (b ? "Yes" : "No") : CastHelper.ObjectToString(args[n - 1]));
+                        sb.Append(args[n - 1] is bool b ? (b ? "Yes" : "No") : args[n - 1] is Enum e ? EnumText(e) : CastHelper.ObjectToString(args[n - 1]));
                     continue;
                 }
                 sb.Append(format[i]);
