@@ -10,10 +10,10 @@ namespace Dynamics.AX.Application
     /// </summary>
     public class LACRunController : XppObjectBase
     {
-        private Args args;
+        protected Args args;
         private bool showDialog;
-        private SrsPrintDestinationSettings printSettings = new SrsPrintDestinationSettings();
-        private LACRunDataContract runDataContract = new LACRunDataContract();
+        protected SrsPrintDestinationSettings printSettings = new SrsPrintDestinationSettings();
+        protected LACRunDataContract runDataContract = new LACRunDataContract();
 
         /// <summary>
         /// A controller for the report and caller that the Args give; the dialog shows when asked for.
