@@ -54,9 +54,6 @@ namespace Microsoft.Dynamics.Ax.Xpp
             if (snapshot != null) tables = snapshot;
             snapshot = null;
         }
-
-        /// <summary>Empties every table: a new session.</summary>
-        public static void Clear() { tables.Clear(); snapshot = null; }
     }
 
     public class FieldList : List<int>

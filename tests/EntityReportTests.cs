@@ -7,6 +7,9 @@ namespace Tests
 {
     public class EntityReportTests
     {
+        /// <summary>Setups of other tests would match an unconstrained request too.</summary>
+        private static void NoOtherSetups() => Store.Rows(LACCRMEntityReport.__k_LACCRMEntityReportId).Clear();
+
         private static string Rows(string output, string marker)
             => string.Join("\n", output.Split('\n').Where(l => l.Contains(marker)));
 
@@ -24,7 +27,7 @@ namespace Tests
         [Fact]
         public void FindReportGivesTheOneMatchingSetupOrSaysWhy()
         {
-            ReportRequestTests.ClearSetups();
+            NoOtherSetups();
             const string a = "{E8000000-0000-0000-0000-00000000000A}", b = "{E8000000-0000-0000-0000-00000000000B}";
             var output = Host.Run("insert LACCRMEntityReport {\"Id\":\"" + a + "\",\"ReportName\":\"ER8A\",\"Active\":1}",
                                   "insert LACCRMEntityReportParms {\"EntityReportId\":\"" + a + "\",\"Name\":\"PrimaryEntityType\",\"Value\":\"account\",\"Check\":1}",
@@ -42,7 +45,7 @@ namespace Tests
         [Fact]
         public void FindReportLeavesOutRecordingInactiveAndUncheckedSetups()
         {
-            ReportRequestTests.ClearSetups();
+            NoOtherSetups();
             var output = Host.Run("insert LACCRMEntityReport {\"Id\":\"{E8000000-0000-0000-0000-0000000000C1}\",\"ReportName\":\"ER8Rec\",\"Active\":1,\"Recording\":1}",
                                   "insert LACCRMEntityReport {\"ReportName\":\"ER8Off\",\"Active\":0}",
                                   "insert LACCRMEntityReport {\"Id\":\"{E8000000-0000-0000-0000-0000000000C2}\",\"ReportName\":\"ER8Free\",\"Active\":1}",
