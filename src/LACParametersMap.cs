@@ -19,12 +19,21 @@ namespace Dynamics.AX.Application
             this.texts.insert(_name, _text);
         }
 
-        /// <summary>
-        /// The parameters' texts by name.
-        /// </summary>
-        public Map parametersText()
+        public bool exists(object _name)
         {
-            return this.texts;
+            return this.values.exists(_name);
+        }
+
+        /// <summary>The value a parameter was given (not its text).</summary>
+        public object lookupOrig(object _name)
+        {
+            return this.values.lookup(_name);
+        }
+
+        /// <summary>The parameters' texts by name.</summary>
+        public MapEnumerator getTextEnumerator()
+        {
+            return this.texts.getEnumerator();
         }
     }
 }

@@ -3,12 +3,12 @@ namespace Dynamics.AX.Application
     using Microsoft.Dynamics.Ax.Xpp;
 
     /// <summary>
-    /// The data of a report run: the parameters the run is given.
+    /// The data of a report run: the parameters the run is given, and after the run what it gave.
     /// </summary>
     public class LACRunDataContract : LACRunQueryDataContract
     {
         private LACParametersMap parametersMap = new LACParametersMap();
-        private SRSReportExecutionInfo reportExecutionInfo;
+        private SRSReportExecutionInfo executionInfo;
 
         public LACParametersMap parametersRunMap()
         {
@@ -17,13 +17,13 @@ namespace Dynamics.AX.Application
 
         public SRSReportExecutionInfo parmReportExecutionInfo()
         {
-            return this.reportExecutionInfo;
+            return this.executionInfo;
         }
 
-        public SRSReportExecutionInfo parmReportExecutionInfo(SRSReportExecutionInfo _reportExecutionInfo)
+        public SRSReportExecutionInfo parmReportExecutionInfo(SRSReportExecutionInfo _executionInfo)
         {
-            this.reportExecutionInfo = _reportExecutionInfo;
-            return this.reportExecutionInfo;
+            this.executionInfo = _executionInfo;
+            return this.executionInfo;
         }
     }
 }

@@ -18,7 +18,6 @@ namespace Dynamics.AX.Application
             Args args = new Args();
             args.record(LACReport.find(_reportName));
             LACRunController controller = LACRunController.newFromArgs(args, !_hideDialog);
-            controller.parmShowDialog(!_hideDialog);
             return controller;
         }
 

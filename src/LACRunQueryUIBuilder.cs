@@ -43,7 +43,7 @@ namespace Dynamics.AX.Application
             base.build();
             FormDesign design = this.dialog().form().design();
             design.caption(this.reportName);
-            MapEnumerator enumerator = this.dataContract.parametersRunMap().parametersText().getEnumerator();
+            MapEnumerator enumerator = this.dataContract.parametersRunMap().getTextEnumerator();
             while (enumerator.Movenext())
             {
                 design.addControl(FormControlType.StaticText, CastHelper.ObjectToString(enumerator.currentKey())).value(enumerator.currentValue());

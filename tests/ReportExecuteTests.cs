@@ -1,3 +1,5 @@
+using System.IO;
+using System.Text.RegularExpressions;
 using Xunit;
 
 namespace Tests
@@ -13,6 +15,15 @@ namespace Tests
         {
             var output = Host.Input(Report, Link + "id%3D11A00000-0000-0000-0000-000000000001%26typename%3Daccount%26orgname%3Dorg", "close cancel");
             Assert.Contains("Form SysOperationTemplateForm: CRMReport (dialog size 3)\n  id: 11a00000-0000-0000-0000-000000000001\n  orgname: org\n  typename: account\n  LACResizeDialogControl: \n", output.Replace("\r", ""));
+            Assert.DoesNotContain("Document server:", output);
+        }
+
+        [Fact]
+        public void OkRunsTheReportWithTheRecordContextInItsParameters()
+        {
+            var output = Host.Input(Report, Link + "id%3D11A1%26typename%3Daccount", "close ok");
+            var pdf = Regex.Match(output, @"Document server: (\S+CRMReport\.pdf)").Groups[1].Value;
+            Assert.Contains("(id: 11a1) Tj T* (typename: account)", File.ReadAllText(pdf));
         }
 
         [Fact]
