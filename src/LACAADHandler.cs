@@ -642,12 +642,12 @@ namespace Dynamics.AX.Application
                                         objs[0] = clientId;
                                         String strMin = Global.strMin();
                                         // Missing error fields are replaced with strMin, so strfmt
-                                        // never receives null. The message lists the error code
-                                        // before the description.
+                                        // never receives null. The message lists the description
+                                        // before the error code.
                                         objs[1] = !EqualHelper.Equal(error_description, null) ? ((string) error_description) : strMin;
                                         String strMin2 = Global.strMin();
                                         objs[2] = !EqualHelper.Equal(error, null) ? ((string) error) : strMin2;
-                                        LACAutoCloseDialogContract.parmText(PredefinedFunctions.strfmt("The consent for '%1' was unsuccessful.\r\n\r\n%3:\r\n%2", objs), false);
+                                        LACAutoCloseDialogContract.parmText(PredefinedFunctions.strfmt("The consent for '%1' was unsuccessful.\r\n\r\n%2:\r\n%3", objs), false);
                                     }
                                     // The dialog form is opened by name with the contract as its
                                     // parm object. LACAutoCloseDialog reads header, text, box type

@@ -60,7 +60,7 @@ namespace Tests
             string state = StartConsent("0a000000-0000-0000-0000-000000000303");
             var output = Host.Run("url http://127.0.0.1/?state=" + state + "&error=access_denied&error_description=denied", "close");
             Assert.Contains("Header: Consent unsuccessful", output);
-            Assert.Contains("was unsuccessful.\\n\\naccess_denied:\\ndenied", output);
+            Assert.Contains("was unsuccessful.\\n\\ndenied:\\naccess_denied", output);
             Assert.Contains("\"AutoCloseEnabled\":false", output);
         }
 
