@@ -19,14 +19,14 @@ namespace Dynamics.AX.Application
 			{
 				Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/LACCE\AxClass_LACCRMReportExecuteResponse.xpp", "Dynamics.AX.Application.LACCRMReportExecuteResponse::initParameterKey", 128u);
 				{
-					if (preHandler04 != null || postHandler04 != null)
+					if (se != null || sf != null)
 					{
 						xppPrePostArgs = new XppPrePostArgs(this);
-						if (preHandler04 != null)
+						if (se != null)
 						{
 							xppPrePostArgs.addArg("key", key);
 							xppPrePostArgs.addArg("value", value);
-							preHandler04(xppPrePostArgs);
+							se(xppPrePostArgs);
 							// The key and value are read back after the call, so the branches
 							// below work on whatever the args hold at that point.
 							key = CastHelper.ObjectToString(xppPrePostArgs.getArg("key"));
@@ -89,12 +89,12 @@ namespace Dynamics.AX.Application
 						Ranges().value((Ranges().lastIndex() + 1), value);
 					}
 				}
-				if (postHandler04 != null)
+				if (sf != null)
 				{
 					xppPrePostArgs.setArg("key", key);
 					xppPrePostArgs.setArg("value", value);
 					xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-					postHandler04(xppPrePostArgs);
+					sf(xppPrePostArgs);
 					key = CastHelper.ObjectToString(xppPrePostArgs.getArg("key"));
 					value = xppPrePostArgs.getArg("value");
 				}
@@ -135,13 +135,13 @@ namespace Dynamics.AX.Application
 			try
 			{
 				Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/LACCE\AxClass_LACCRMReportExecuteResponse.xpp", "Dynamics.AX.Application.LACCRMReportExecuteResponse::newFromParameters", 141u);
-				if (preHandler05 != null || postHandler05 != null)
+				if (sg != null || sh != null)
 				{
 					xppPrePostArgs = new XppPrePostArgs((object) null);
-					if (preHandler05 != null)
+					if (sg != null)
 					{
 						xppPrePostArgs.addArg("_parameters", _parameters);
-						preHandler05(xppPrePostArgs);
+						sg(xppPrePostArgs);
 						_parameters = (JObject) xppPrePostArgs.getArg("_parameters");
 					}
 				}
@@ -156,12 +156,12 @@ namespace Dynamics.AX.Application
 				_response.Success(true);
 				_result = _response;
 
-				if (postHandler05 != null)
+				if (sh != null)
 				{
 					xppPrePostArgs.setArg("_parameters", _parameters);
 					xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
 					xppPrePostArgs.setReturnValue(_result);
-					postHandler05(xppPrePostArgs);
+					sh(xppPrePostArgs);
 					_parameters = (JObject) xppPrePostArgs.getArg("_parameters");
 					_result = (LACCRMReportExecuteResponse) xppPrePostArgs.getReturnValue();
 				}
@@ -201,13 +201,13 @@ namespace Dynamics.AX.Application
 			try
 			{
 				Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/LACCE\AxClass_LACCRMReportExecuteResponse.xpp", "Dynamics.AX.Application.LACCRMReportExecuteResponse::loadFromParameters", 162u);
-				if (preHandler06 != null || postHandler06 != null)
+				if (si != null || sj != null)
 				{
 					xppPrePostArgs = new XppPrePostArgs((object) null);
-					if (preHandler06 != null)
+					if (si != null)
 					{
 						xppPrePostArgs.addArg("_parameters", _parameters);
-						preHandler06(xppPrePostArgs);
+						si(xppPrePostArgs);
 						_parameters = (JObject) xppPrePostArgs.getArg("_parameters");
 					}
 				}
@@ -239,12 +239,12 @@ namespace Dynamics.AX.Application
 
 				_result = _response;
 
-				if (postHandler06 != null)
+				if (sj != null)
 				{
 					xppPrePostArgs.setArg("_parameters", _parameters);
 					xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
 					xppPrePostArgs.setReturnValue(_result);
-					postHandler06(xppPrePostArgs);
+					sj(xppPrePostArgs);
 					_parameters = (JObject) xppPrePostArgs.getArg("_parameters");
 					_result = (LACCRMReportExecuteResponse) xppPrePostArgs.getReturnValue();
 				}
@@ -276,17 +276,17 @@ namespace Dynamics.AX.Application
 
 			try
 			{
-				if (callDepth06 == null)
+				if (ux == null)
 				{
-					callDepth06 = new Stack<int>();
+					ux = new Stack<int>();
 				}
 
-				callDepth06.Push(0);
+				ux.Push(0);
 				LACCRMReportExecuteResponseCoCHelper.init(this, loadFromLastValue, contract, _dummy1, _dummy2);
 			}
 			finally
 			{
-				callDepth06.Pop();
+				ux.Pop();
 			}
 		}
 
@@ -298,14 +298,14 @@ namespace Dynamics.AX.Application
 			try
 			{
 				Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/LACCE\AxClass_LACCRMReportExecuteResponse.xpp", "Dynamics.AX.Application.LACCRMReportExecuteResponse::init", 266u);
-				if (preHandler07 != null || postHandler07 != null)
+				if (sk != null || sl != null)
 				{
 					xppPrePostArgs = new XppPrePostArgs(this);
-					if (preHandler07 != null)
+					if (sk != null)
 					{
 						xppPrePostArgs.addArg("loadFromLastValue", loadFromLastValue);
 						xppPrePostArgs.addArg("contract", contract);
-						preHandler07(xppPrePostArgs);
+						sk(xppPrePostArgs);
 						loadFromLastValue = CastHelper.ToBoolean(xppPrePostArgs.getArg("loadFromLastValue"));
 						contract = (LACCRMReportExecuteContract) xppPrePostArgs.getArg("contract");
 					}
@@ -445,12 +445,12 @@ namespace Dynamics.AX.Application
 				}
 				while (false);
 
-				if (postHandler07 != null)
+				if (sl != null)
 				{
 					xppPrePostArgs.setArg("loadFromLastValue", loadFromLastValue);
 					xppPrePostArgs.setArg("contract", contract);
 					xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-					postHandler07(xppPrePostArgs);
+					sl(xppPrePostArgs);
 					loadFromLastValue = CastHelper.ToBoolean(xppPrePostArgs.getArg("loadFromLastValue"));
 					contract = (LACCRMReportExecuteContract) xppPrePostArgs.getArg("contract");
 				}
@@ -483,17 +483,17 @@ namespace Dynamics.AX.Application
 
 			try
 			{
-				if (callDepth07 == null)
+				if (uy == null)
 				{
-					callDepth07 = new Stack<int>();
+					uy = new Stack<int>();
 				}
 
-				callDepth07.Push(0);
+				uy.Push(0);
 				return LACCRMReportExecuteResponseCoCHelper.getRunController(this, report, printSettings, loadPrintSettings, _dummy1, _dummy2, _dummy3);
 			}
 			finally
 			{
-				callDepth07.Pop();
+				uy.Pop();
 			}
 		}
 
@@ -506,15 +506,15 @@ namespace Dynamics.AX.Application
 			try
 			{
 				Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/LACCE\AxClass_LACCRMReportExecuteResponse.xpp", "Dynamics.AX.Application.LACCRMReportExecuteResponse::getRunController", 307u);
-				if (preHandler08 != null || postHandler08 != null)
+				if (sm != null || sn != null)
 				{
 					xppPrePostArgs = new XppPrePostArgs(this);
-					if (preHandler08 != null)
+					if (sm != null)
 					{
 						xppPrePostArgs.addArg("report", report);
 						xppPrePostArgs.addArg("printSettings", printSettings);
 						xppPrePostArgs.addArg("loadPrintSettings", loadPrintSettings);
-						preHandler08(xppPrePostArgs);
+						sm(xppPrePostArgs);
 						report = reportFromPrePostArg(xppPrePostArgs.getArg("report"));
 						printSettings = (SrsPrintDestinationSettings) xppPrePostArgs.getArg("printSettings");
 						loadPrintSettings = CastHelper.ToBoolean(xppPrePostArgs.getArg("loadPrintSettings"));
@@ -574,14 +574,14 @@ namespace Dynamics.AX.Application
 				lacRunController.parmLACRunDataContract().parametersRunMap().insert(LACCRMSymbols.Parameter_CRMEntityReportId, entityReport().Id, ReportMappingId());
 				_result = lacRunController;
 
-				if (postHandler08 != null)
+				if (sn != null)
 				{
 					xppPrePostArgs.setArg("report", report);
 					xppPrePostArgs.setArg("printSettings", printSettings);
 					xppPrePostArgs.setArg("loadPrintSettings", loadPrintSettings);
 					xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
 					xppPrePostArgs.setReturnValue(_result);
-					postHandler08(xppPrePostArgs);
+					sn(xppPrePostArgs);
 					report = reportFromPrePostArg(xppPrePostArgs.getArg("report"));
 					printSettings = (SrsPrintDestinationSettings) xppPrePostArgs.getArg("printSettings");
 					loadPrintSettings = CastHelper.ToBoolean(xppPrePostArgs.getArg("loadPrintSettings"));

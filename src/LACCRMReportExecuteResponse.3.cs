@@ -18,11 +18,11 @@ namespace Dynamics.AX.Application
         {
             try
             {
-                if (callDepth08 == null)
+                if (uz == null)
                 {
-                    callDepth08 = new Stack<int>();
+                    uz = new Stack<int>();
                 }
-                callDepth08.Push(0);
+                uz.Push(0);
                 // Every public entry point pushes onto its own depth stack around the
                 // chain-of-command helper. The finally block pops it again even when the helper
                 // throws, so the stack stays balanced.
@@ -30,7 +30,7 @@ namespace Dynamics.AX.Application
             }
             finally
             {
-                callDepth08.Pop();
+                uz.Pop();
             }
         }
 
@@ -94,16 +94,16 @@ namespace Dynamics.AX.Application
         {
             try
             {
-                if (callDepth09 == null)
+                if (va == null)
                 {
-                    callDepth09 = new Stack<int>();
+                    va = new Stack<int>();
                 }
-                callDepth09.Push(0);
+                va.Push(0);
                 return LACCRMReportExecuteResponse.LACCRMReportExecuteResponseCoCHelper.arv(this);
             }
             finally
             {
-                callDepth09.Pop();
+                va.Pop();
             }
         }
 
@@ -139,16 +139,16 @@ namespace Dynamics.AX.Application
         {
             try
             {
-                if (callDepth10 == null)
+                if (vb == null)
                 {
-                    callDepth10 = new Stack<int>();
+                    vb = new Stack<int>();
                 }
-                callDepth10.Push(0);
+                vb.Push(0);
                 return LACCRMReportExecuteResponse.LACCRMReportExecuteResponseCoCHelper.arw(this);
             }
             finally
             {
-                callDepth10.Pop();
+                vb.Pop();
             }
         }
 
@@ -184,16 +184,16 @@ namespace Dynamics.AX.Application
         {
             try
             {
-                if (callDepth11 == null)
+                if (vc == null)
                 {
-                    callDepth11 = new Stack<int>();
+                    vc = new Stack<int>();
                 }
-                callDepth11.Push(0);
+                vc.Push(0);
                 return LACCRMReportExecuteResponse.LACCRMReportExecuteResponseCoCHelper.arx(this);
             }
             finally
             {
-                callDepth11.Pop();
+                vc.Pop();
             }
         }
 
@@ -228,16 +228,16 @@ namespace Dynamics.AX.Application
         {
             try
             {
-                if (callDepth12 == null)
+                if (vd == null)
                 {
-                    callDepth12 = new Stack<int>();
+                    vd = new Stack<int>();
                 }
-                callDepth12.Push(0);
+                vd.Push(0);
                 return LACCRMReportExecuteResponse.LACCRMReportExecuteResponseCoCHelper.ary(this);
             }
             finally
             {
-                callDepth12.Pop();
+                vd.Pop();
             }
         }
 
@@ -273,16 +273,16 @@ namespace Dynamics.AX.Application
         {
             try
             {
-                if (callDepth13 == null)
+                if (ve == null)
                 {
-                    callDepth13 = new Stack<int>();
+                    ve = new Stack<int>();
                 }
-                callDepth13.Push(0);
+                ve.Push(0);
                 LACCRMReportExecuteResponse.LACCRMReportExecuteResponseCoCHelper.arz(this);
             }
             finally
             {
-                callDepth13.Pop();
+                ve.Pop();
             }
         }
 
@@ -292,12 +292,12 @@ namespace Dynamics.AX.Application
             try
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/LACCE\\AxClass_LACCRMReportExecuteResponse.xpp", "Dynamics.AX.Application.LACCRMReportExecuteResponse::initFromOrigParameters", 459U);
-                if (preHandler09 != null || postHandler09 != null)
+                if (so != null || sp != null)
                 {
                     prePostArgs = new XppPrePostArgs(this);
-                    if (preHandler09 != null)
+                    if (so != null)
                     {
-                        preHandler09(prePostArgs);
+                        so(prePostArgs);
                     }
                 }
                 IEnumerator parametersEnumerator = null;
@@ -391,10 +391,10 @@ namespace Dynamics.AX.Application
                         initParameterKey(key, value);
                     }
                 }
-                if (postHandler09 != null)
+                if (sp != null)
                 {
                     prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    postHandler09(prePostArgs);
+                    sp(prePostArgs);
                 }
             }
             finally
@@ -408,16 +408,16 @@ namespace Dynamics.AX.Application
         {
             try
             {
-                if (callDepth14 == null)
+                if (vf == null)
                 {
-                    callDepth14 = new Stack<int>();
+                    vf = new Stack<int>();
                 }
-                callDepth14.Push(0);
+                vf.Push(0);
                 LACCRMReportExecuteResponse.LACCRMReportExecuteResponseCoCHelper.asa(this, printSettings);
             }
             finally
             {
-                callDepth14.Pop();
+                vf.Pop();
             }
         }
 
@@ -427,13 +427,13 @@ namespace Dynamics.AX.Application
             try
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/LACCE\\AxClass_LACCRMReportExecuteResponse.xpp", "Dynamics.AX.Application.LACCRMReportExecuteResponse::loadFromPrintSettings", 469U);
-                if (preHandler10 != null || postHandler10 != null)
+                if (sq != null || sr != null)
                 {
                     prePostArgs = new XppPrePostArgs(this);
-                    if (preHandler10 != null)
+                    if (sq != null)
                     {
                         prePostArgs.addArg("printSettings", printSettings);
-                        preHandler10(prePostArgs);
+                        sq(prePostArgs);
                         printSettings = (SrsPrintDestinationSettings)prePostArgs.getArg("printSettings");
                     }
                 }
@@ -456,11 +456,11 @@ namespace Dynamics.AX.Application
                 // Destination settings are taken from the extension on the same settings object.
                 // The response then holds what that extension returns.
                 response.DestinationSettings(LACSrsPrintDestinationSettings_Extension.lacDestinationSettings(settings));
-                if (postHandler10 != null)
+                if (sr != null)
                 {
                     prePostArgs.setArg("printSettings", printSettings);
                     prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    postHandler10(prePostArgs);
+                    sr(prePostArgs);
                     printSettings = (SrsPrintDestinationSettings)prePostArgs.getArg("printSettings");
                 }
             }
@@ -475,16 +475,16 @@ namespace Dynamics.AX.Application
         {
             try
             {
-                if (callDepth15 == null)
+                if (vg == null)
                 {
-                    callDepth15 = new Stack<int>();
+                    vg = new Stack<int>();
                 }
-                callDepth15.Push(0);
+                vg.Push(0);
                 LACCRMReportExecuteResponse.LACCRMReportExecuteResponseCoCHelper.asb(this, printSettings);
             }
             finally
             {
-                callDepth15.Pop();
+                vg.Pop();
             }
         }
 
@@ -494,13 +494,13 @@ namespace Dynamics.AX.Application
             try
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/LACCE\\AxClass_LACCRMReportExecuteResponse.xpp", "Dynamics.AX.Application.LACCRMReportExecuteResponse::loadToPrintSettings", 483U);
-                if (preHandler11 != null || postHandler11 != null)
+                if (ss != null || st != null)
                 {
                     prePostArgs = new XppPrePostArgs(this);
-                    if (preHandler11 != null)
+                    if (ss != null)
                     {
                         prePostArgs.addArg("printSettings", printSettings);
-                        preHandler11(prePostArgs);
+                        ss(prePostArgs);
                         printSettings = (SrsPrintDestinationSettings)prePostArgs.getArg("printSettings");
                     }
                 }
@@ -526,11 +526,11 @@ namespace Dynamics.AX.Application
                     // destination type say Screen.
                     DestinationSettings().destTypes4Print(LACDestTypes4Print.Screen);
                 }
-                if (postHandler11 != null)
+                if (st != null)
                 {
                     prePostArgs.setArg("printSettings", printSettings);
                     prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    postHandler11(prePostArgs);
+                    st(prePostArgs);
                     printSettings = (SrsPrintDestinationSettings)prePostArgs.getArg("printSettings");
                 }
             }
@@ -550,20 +550,20 @@ namespace Dynamics.AX.Application
             // value. The call then acts as a getter that stores the unchanged value back.
             if (useDefault)
             {
-                _printAllPages = optionFlag1;
+                _printAllPages = rp;
             }
             try
             {
-                if (callDepth16 == null)
+                if (vh == null)
                 {
-                    callDepth16 = new Stack<int>();
+                    vh = new Stack<int>();
                 }
-                callDepth16.Push(0);
+                vh.Push(0);
                 return LACCRMReportExecuteResponse.LACCRMReportExecuteResponseCoCHelper.asc(this, _printAllPages, useDefault);
             }
             finally
             {
-                callDepth16.Pop();
+                vh.Pop();
             }
         }
 
@@ -576,26 +576,26 @@ namespace Dynamics.AX.Application
             try
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/LACCE\\AxClass_LACCRMReportExecuteResponse.xpp", "Dynamics.AX.Application.LACCRMReportExecuteResponse::printAllPages", 490U);
-                if (preHandler12 != null || postHandler12 != null)
+                if (su != null || sv != null)
                 {
                     prePostArgs = new XppPrePostArgs(this);
-                    if (preHandler12 != null)
+                    if (su != null)
                     {
                         prePostArgs.addArg("_printAllPages", _printAllPages);
-                        preHandler12(prePostArgs);
+                        su(prePostArgs);
                         _printAllPages = CastHelper.ToBoolean(prePostArgs.getArg("_printAllPages"));
                     }
                 }
                 // The field is assigned after a pre handler may have changed the argument. A post
                 // handler can change the returned value but not the stored field.
-                optionFlag1 = _printAllPages;
-                result = optionFlag1;
-                if (postHandler12 != null)
+                rp = _printAllPages;
+                result = rp;
+                if (sv != null)
                 {
                     prePostArgs.setArg("_printAllPages", _printAllPages);
                     prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     prePostArgs.setReturnValue(result);
-                    postHandler12(prePostArgs);
+                    sv(prePostArgs);
                     _printAllPages = CastHelper.ToBoolean(prePostArgs.getArg("_printAllPages"));
                     result = CastHelper.ToBoolean(prePostArgs.getReturnValue());
                 }
@@ -617,20 +617,20 @@ namespace Dynamics.AX.Application
             // one. Nothing checks fromPage against toPage.
             if (useDefault)
             {
-                _fromPage = optionValue1;
+                _fromPage = rr;
             }
             try
             {
-                if (callDepth17 == null)
+                if (vi == null)
                 {
-                    callDepth17 = new Stack<int>();
+                    vi = new Stack<int>();
                 }
-                callDepth17.Push(0);
+                vi.Push(0);
                 return LACCRMReportExecuteResponse.LACCRMReportExecuteResponseCoCHelper.asd(this, _fromPage, useDefault);
             }
             finally
             {
-                callDepth17.Pop();
+                vi.Pop();
             }
         }
 
@@ -643,24 +643,24 @@ namespace Dynamics.AX.Application
             try
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/LACCE\\AxClass_LACCRMReportExecuteResponse.xpp", "Dynamics.AX.Application.LACCRMReportExecuteResponse::fromPage", 497U);
-                if (preHandler13 != null || postHandler13 != null)
+                if (sw != null || sx != null)
                 {
                     prePostArgs = new XppPrePostArgs(this);
-                    if (preHandler13 != null)
+                    if (sw != null)
                     {
                         prePostArgs.addArg("_fromPage", _fromPage);
-                        preHandler13(prePostArgs);
+                        sw(prePostArgs);
                         _fromPage = CastHelper.ObjectToInt(prePostArgs.getArg("_fromPage"));
                     }
                 }
-                optionValue1 = _fromPage;
-                result = optionValue1;
-                if (postHandler13 != null)
+                rr = _fromPage;
+                result = rr;
+                if (sx != null)
                 {
                     prePostArgs.setArg("_fromPage", _fromPage);
                     prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     prePostArgs.setReturnValue(result);
-                    postHandler13(prePostArgs);
+                    sx(prePostArgs);
                     _fromPage = CastHelper.ObjectToInt(prePostArgs.getArg("_fromPage"));
                     result = CastHelper.ObjectToInt(prePostArgs.getReturnValue());
                 }
@@ -681,20 +681,20 @@ namespace Dynamics.AX.Application
             // When useDefault is true, the current toPage value is kept and returned.
             if (useDefault)
             {
-                _toPage = optionValue2;
+                _toPage = rs;
             }
             try
             {
-                if (callDepth18 == null)
+                if (vj == null)
                 {
-                    callDepth18 = new Stack<int>();
+                    vj = new Stack<int>();
                 }
-                callDepth18.Push(0);
+                vj.Push(0);
                 return LACCRMReportExecuteResponse.LACCRMReportExecuteResponseCoCHelper.ase(this, _toPage, useDefault);
             }
             finally
             {
-                callDepth18.Pop();
+                vj.Pop();
             }
         }
     }

@@ -24,15 +24,15 @@ namespace Dynamics.AX.Application
 				// The enter trace is paired with an exit trace in the finally block, so the exit
 				// is written even when a handler throws.
 				Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/LACCE\\AxClass_LACCRMReportExecuteResponse.xpp", "Dynamics.AX.Application.LACCRMReportExecuteResponse::toPage", 504u);
-				// The argument object is built only when a pre or post handler is set. When postHandler14 is
+				// The argument object is built only when a pre or post handler is set. When sz is
 				// set, this block has always run, so the object exists at the post step.
-				if (LACCRMReportExecuteResponse.preHandler14 != null || LACCRMReportExecuteResponse.postHandler14 != null)
+				if (LACCRMReportExecuteResponse.sy != null || LACCRMReportExecuteResponse.sz != null)
 				{
 					xCGPrePostArgs = new XppPrePostArgs(this);
-					if (LACCRMReportExecuteResponse.preHandler14 != null)
+					if (LACCRMReportExecuteResponse.sy != null)
 					{
 						xCGPrePostArgs.addArg("_toPage", (object) _toPage);
-						LACCRMReportExecuteResponse.preHandler14(xCGPrePostArgs);
+						LACCRMReportExecuteResponse.sy(xCGPrePostArgs);
 						// A pre handler may change the argument, so the value is read back before
 						// it is stored.
 						_toPage = (int)CastHelper.ObjectToInt(xCGPrePostArgs.getArg("_toPage"));
@@ -40,14 +40,14 @@ namespace Dynamics.AX.Application
 				}
 				// The field keeps the value seen after the pre handler. A later change to the
 				// return value by the post handler does not reach the field.
-				this.optionValue2 = _toPage;
-				gResult = this.optionValue2;
-				if (LACCRMReportExecuteResponse.postHandler14 != null)
+				this.rs = _toPage;
+				gResult = this.rs;
+				if (LACCRMReportExecuteResponse.sz != null)
 				{
 					xCGPrePostArgs.setArg("_toPage", (object) _toPage);
 					xCGPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
 					xCGPrePostArgs.setReturnValue(gResult);
-					LACCRMReportExecuteResponse.postHandler14(xCGPrePostArgs);
+					LACCRMReportExecuteResponse.sz(xCGPrePostArgs);
 					_toPage = (int)CastHelper.ObjectToInt(xCGPrePostArgs.getArg("_toPage"));
 					// The post handler may replace the return value, so callers can get a value
 					// that differs from the stored field.
@@ -77,23 +77,23 @@ namespace Dynamics.AX.Application
 			// the call then behaves as a read of the current value.
 			if (e)
 			{
-				_copies = this.optionValue3;
+				_copies = this.rt;
 			}
 			// The stack is created on first use. A push before the helper call and a pop in
 			// finally keep its depth equal to the number of active calls of this accessor, even
 			// when the call throws.
 			try
 			{
-				if (this.callDepth19 == null)
+				if (this.vk == null)
 				{
-					this.callDepth19 = new Stack<Int32>();
+					this.vk = new Stack<Int32>();
 				}
-				this.callDepth19.Push(0);
+				this.vk.Push(0);
 				return (int)LACCRMReportExecuteResponse.LACCRMReportExecuteResponseCoCHelper.asf(this, _copies, e);
 			}
 			finally
 			{
-				this.callDepth19.Pop();
+				this.vk.Pop();
 			}
 		}
 
@@ -109,26 +109,26 @@ namespace Dynamics.AX.Application
 			try
 			{
 				Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/LACCE\\AxClass_LACCRMReportExecuteResponse.xpp", "Dynamics.AX.Application.LACCRMReportExecuteResponse::copies", 511u);
-				if (LACCRMReportExecuteResponse.preHandler15 != null || LACCRMReportExecuteResponse.postHandler15 != null)
+				if (LACCRMReportExecuteResponse.ta != null || LACCRMReportExecuteResponse.tb != null)
 				{
 					xCGPrePostArgs = new XppPrePostArgs(this);
-					if (LACCRMReportExecuteResponse.preHandler15 != null)
+					if (LACCRMReportExecuteResponse.ta != null)
 					{
 						xCGPrePostArgs.addArg("_copies", (object) _copies);
-						LACCRMReportExecuteResponse.preHandler15(xCGPrePostArgs);
+						LACCRMReportExecuteResponse.ta(xCGPrePostArgs);
 						_copies = (int)CastHelper.ObjectToInt(xCGPrePostArgs.getArg("_copies"));
 					}
 				}
 				// The field keeps the value seen after the pre handler. The post handler can
 				// change only what is returned, not what is stored.
-				this.optionValue3 = _copies;
-				gResult = this.optionValue3;
-				if (LACCRMReportExecuteResponse.postHandler15 != null)
+				this.rt = _copies;
+				gResult = this.rt;
+				if (LACCRMReportExecuteResponse.tb != null)
 				{
 					xCGPrePostArgs.setArg("_copies", (object) _copies);
 					xCGPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
 					xCGPrePostArgs.setReturnValue(gResult);
-					LACCRMReportExecuteResponse.postHandler15(xCGPrePostArgs);
+					LACCRMReportExecuteResponse.tb(xCGPrePostArgs);
 					_copies = (int)CastHelper.ObjectToInt(xCGPrePostArgs.getArg("_copies"));
 					// The value returned to the caller can differ from the stored copies count if
 					// the post handler overrides it.
@@ -162,16 +162,16 @@ namespace Dynamics.AX.Application
 			{
 				// The depth counter is created on first use and stays balanced by the pop in
 				// finally.
-				if (this.callDepth20 == null)
+				if (this.vl == null)
 				{
-					this.callDepth20 = new Stack<Int32>();
+					this.vl = new Stack<Int32>();
 				}
-				this.callDepth20.Push(0);
+				this.vl.Push(0);
 				return (bool)LACCRMReportExecuteResponse.LACCRMReportExecuteResponseCoCHelper.asg(this, _success, e);
 			}
 			finally
 			{
-				this.callDepth20.Pop();
+				this.vl.Pop();
 			}
 		}
 
@@ -187,13 +187,13 @@ namespace Dynamics.AX.Application
 			try
 			{
 				Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/LACCE\\AxClass_LACCRMReportExecuteResponse.xpp", "Dynamics.AX.Application.LACCRMReportExecuteResponse::Success", 521u);
-				if (LACCRMReportExecuteResponse.preHandler16 != null || LACCRMReportExecuteResponse.postHandler16 != null)
+				if (LACCRMReportExecuteResponse.tc != null || LACCRMReportExecuteResponse.td != null)
 				{
 					xCGPrePostArgs = new XppPrePostArgs(this);
-					if (LACCRMReportExecuteResponse.preHandler16 != null)
+					if (LACCRMReportExecuteResponse.tc != null)
 					{
 						xCGPrePostArgs.addArg("_success", (object) _success);
-						LACCRMReportExecuteResponse.preHandler16(xCGPrePostArgs);
+						LACCRMReportExecuteResponse.tc(xCGPrePostArgs);
 						_success = CastHelper.ToBoolean(xCGPrePostArgs.getArg("_success"));
 					}
 				}
@@ -201,12 +201,12 @@ namespace Dynamics.AX.Application
 				// only the returned value.
 				this.success = _success;
 				gResult = this.success;
-				if (LACCRMReportExecuteResponse.postHandler16 != null)
+				if (LACCRMReportExecuteResponse.td != null)
 				{
 					xCGPrePostArgs.setArg("_success", (object) _success);
 					xCGPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
 					xCGPrePostArgs.setReturnValue(gResult);
-					LACCRMReportExecuteResponse.postHandler16(xCGPrePostArgs);
+					LACCRMReportExecuteResponse.td(xCGPrePostArgs);
 					_success = CastHelper.ToBoolean(xCGPrePostArgs.getArg("_success"));
 					gResult = CastHelper.ToBoolean(xCGPrePostArgs.getReturnValue());
 				}
@@ -236,16 +236,16 @@ namespace Dynamics.AX.Application
 			}
 			try
 			{
-				if (this.callDepth21 == null)
+				if (this.vm == null)
 				{
-					this.callDepth21 = new Stack<Int32>();
+					this.vm = new Stack<Int32>();
 				}
-				this.callDepth21.Push(0);
+				this.vm.Push(0);
 				return (string)LACCRMReportExecuteResponse.LACCRMReportExecuteResponseCoCHelper.ash(this, _userLanguageId, e);
 			}
 			finally
 			{
-				this.callDepth21.Pop();
+				this.vm.Pop();
 			}
 		}
 
@@ -261,15 +261,15 @@ namespace Dynamics.AX.Application
 			try
 			{
 				Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/LACCE\\AxClass_LACCRMReportExecuteResponse.xpp", "Dynamics.AX.Application.LACCRMReportExecuteResponse::UserLanguage", 531u);
-				if (LACCRMReportExecuteResponse.preHandler17 != null || LACCRMReportExecuteResponse.postHandler17 != null)
+				if (LACCRMReportExecuteResponse.te != null || LACCRMReportExecuteResponse.tf != null)
 				{
 					xCGPrePostArgs = new XppPrePostArgs(this);
-					if (LACCRMReportExecuteResponse.preHandler17 != null)
+					if (LACCRMReportExecuteResponse.te != null)
 					{
 						// The pre handler sees the value already cut to the LanguageId length, not
 						// the raw input.
 						xCGPrePostArgs.addArg("_userLanguageId", (object) EdtHelper.GetEdtStringTruncated(_userLanguageId, (string) "LanguageId"));
-						LACCRMReportExecuteResponse.preHandler17(xCGPrePostArgs);
+						LACCRMReportExecuteResponse.te(xCGPrePostArgs);
 						_userLanguageId = (string)CastHelper.ObjectToString(xCGPrePostArgs.getArg("_userLanguageId"));
 					}
 				}
@@ -279,12 +279,12 @@ namespace Dynamics.AX.Application
 				_userLanguageId = (string) EdtHelper.GetEdtStringTruncated(_userLanguageId, (string) "LanguageId");
 				this.userLanguageId = (string) EdtHelper.GetEdtStringTruncated(_userLanguageId, (string) "LanguageId");
 				gResult = this.userLanguageId;
-				if (LACCRMReportExecuteResponse.postHandler17 != null)
+				if (LACCRMReportExecuteResponse.tf != null)
 				{
 					xCGPrePostArgs.setArg("_userLanguageId", (object) _userLanguageId);
 					xCGPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
 					xCGPrePostArgs.setReturnValue(gResult);
-					LACCRMReportExecuteResponse.postHandler17(xCGPrePostArgs);
+					LACCRMReportExecuteResponse.tf(xCGPrePostArgs);
 					_userLanguageId = (string)CastHelper.ObjectToString(xCGPrePostArgs.getArg("_userLanguageId"));
 					gResult = (string)CastHelper.ObjectToString(xCGPrePostArgs.getReturnValue());
 				}
@@ -314,16 +314,16 @@ namespace Dynamics.AX.Application
 			}
 			try
 			{
-				if (this.callDepth22 == null)
+				if (this.vn == null)
 				{
-					this.callDepth22 = new Stack<Int32>();
+					this.vn = new Stack<Int32>();
 				}
-				this.callDepth22.Push(0);
+				this.vn.Push(0);
 				return (string)LACCRMReportExecuteResponse.LACCRMReportExecuteResponseCoCHelper.asi(this, _reportLanguageId, e);
 			}
 			finally
 			{
-				this.callDepth22.Pop();
+				this.vn.Pop();
 			}
 		}
 
@@ -339,13 +339,13 @@ namespace Dynamics.AX.Application
 			try
 			{
 				Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/LACCE\\AxClass_LACCRMReportExecuteResponse.xpp", "Dynamics.AX.Application.LACCRMReportExecuteResponse::ReportLanguage", 541u);
-				if (LACCRMReportExecuteResponse.preHandler18 != null || LACCRMReportExecuteResponse.postHandler18 != null)
+				if (LACCRMReportExecuteResponse.tg != null || LACCRMReportExecuteResponse.th != null)
 				{
 					xCGPrePostArgs = new XppPrePostArgs(this);
-					if (LACCRMReportExecuteResponse.preHandler18 != null)
+					if (LACCRMReportExecuteResponse.tg != null)
 					{
 						xCGPrePostArgs.addArg("_reportLanguageId", (object) EdtHelper.GetEdtStringTruncated(_reportLanguageId, (string) "LanguageId"));
-						LACCRMReportExecuteResponse.preHandler18(xCGPrePostArgs);
+						LACCRMReportExecuteResponse.tg(xCGPrePostArgs);
 						_reportLanguageId = (string)CastHelper.ObjectToString(xCGPrePostArgs.getArg("_reportLanguageId"));
 					}
 				}
@@ -354,12 +354,12 @@ namespace Dynamics.AX.Application
 				_reportLanguageId = (string) EdtHelper.GetEdtStringTruncated(_reportLanguageId, (string) "LanguageId");
 				this.reportLanguageId = (string) EdtHelper.GetEdtStringTruncated(_reportLanguageId, (string) "LanguageId");
 				gResult = this.reportLanguageId;
-				if (LACCRMReportExecuteResponse.postHandler18 != null)
+				if (LACCRMReportExecuteResponse.th != null)
 				{
 					xCGPrePostArgs.setArg("_reportLanguageId", (object) _reportLanguageId);
 					xCGPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
 					xCGPrePostArgs.setReturnValue(gResult);
-					LACCRMReportExecuteResponse.postHandler18(xCGPrePostArgs);
+					LACCRMReportExecuteResponse.th(xCGPrePostArgs);
 					_reportLanguageId = (string)CastHelper.ObjectToString(xCGPrePostArgs.getArg("_reportLanguageId"));
 					gResult = (string)CastHelper.ObjectToString(xCGPrePostArgs.getReturnValue());
 				}
@@ -382,16 +382,16 @@ namespace Dynamics.AX.Application
 			// appending throws.
 			try
 			{
-				if (this.callDepth23 == null)
+				if (this.vo == null)
 				{
-					this.callDepth23 = new Stack<Int32>();
+					this.vo = new Stack<Int32>();
 				}
-				this.callDepth23.Push(0);
+				this.vo.Push(0);
 				LACCRMReportExecuteResponse.LACCRMReportExecuteResponseCoCHelper.asj(this, _messageToAppend);
 			}
 			finally
 			{
-				this.callDepth23.Pop();
+				this.vo.Pop();
 			}
 		}
 
@@ -403,13 +403,13 @@ namespace Dynamics.AX.Application
 			try
 			{
 				Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/LACCE\\AxClass_LACCRMReportExecuteResponse.xpp", "Dynamics.AX.Application.LACCRMReportExecuteResponse::appendErrorLog", 552u);
-				if (LACCRMReportExecuteResponse.preHandler19 != null || LACCRMReportExecuteResponse.postHandler19 != null)
+				if (LACCRMReportExecuteResponse.ti != null || LACCRMReportExecuteResponse.tj != null)
 				{
 					xCGPrePostArgs = new XppPrePostArgs(this);
-					if (LACCRMReportExecuteResponse.preHandler19 != null)
+					if (LACCRMReportExecuteResponse.ti != null)
 					{
 						xCGPrePostArgs.addArg("_messageToAppend", (object) _messageToAppend);
-						LACCRMReportExecuteResponse.preHandler19(xCGPrePostArgs);
+						LACCRMReportExecuteResponse.ti(xCGPrePostArgs);
 						// A pre handler can replace the message before it is appended.
 						_messageToAppend = (string)CastHelper.ObjectToString(xCGPrePostArgs.getArg("_messageToAppend"));
 					}
@@ -428,11 +428,11 @@ namespace Dynamics.AX.Application
 				// The message is appended unchanged, including an empty or null one. A pre handler
 				// may already have replaced it.
 				this.ErrorLog(PlusHelper.Plus((string) this.ErrorLog(), (object) _messageToAppend));
-				if (LACCRMReportExecuteResponse.postHandler19 != null)
+				if (LACCRMReportExecuteResponse.tj != null)
 				{
 					xCGPrePostArgs.setArg("_messageToAppend", (object) _messageToAppend);
 					xCGPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-					LACCRMReportExecuteResponse.postHandler19(xCGPrePostArgs);
+					LACCRMReportExecuteResponse.tj(xCGPrePostArgs);
 					_messageToAppend = (string)CastHelper.ObjectToString(xCGPrePostArgs.getArg("_messageToAppend"));
 				}
 			}
@@ -449,16 +449,16 @@ namespace Dynamics.AX.Application
 			try
 			{
 				// The push and pop pair keep the depth for this check balanced on every exit path.
-				if (this.callDepth24 == null)
+				if (this.vp == null)
 				{
-					this.callDepth24 = new Stack<Int32>();
+					this.vp = new Stack<Int32>();
 				}
-				this.callDepth24.Push(0);
+				this.vp.Push(0);
 				return (bool)LACCRMReportExecuteResponse.LACCRMReportExecuteResponseCoCHelper.ask(this);
 			}
 			finally
 			{
-				this.callDepth24.Pop();
+				this.vp.Pop();
 			}
 		}
 
@@ -469,12 +469,12 @@ namespace Dynamics.AX.Application
 			try
 			{
 				Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/LACCE\\AxClass_LACCRMReportExecuteResponse.xpp", "Dynamics.AX.Application.LACCRMReportExecuteResponse::crossCheckOrganisations", 574u);
-				if (LACCRMReportExecuteResponse.preHandler20 != null || LACCRMReportExecuteResponse.postHandler20 != null)
+				if (LACCRMReportExecuteResponse.tk != null || LACCRMReportExecuteResponse.tl != null)
 				{
 					xCGPrePostArgs = new XppPrePostArgs(this);
-					if (LACCRMReportExecuteResponse.preHandler20 != null)
+					if (LACCRMReportExecuteResponse.tk != null)
 					{
-						LACCRMReportExecuteResponse.preHandler20(xCGPrePostArgs);
+						LACCRMReportExecuteResponse.tk(xCGPrePostArgs);
 					}
 				}
 				// Without the OrgName parameter, or with no entityReport record, the result is
@@ -503,11 +503,11 @@ namespace Dynamics.AX.Application
 					// Missing input counts as a failed check, not as a pass.
 					gResult = false;
 				}
-				if (LACCRMReportExecuteResponse.postHandler20 != null)
+				if (LACCRMReportExecuteResponse.tl != null)
 				{
 					xCGPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
 					xCGPrePostArgs.setReturnValue(gResult);
-					LACCRMReportExecuteResponse.postHandler20(xCGPrePostArgs);
+					LACCRMReportExecuteResponse.tl(xCGPrePostArgs);
 					// The post handler has the final say, and its return value replaces the
 					// computed result.
 					gResult = CastHelper.ToBoolean(xCGPrePostArgs.getReturnValue());
@@ -541,16 +541,16 @@ namespace Dynamics.AX.Application
 			{
 				// The depth counter is created on first use and stays balanced by the finally
 				// block.
-				if (this.callDepth25 == null)
+				if (this.vq == null)
 				{
-					this.callDepth25 = new Stack<Int32>();
+					this.vq = new Stack<Int32>();
 				}
-				this.callDepth25.Push(0);
+				this.vq.Push(0);
 				return (string)LACCRMReportExecuteResponse.LACCRMReportExecuteResponseCoCHelper.asl(this, _errorLog, e);
 			}
 			finally
 			{
-				this.callDepth25.Pop();
+				this.vq.Pop();
 			}
 		}
 
@@ -566,25 +566,25 @@ namespace Dynamics.AX.Application
 			try
 			{
 				Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/LACCE\\AxClass_LACCRMReportExecuteResponse.xpp", "Dynamics.AX.Application.LACCRMReportExecuteResponse::ErrorLog", 584u);
-				if (LACCRMReportExecuteResponse.preHandler21 != null || LACCRMReportExecuteResponse.postHandler21 != null)
+				if (LACCRMReportExecuteResponse.tm != null || LACCRMReportExecuteResponse.tn != null)
 				{
 					xCGPrePostArgs = new XppPrePostArgs(this);
-					if (LACCRMReportExecuteResponse.preHandler21 != null)
+					if (LACCRMReportExecuteResponse.tm != null)
 					{
 						xCGPrePostArgs.addArg("_errorLog", (object) _errorLog);
-						LACCRMReportExecuteResponse.preHandler21(xCGPrePostArgs);
+						LACCRMReportExecuteResponse.tm(xCGPrePostArgs);
 						_errorLog = (string)CastHelper.ObjectToString(xCGPrePostArgs.getArg("_errorLog"));
 					}
 				}
 				// The log is stored as given, with no truncation, after any pre handler change.
 				this.errorLog = _errorLog;
 				gResult = this.errorLog;
-				if (LACCRMReportExecuteResponse.postHandler21 != null)
+				if (LACCRMReportExecuteResponse.tn != null)
 				{
 					xCGPrePostArgs.setArg("_errorLog", (object) _errorLog);
 					xCGPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
 					xCGPrePostArgs.setReturnValue(gResult);
-					LACCRMReportExecuteResponse.postHandler21(xCGPrePostArgs);
+					LACCRMReportExecuteResponse.tn(xCGPrePostArgs);
 					_errorLog = (string)CastHelper.ObjectToString(xCGPrePostArgs.getArg("_errorLog"));
 					// A post handler override changes only what this call returns, not the stored
 					// log.
@@ -616,16 +616,16 @@ namespace Dynamics.AX.Application
 			}
 			try
 			{
-				if (this.callDepth26 == null)
+				if (this.vr == null)
 				{
-					this.callDepth26 = new Stack<Int32>();
+					this.vr = new Stack<Int32>();
 				}
-				this.callDepth26.Push(0);
+				this.vr.Push(0);
 				return (string)LACCRMReportExecuteResponse.LACCRMReportExecuteResponseCoCHelper.asm(this, _reportName, e);
 			}
 			finally
 			{
-				this.callDepth26.Pop();
+				this.vr.Pop();
 			}
 		}
 
@@ -641,14 +641,14 @@ namespace Dynamics.AX.Application
 			try
 			{
 				Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/LACCE\\AxClass_LACCRMReportExecuteResponse.xpp", "Dynamics.AX.Application.LACCRMReportExecuteResponse::ReportName", 594u);
-				if (LACCRMReportExecuteResponse.preHandler22 != null || LACCRMReportExecuteResponse.postHandler22 != null)
+				if (LACCRMReportExecuteResponse.to != null || LACCRMReportExecuteResponse.tp != null)
 				{
 					xCGPrePostArgs = new XppPrePostArgs(this);
-					if (LACCRMReportExecuteResponse.preHandler22 != null)
+					if (LACCRMReportExecuteResponse.to != null)
 					{
 						// The pre handler sees the name already cut to the LACReportName length.
 						xCGPrePostArgs.addArg("_reportName", (object) EdtHelper.GetEdtStringTruncated(_reportName, (string) "LACReportName"));
-						LACCRMReportExecuteResponse.preHandler22(xCGPrePostArgs);
+						LACCRMReportExecuteResponse.to(xCGPrePostArgs);
 						_reportName = (string)CastHelper.ObjectToString(xCGPrePostArgs.getArg("_reportName"));
 					}
 				}
@@ -657,12 +657,12 @@ namespace Dynamics.AX.Application
 				_reportName = (string) EdtHelper.GetEdtStringTruncated(_reportName, (string) "LACReportName");
 				this.reportName = (string) EdtHelper.GetEdtStringTruncated(_reportName, (string) "LACReportName");
 				gResult = this.reportName;
-				if (LACCRMReportExecuteResponse.postHandler22 != null)
+				if (LACCRMReportExecuteResponse.tp != null)
 				{
 					xCGPrePostArgs.setArg("_reportName", (object) _reportName);
 					xCGPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
 					xCGPrePostArgs.setReturnValue(gResult);
-					LACCRMReportExecuteResponse.postHandler22(xCGPrePostArgs);
+					LACCRMReportExecuteResponse.tp(xCGPrePostArgs);
 					_reportName = (string)CastHelper.ObjectToString(xCGPrePostArgs.getArg("_reportName"));
 					gResult = (string)CastHelper.ObjectToString(xCGPrePostArgs.getReturnValue());
 				}
@@ -694,16 +694,16 @@ namespace Dynamics.AX.Application
 			{
 				// The push is matched by a pop in finally, so the depth stays correct when the
 				// helper throws.
-				if (this.callDepth27 == null)
+				if (this.vs == null)
 				{
-					this.callDepth27 = new Stack<Int32>();
+					this.vs = new Stack<Int32>();
 				}
-				this.callDepth27.Push(0);
+				this.vs.Push(0);
 				return (string)LACCRMReportExecuteResponse.LACCRMReportExecuteResponseCoCHelper.asn(this, _reportTitle, e);
 			}
 			finally
 			{
-				this.callDepth27.Pop();
+				this.vs.Pop();
 			}
 		}
 

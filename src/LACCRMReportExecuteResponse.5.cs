@@ -19,8 +19,8 @@ namespace Dynamics.AX.Application
 			[In]	string 	_reportTitle, 
 			[In, DefaultParameterValue(true)]	bool 	useCurrentValue)
 		{
-			// This stays null unless preHandler23 or postHandler23 is set. The post block below relies on the same
-			// check, since postHandler23 being non-null means this object was created.
+			// This stays null unless tq or tr is set. The post block below relies on the same
+			// check, since tr being non-null means this object was created.
 			XppPrePostArgs xppPrePostArgs = null;
 			string returnValue;
 			try
@@ -28,15 +28,15 @@ namespace Dynamics.AX.Application
 				// The enter trace is paired with the exit trace in the finally block, so every
 				// entry gets an exit even if a handler throws.
 				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/LACCE\AxClass_LACCRMReportExecuteResponse.xpp", @"Dynamics.AX.Application.LACCRMReportExecuteResponse::ReportTitle", 604u);
-				if (preHandler23 != null || postHandler23 != null)
+				if (tq != null || tr != null)
 				{
 					xppPrePostArgs = new XppPrePostArgs(this);
-					if (preHandler23 != null)
+					if (tq != null)
 					{
-						// preHandler23 receives the incoming title and may replace it, so the field below
+						// tq receives the incoming title and may replace it, so the field below
 						// can end up holding a value the caller never passed.
 						xppPrePostArgs.addArg(@"_reportTitle", 	_reportTitle);
-						preHandler23(xppPrePostArgs);
+						tq(xppPrePostArgs);
 						_reportTitle = CastHelper.ObjectToString(xppPrePostArgs.getArg(@"_reportTitle"));
 					}
 				}
@@ -49,14 +49,14 @@ namespace Dynamics.AX.Application
 				returnValue = 
 						reportTitle	;
 
-				if (postHandler23 != null)
+				if (tr != null)
 				{
 					xppPrePostArgs.setArg(@"_reportTitle", 	_reportTitle);
 					xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
 					xppPrePostArgs.setReturnValue(returnValue);
-					// postHandler23 may replace the return value, so the caller can get a title that differs
+					// tr may replace the return value, so the caller can get a title that differs
 					// from reportTitle. The field itself is left as assigned above.
-					postHandler23(xppPrePostArgs);
+					tr(xppPrePostArgs);
 					_reportTitle = CastHelper.ObjectToString(xppPrePostArgs.getArg(@"_reportTitle"));
 					// A handler that leaves a non-string return value relies on CastHelper to
 					// convert it. Nothing here checks the result.
@@ -90,8 +90,8 @@ namespace Dynamics.AX.Application
 			{
 				// The stack is created on first use. One entry is pushed per call and popped in
 				// finally, so nested or failing calls leave it balanced.
-				if (callDepth28 == null) callDepth28 = new Stack<int>();
-				callDepth28.Push(0);
+				if (vt == null) vt = new Stack<int>();
+				vt.Push(0);
 				// The actual get or set runs through the helper call. The value it returns is what
 				// callers and the data contract serializer see.
 				return LACCRMReportExecuteResponseCoCHelper.aso(this, _reportMappingId, useCurrentValue);
@@ -100,14 +100,14 @@ namespace Dynamics.AX.Application
 			{
 				// The pop happens in finally so that an exception thrown from the helper does not
 				// leave a stale entry on the stack.
-				callDepth28.Pop();
+				vt.Pop();
 			}
 		}
 
 
 		/// <summary>
-		/// This follows the same order as ReportTitleCore: an optional pre step through preHandler24, then
-		/// store, then an optional post step through postHandler24 that may change only the returned value.
+		/// This follows the same order as ReportTitleCore: an optional pre step through ts, then
+		/// store, then an optional post step through tt that may change only the returned value.
 		/// </summary>
 		[System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)] 
 		[OptionalParameterGeneratedMethod]
@@ -122,13 +122,13 @@ namespace Dynamics.AX.Application
 				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/LACCE\AxClass_LACCRMReportExecuteResponse.xpp", @"Dynamics.AX.Application.LACCRMReportExecuteResponse::ReportMappingId", 614u);
 				// The args object is created only when a pre or post step exists, which skips the
 				// allocation in the common case.
-				if (preHandler24 != null || postHandler24 != null)
+				if (ts != null || tt != null)
 				{
 					xppPrePostArgs = new XppPrePostArgs(this);
-					if (preHandler24 != null)
+					if (ts != null)
 					{
 						xppPrePostArgs.addArg(@"_reportMappingId", 	_reportMappingId);
-						preHandler24(xppPrePostArgs);
+						ts(xppPrePostArgs);
 						_reportMappingId = CastHelper.ObjectToString(xppPrePostArgs.getArg(@"_reportMappingId"));
 					}
 				}
@@ -138,14 +138,14 @@ namespace Dynamics.AX.Application
 				returnValue = 
 						reportMappingId	;
 
-				// This is reached only after the block above has run with postHandler24 non-null, so
+				// This is reached only after the block above has run with tt non-null, so
 				// xppPrePostArgs is never null here.
-				if (postHandler24 != null)
+				if (tt != null)
 				{
 					xppPrePostArgs.setArg(@"_reportMappingId", 	_reportMappingId);
 					xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
 					xppPrePostArgs.setReturnValue(returnValue);
-					postHandler24(xppPrePostArgs);
+					tt(xppPrePostArgs);
 					_reportMappingId = CastHelper.ObjectToString(xppPrePostArgs.getArg(@"_reportMappingId"));
 					returnValue = CastHelper.ObjectToString(xppPrePostArgs.getReturnValue());
 				}
@@ -174,19 +174,19 @@ namespace Dynamics.AX.Application
 			}
 			try
 			{
-				if (callDepth29 == null) callDepth29 = new Stack<int>();
-				callDepth29.Push(0);
+				if (vu == null) vu = new Stack<int>();
+				vu.Push(0);
 				return LACCRMReportExecuteResponseCoCHelper.asp(this, _entityName, useCurrentValue);
 			}
 			finally
 			{
-				callDepth29.Pop();
+				vu.Pop();
 			}
 		}
 
 
 		/// <summary>
-		/// The store happens between the preHandler25 and postHandler25 steps, so only preHandler25 can change what ends up in
+		/// The store happens between the tu and tv steps, so only tu can change what ends up in
 		/// entityName.
 		/// </summary>
 		[System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)] 
@@ -200,13 +200,13 @@ namespace Dynamics.AX.Application
 			try
 			{
 				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/LACCE\AxClass_LACCRMReportExecuteResponse.xpp", @"Dynamics.AX.Application.LACCRMReportExecuteResponse::EntityName", 624u);
-				if (preHandler25 != null || postHandler25 != null)
+				if (tu != null || tv != null)
 				{
 					xppPrePostArgs = new XppPrePostArgs(this);
-					if (preHandler25 != null)
+					if (tu != null)
 					{
 						xppPrePostArgs.addArg(@"_entityName", 	_entityName);
-						preHandler25(xppPrePostArgs);
+						tu(xppPrePostArgs);
 						_entityName = CastHelper.ObjectToString(xppPrePostArgs.getArg(@"_entityName"));
 					}
 				}
@@ -216,12 +216,12 @@ namespace Dynamics.AX.Application
 				returnValue = 
 						entityName	;
 
-				if (postHandler25 != null)
+				if (tv != null)
 				{
 					xppPrePostArgs.setArg(@"_entityName", 	_entityName);
 					xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
 					xppPrePostArgs.setReturnValue(returnValue);
-					postHandler25(xppPrePostArgs);
+					tv(xppPrePostArgs);
 					_entityName = CastHelper.ObjectToString(xppPrePostArgs.getArg(@"_entityName"));
 					returnValue = CastHelper.ObjectToString(xppPrePostArgs.getReturnValue());
 				}
@@ -250,13 +250,13 @@ namespace Dynamics.AX.Application
 			}
 			try
 			{
-				if (callDepth30 == null) callDepth30 = new Stack<int>();
-				callDepth30.Push(0);
+				if (vv == null) vv = new Stack<int>();
+				vv.Push(0);
 				return LACCRMReportExecuteResponseCoCHelper.asq(this, _toScreen, useCurrentValue);
 			}
 			finally
 			{
-				callDepth30.Pop();
+				vv.Pop();
 			}
 		}
 
@@ -272,14 +272,14 @@ namespace Dynamics.AX.Application
 			try
 			{
 				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/LACCE\AxClass_LACCRMReportExecuteResponse.xpp", @"Dynamics.AX.Application.LACCRMReportExecuteResponse::ToScreen", 634u);
-				if (preHandler26 != null || postHandler26 != null)
+				if (tw != null || tx != null)
 				{
 					xppPrePostArgs = new XppPrePostArgs(this);
-					if (preHandler26 != null)
+					if (tw != null)
 					{
 						xppPrePostArgs.addArg(@"_toScreen", 	_toScreen);
-						preHandler26(xppPrePostArgs);
-						// CastHelper.ToBoolean converts whatever preHandler26 left in the args back to a
+						tw(xppPrePostArgs);
+						// CastHelper.ToBoolean converts whatever tw left in the args back to a
 						// bool before it is stored.
 						_toScreen = CastHelper.ToBoolean(xppPrePostArgs.getArg(@"_toScreen"));
 					}
@@ -290,12 +290,12 @@ namespace Dynamics.AX.Application
 				returnValue = 
 						toScreen	;
 
-				if (postHandler26 != null)
+				if (tx != null)
 				{
 					xppPrePostArgs.setArg(@"_toScreen", 	_toScreen);
 					xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
 					xppPrePostArgs.setReturnValue(returnValue);
-					postHandler26(xppPrePostArgs);
+					tx(xppPrePostArgs);
 					_toScreen = CastHelper.ToBoolean(xppPrePostArgs.getArg(@"_toScreen"));
 					returnValue = CastHelper.ToBoolean(xppPrePostArgs.getReturnValue());
 				}
@@ -316,21 +316,21 @@ namespace Dynamics.AX.Application
 			[In]	bool 	_requestFileData, 
 			[In, DefaultParameterValue(true)]	bool 	useCurrentValue)
 		{
-			// The backing field for RequestFileData is optionFlag2, not a field named after the member.
-			// Keep both methods pointing at optionFlag2 if either one changes.
+			// The backing field for RequestFileData is rq, not a field named after the member.
+			// Keep both methods pointing at rq if either one changes.
 			if (useCurrentValue)
 			{
-				_requestFileData = optionFlag2;
+				_requestFileData = rq;
 			}
 			try
 			{
-				if (callDepth31 == null) callDepth31 = new Stack<int>();
-				callDepth31.Push(0);
+				if (vw == null) vw = new Stack<int>();
+				vw.Push(0);
 				return LACCRMReportExecuteResponseCoCHelper.asr(this, _requestFileData, useCurrentValue);
 			}
 			finally
 			{
-				callDepth31.Pop();
+				vw.Pop();
 			}
 		}
 
@@ -346,29 +346,29 @@ namespace Dynamics.AX.Application
 			try
 			{
 				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/LACCE\AxClass_LACCRMReportExecuteResponse.xpp", @"Dynamics.AX.Application.LACCRMReportExecuteResponse::RequestFileData", 644u);
-				if (preHandler27 != null || postHandler27 != null)
+				if (ty != null || tz != null)
 				{
 					xppPrePostArgs = new XppPrePostArgs(this);
-					if (preHandler27 != null)
+					if (ty != null)
 					{
 						xppPrePostArgs.addArg(@"_requestFileData", 	_requestFileData);
-						preHandler27(xppPrePostArgs);
+						ty(xppPrePostArgs);
 						_requestFileData = CastHelper.ToBoolean(xppPrePostArgs.getArg(@"_requestFileData"));
 					}
 				}
 
-				// Values from either the caller or preHandler27 land in optionFlag2.
-				optionFlag2	= 	_requestFileData;
+				// Values from either the caller or ty land in rq.
+				rq	= 	_requestFileData;
 
 				returnValue = 
-						optionFlag2	;
+						rq	;
 
-				if (postHandler27 != null)
+				if (tz != null)
 				{
 					xppPrePostArgs.setArg(@"_requestFileData", 	_requestFileData);
 					xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
 					xppPrePostArgs.setReturnValue(returnValue);
-					postHandler27(xppPrePostArgs);
+					tz(xppPrePostArgs);
 					_requestFileData = CastHelper.ToBoolean(xppPrePostArgs.getArg(@"_requestFileData"));
 					returnValue = CastHelper.ToBoolean(xppPrePostArgs.getReturnValue());
 				}
@@ -397,13 +397,13 @@ namespace Dynamics.AX.Application
 			}
 			try
 			{
-				if (callDepth32 == null) callDepth32 = new Stack<int>();
-				callDepth32.Push(0);
+				if (vx == null) vx = new Stack<int>();
+				vx.Push(0);
 				return LACCRMReportExecuteResponseCoCHelper.ass(this, _destinationSettings, useCurrentValue);
 			}
 			finally
 			{
-				callDepth32.Pop();
+				vx.Pop();
 			}
 		}
 
@@ -419,14 +419,14 @@ namespace Dynamics.AX.Application
 			try
 			{
 				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/LACCE\AxClass_LACCRMReportExecuteResponse.xpp", @"Dynamics.AX.Application.LACCRMReportExecuteResponse::DestinationSettings", 654u);
-				if (preHandler28 != null || postHandler28 != null)
+				if (ua != null || ub != null)
 				{
 					xppPrePostArgs = new XppPrePostArgs(this);
-					if (preHandler28 != null)
+					if (ua != null)
 					{
 						xppPrePostArgs.addArg(@"_destinationSettings", 	_destinationSettings);
-						preHandler28(xppPrePostArgs);
-						// This is a direct cast, not a CastHelper conversion. If preHandler28 stores an
+						ua(xppPrePostArgs);
+						// This is a direct cast, not a CastHelper conversion. If ua stores an
 						// object of another type under this name, an InvalidCastException is
 						// thrown before the field is set.
 						_destinationSettings = (LACDestinationSettings)xppPrePostArgs.getArg(@"_destinationSettings");
@@ -440,14 +440,14 @@ namespace Dynamics.AX.Application
 				returnValue = 
 						destinationSettings	;
 
-				if (postHandler28 != null)
+				if (ub != null)
 				{
 					xppPrePostArgs.setArg(@"_destinationSettings", 	_destinationSettings);
 					xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
 					xppPrePostArgs.setReturnValue(returnValue);
-					postHandler28(xppPrePostArgs);
+					ub(xppPrePostArgs);
 					_destinationSettings = (LACDestinationSettings)xppPrePostArgs.getArg(@"_destinationSettings");
-					// The same direct cast applies to postHandler28's return value, so a wrong type fails
+					// The same direct cast applies to ub's return value, so a wrong type fails
 					// here after the field has already been set.
 					returnValue = (LACDestinationSettings)xppPrePostArgs.getReturnValue();
 				}
@@ -476,13 +476,13 @@ namespace Dynamics.AX.Application
 			}
 			try
 			{
-				if (callDepth33 == null) callDepth33 = new Stack<int>();
-				callDepth33.Push(0);
+				if (vy == null) vy = new Stack<int>();
+				vy.Push(0);
 				return LACCRMReportExecuteResponseCoCHelper.ast(this, _ranges, useCurrentValue);
 			}
 			finally
 			{
-				callDepth33.Pop();
+				vy.Pop();
 			}
 		}
 
@@ -498,13 +498,13 @@ namespace Dynamics.AX.Application
 			try
 			{
 				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/LACCE\AxClass_LACCRMReportExecuteResponse.xpp", @"Dynamics.AX.Application.LACCRMReportExecuteResponse::Ranges", 665u);
-				if (preHandler29 != null || postHandler29 != null)
+				if (uc != null || ud != null)
 				{
 					xppPrePostArgs = new XppPrePostArgs(this);
-					if (preHandler29 != null)
+					if (uc != null)
 					{
 						xppPrePostArgs.addArg(@"_ranges", 	_ranges);
-						preHandler29(xppPrePostArgs);
+						uc(xppPrePostArgs);
 						// A handler may swap the whole array. A null left in the args is stored as
 						// null.
 						_ranges = (Array)xppPrePostArgs.getArg(@"_ranges");
@@ -516,12 +516,12 @@ namespace Dynamics.AX.Application
 				returnValue = 
 						ranges	;
 
-				if (postHandler29 != null)
+				if (ud != null)
 				{
 					xppPrePostArgs.setArg(@"_ranges", 	_ranges);
 					xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
 					xppPrePostArgs.setReturnValue(returnValue);
-					postHandler29(xppPrePostArgs);
+					ud(xppPrePostArgs);
 					_ranges = (Array)xppPrePostArgs.getArg(@"_ranges");
 					returnValue = (Array)xppPrePostArgs.getReturnValue();
 				}
@@ -548,13 +548,13 @@ namespace Dynamics.AX.Application
 			}
 			try
 			{
-				if (callDepth34 == null) callDepth34 = new Stack<int>();
-				callDepth34.Push(0);
+				if (vz == null) vz = new Stack<int>();
+				vz.Push(0);
 				return LACCRMReportExecuteResponseCoCHelper.asu(this, _printersList, useCurrentValue);
 			}
 			finally
 			{
-				callDepth34.Pop();
+				vz.Pop();
 			}
 		}
 
@@ -570,14 +570,14 @@ namespace Dynamics.AX.Application
 			try
 			{
 				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/LACCE\AxClass_LACCRMReportExecuteResponse.xpp", @"Dynamics.AX.Application.LACCRMReportExecuteResponse::PrintersList", 676u);
-				if (preHandler30 != null || postHandler30 != null)
+				if (ue != null || uf != null)
 				{
 					xppPrePostArgs = new XppPrePostArgs(this);
-					if (preHandler30 != null)
+					if (ue != null)
 					{
 						xppPrePostArgs.addArg(@"_printersList", 	_printersList);
-						preHandler30(xppPrePostArgs);
-						// A direct cast here means a non-Array value left by preHandler30 throws before
+						ue(xppPrePostArgs);
+						// A direct cast here means a non-Array value left by ue throws before
 						// printersList is assigned.
 						_printersList = (Array)xppPrePostArgs.getArg(@"_printersList");
 					}
@@ -588,12 +588,12 @@ namespace Dynamics.AX.Application
 				returnValue = 
 						printersList	;
 
-				if (postHandler30 != null)
+				if (uf != null)
 				{
 					xppPrePostArgs.setArg(@"_printersList", 	_printersList);
 					xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
 					xppPrePostArgs.setReturnValue(returnValue);
-					postHandler30(xppPrePostArgs);
+					uf(xppPrePostArgs);
 					_printersList = (Array)xppPrePostArgs.getArg(@"_printersList");
 					returnValue = (Array)xppPrePostArgs.getReturnValue();
 				}
@@ -622,13 +622,13 @@ namespace Dynamics.AX.Application
 			}
 			try
 			{
-				if (callDepth35 == null) callDepth35 = new Stack<int>();
-				callDepth35.Push(0);
+				if (wa == null) wa = new Stack<int>();
+				wa.Push(0);
 				return LACCRMReportExecuteResponseCoCHelper.asv(this, _overlayList, useCurrentValue);
 			}
 			finally
 			{
-				callDepth35.Pop();
+				wa.Pop();
 			}
 		}
 
@@ -644,30 +644,30 @@ namespace Dynamics.AX.Application
 			try
 			{
 				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/LACCE\AxClass_LACCRMReportExecuteResponse.xpp", @"Dynamics.AX.Application.LACCRMReportExecuteResponse::OverlayList", 687u);
-				if (preHandler31 != null || postHandler31 != null)
+				if (ug != null || uh != null)
 				{
 					xppPrePostArgs = new XppPrePostArgs(this);
-					if (preHandler31 != null)
+					if (ug != null)
 					{
 						xppPrePostArgs.addArg(@"_overlayList", 	_overlayList);
-						preHandler31(xppPrePostArgs);
+						ug(xppPrePostArgs);
 						_overlayList = (Array)xppPrePostArgs.getArg(@"_overlayList");
 					}
 				}
 
-				// The field takes whatever survived the preHandler31 step, and postHandler31 can then change only the
+				// The field takes whatever survived the ug step, and uh can then change only the
 				// returned array.
 				overlayList	= 	_overlayList;
 
 				returnValue = 
 						overlayList	;
 
-				if (postHandler31 != null)
+				if (uh != null)
 				{
 					xppPrePostArgs.setArg(@"_overlayList", 	_overlayList);
 					xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
 					xppPrePostArgs.setReturnValue(returnValue);
-					postHandler31(xppPrePostArgs);
+					uh(xppPrePostArgs);
 					_overlayList = (Array)xppPrePostArgs.getArg(@"_overlayList");
 					returnValue = (Array)xppPrePostArgs.getReturnValue();
 				}
@@ -698,13 +698,13 @@ namespace Dynamics.AX.Application
 			{
 				// Each member has its own stack, so nested calls to different members do not share
 				// entries.
-				if (callDepth36 == null) callDepth36 = new Stack<int>();
-				callDepth36.Push(0);
+				if (wb == null) wb = new Stack<int>();
+				wb.Push(0);
 				return LACCRMReportExecuteResponseCoCHelper.asw(this, _docuTypeList, useCurrentValue);
 			}
 			finally
 			{
-				callDepth36.Pop();
+				wb.Pop();
 			}
 		}
 	}

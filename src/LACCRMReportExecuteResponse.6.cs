@@ -21,13 +21,13 @@ namespace Dynamics.AX.Application
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/LACCE\AxClass_LACCRMReportExecuteResponse.xpp", "Dynamics.AX.Application.LACCRMReportExecuteResponse::DocuTypeList", 698);
                 // XppPrePostArgs is created only when a pre or post handler exists; with neither,
                 // __pars stays null and the method is a plain store and return.
-                if (preHandler32 != null || postHandler32 != null)
+                if (ui != null || uj != null)
                 {
                     __pars = new XppPrePostArgs(this);
-                    if (preHandler32 != null)
+                    if (ui != null)
                     {
                         __pars.addArg(@"_docuTypeList", _docuTypeList);
-                        preHandler32(__pars);
+                        ui(__pars);
                         // The pre handler may swap the argument, and the swapped value is the one
                         // stored in the field below.
                         _docuTypeList = (global::Microsoft.Dynamics.Ax.Xpp.Array)__pars.getArg(@"_docuTypeList");
@@ -38,14 +38,14 @@ namespace Dynamics.AX.Application
                 // reads still rewrites the field with its current value.
                 docuTypeList = _docuTypeList;
                 __result = docuTypeList;
-                if (postHandler32 != null)
+                if (uj != null)
                 {
-                    // __pars is set here only when postHandler32 is not null, and a non-null postHandler32 also made the
+                    // __pars is set here only when uj is not null, and a non-null uj also made the
                     // block above create __pars, so this never runs on a null __pars.
                     __pars.setArg(@"_docuTypeList", _docuTypeList);
                     __pars.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     __pars.setReturnValue(__result);
-                    postHandler32(__pars);
+                    uj(__pars);
                     _docuTypeList = (global::Microsoft.Dynamics.Ax.Xpp.Array)__pars.getArg(@"_docuTypeList");
                     // The post handler's return value replaces the result, but the field keeps
                     // what was stored before the handler ran.
@@ -77,23 +77,23 @@ namespace Dynamics.AX.Application
 
         try
         {
-        if (callDepth37 == null)
+        if (wc == null)
         {
         // The stack is created lazily on first use, so a fresh or deserialized instance starts
         // with it null.
-        callDepth37 = new global::System.Collections.Generic.Stack<int>();
+        wc = new global::System.Collections.Generic.Stack<int>();
         }
 
         // Each call pushes one entry and the finally below pops it, so the depth equals the number
         // of PreviewFormatList calls still running on this instance, even when one throws.
-        callDepth37.Push(0);
+        wc.Push(0);
         // The helper takes the already-resolved argument, so the useFieldValue choice is made
         // before it runs.
         return LACCRMReportExecuteResponseCoCHelper.asx(this, _previewFormatList, useFieldValue);
         }
         finally
         {
-        callDepth37.Pop();
+        wc.Pop();
         }
         }
 
@@ -106,13 +106,13 @@ namespace Dynamics.AX.Application
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/LACCE\AxClass_LACCRMReportExecuteResponse.xpp", "Dynamics.AX.Application.LACCRMReportExecuteResponse::PreviewFormatList", 709);
-                if (preHandler33 != null || postHandler33 != null)
+                if (uk != null || ul != null)
                 {
                     __pars = new XppPrePostArgs(this);
-                    if (preHandler33 != null)
+                    if (uk != null)
                     {
                         __pars.addArg(@"_previewFormatList", _previewFormatList);
-                        preHandler33(__pars);
+                        uk(__pars);
                         _previewFormatList = (global::Microsoft.Dynamics.Ax.Xpp.Array)__pars.getArg(@"_previewFormatList");
                     }
                 }
@@ -121,12 +121,12 @@ namespace Dynamics.AX.Application
                 // the argument is read back but never stored.
                 previewFormatList = _previewFormatList;
                 __result = previewFormatList;
-                if (postHandler33 != null)
+                if (ul != null)
                 {
                     __pars.setArg(@"_previewFormatList", _previewFormatList);
                     __pars.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     __pars.setReturnValue(__result);
-                    postHandler33(__pars);
+                    ul(__pars);
                     _previewFormatList = (global::Microsoft.Dynamics.Ax.Xpp.Array)__pars.getArg(@"_previewFormatList");
                     __result = (global::Microsoft.Dynamics.Ax.Xpp.Array)__pars.getReturnValue();
                 }
@@ -155,18 +155,18 @@ namespace Dynamics.AX.Application
 
         try
         {
-        if (callDepth38 == null)
+        if (wd == null)
         {
-        callDepth38 = new global::System.Collections.Generic.Stack<int>();
+        wd = new global::System.Collections.Generic.Stack<int>();
         }
 
         // One push per call and one pop in finally keep the stack balanced across throws.
-        callDepth38.Push(0);
+        wd.Push(0);
         return LACCRMReportExecuteResponseCoCHelper.asy(this, _languageList, useFieldValue);
         }
         finally
         {
-        callDepth38.Pop();
+        wd.Pop();
         }
         }
 
@@ -179,13 +179,13 @@ namespace Dynamics.AX.Application
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/LACCE\AxClass_LACCRMReportExecuteResponse.xpp", "Dynamics.AX.Application.LACCRMReportExecuteResponse::LanguageList", 720);
-                if (preHandler34 != null || postHandler34 != null)
+                if (um != null || un != null)
                 {
                     __pars = new XppPrePostArgs(this);
-                    if (preHandler34 != null)
+                    if (um != null)
                     {
                         __pars.addArg(@"_languageList", _languageList);
-                        preHandler34(__pars);
+                        um(__pars);
                         _languageList = (global::Microsoft.Dynamics.Ax.Xpp.Array)__pars.getArg(@"_languageList");
                     }
                 }
@@ -194,12 +194,12 @@ namespace Dynamics.AX.Application
                 // handler reads the stored list.
                 languageList = _languageList;
                 __result = languageList;
-                if (postHandler34 != null)
+                if (un != null)
                 {
                     __pars.setArg(@"_languageList", _languageList);
                     __pars.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     __pars.setReturnValue(__result);
-                    postHandler34(__pars);
+                    un(__pars);
                     _languageList = (global::Microsoft.Dynamics.Ax.Xpp.Array)__pars.getArg(@"_languageList");
                     __result = (global::Microsoft.Dynamics.Ax.Xpp.Array)__pars.getReturnValue();
                 }
@@ -227,19 +227,19 @@ namespace Dynamics.AX.Application
 
         try
         {
-        if (callDepth39 == null)
+        if (we == null)
         {
-        callDepth39 = new global::System.Collections.Generic.Stack<int>();
+        we = new global::System.Collections.Generic.Stack<int>();
         }
 
         // Pushed here and popped in finally, so the depth tracks calls still running on this
         // instance.
-        callDepth39.Push(0);
+        we.Push(0);
         return LACCRMReportExecuteResponseCoCHelper.asz(this, _companyId, useFieldValue);
         }
         finally
         {
-        callDepth39.Pop();
+        we.Pop();
         }
         }
 
@@ -252,16 +252,16 @@ namespace Dynamics.AX.Application
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/LACCE\AxClass_LACCRMReportExecuteResponse.xpp", "Dynamics.AX.Application.LACCRMReportExecuteResponse::CompanyId", 730);
-                if (preHandler35 != null || postHandler35 != null)
+                if (uo != null || up != null)
                 {
                     __pars = new XppPrePostArgs(this);
-                    if (preHandler35 != null)
+                    if (uo != null)
                     {
                         // The pre handler receives the value already cut to the CompanyId length,
                         // and whatever it puts back is read as a string and truncated once more
                         // below.
                         __pars.addArg(@"_companyId", EdtHelper.GetEdtStringTruncated(_companyId, @"CompanyId"));
-                        preHandler35(__pars);
+                        uo(__pars);
                         _companyId = CastHelper.ObjectToString(__pars.getArg(@"_companyId"));
                     }
                 }
@@ -272,12 +272,12 @@ namespace Dynamics.AX.Application
                 // string.
                 companyId = EdtHelper.GetEdtStringTruncated(_companyId, @"CompanyId");
                 __result = companyId;
-                if (postHandler35 != null)
+                if (up != null)
                 {
                     __pars.setArg(@"_companyId", _companyId);
                     __pars.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     __pars.setReturnValue(__result);
-                    postHandler35(__pars);
+                    up(__pars);
                     _companyId = CastHelper.ObjectToString(__pars.getArg(@"_companyId"));
                     // A post handler can replace the result and the argument, but the field keeps
                     // the truncated value stored above; the caller gets the handler's value, not
@@ -308,18 +308,18 @@ namespace Dynamics.AX.Application
 
         try
         {
-        if (callDepth40 == null)
+        if (wf == null)
         {
-        callDepth40 = new global::System.Collections.Generic.Stack<int>();
+        wf = new global::System.Collections.Generic.Stack<int>();
         }
 
         // Balanced by the pop in finally, even when the helper throws.
-        callDepth40.Push(0);
+        wf.Push(0);
         return LACCRMReportExecuteResponseCoCHelper.ata(this, _resultList, useFieldValue);
         }
         finally
         {
-        callDepth40.Pop();
+        wf.Pop();
         }
         }
 
@@ -332,13 +332,13 @@ namespace Dynamics.AX.Application
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/LACCE\AxClass_LACCRMReportExecuteResponse.xpp", "Dynamics.AX.Application.LACCRMReportExecuteResponse::ResultList", 741);
-                if (preHandler36 != null || postHandler36 != null)
+                if (uq != null || ur != null)
                 {
                     __pars = new XppPrePostArgs(this);
-                    if (preHandler36 != null)
+                    if (uq != null)
                     {
                         __pars.addArg(@"_resultList", _resultList);
-                        preHandler36(__pars);
+                        uq(__pars);
                         _resultList = (global::Microsoft.Dynamics.Ax.Xpp.Array)__pars.getArg(@"_resultList");
                     }
                 }
@@ -346,12 +346,12 @@ namespace Dynamics.AX.Application
                 // The produced files are stored after the pre handler may have replaced the list.
                 resultList = _resultList;
                 __result = resultList;
-                if (postHandler36 != null)
+                if (ur != null)
                 {
                     __pars.setArg(@"_resultList", _resultList);
                     __pars.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     __pars.setReturnValue(__result);
-                    postHandler36(__pars);
+                    ur(__pars);
                     _resultList = (global::Microsoft.Dynamics.Ax.Xpp.Array)__pars.getArg(@"_resultList");
                     // A post handler can change what the caller gets back without changing
                     // resultList.

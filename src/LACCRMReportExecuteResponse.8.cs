@@ -21,7 +21,7 @@ namespace Dynamics.AX.Application
 			// The top of this per-instance stack is the position of the next extension to try in
 			// the current call chain; a null or empty stack means no chain is in progress, so the
 			// base implementation runs directly.
-			Stack<int> wa = _this.callDepth35;
+			Stack<int> wa = _this.wa;
 			if (null != wa)
 			{
 				if (OverlayListList != null && wa.Count > 0)
@@ -86,7 +86,7 @@ namespace Dynamics.AX.Application
 			public static Array asw(LACCRMReportExecuteResponse _this, Array return_, bool end)
 			{
 		
-			Stack<int> wb = _this.callDepth36;
+			Stack<int> wb = _this.wb;
 			if (null != wb)
 			{
 				if (DocuTypeListList != null && wb.Count > 0)
@@ -136,7 +136,7 @@ namespace Dynamics.AX.Application
 			public static Array asx(LACCRMReportExecuteResponse _this, Array return_, bool end)
 			{
 		
-			Stack<int> wc = _this.callDepth37;
+			Stack<int> wc = _this.wc;
 			if (null != wc)
 			{
 				if (PreviewFormatListList != null && wc.Count > 0)
@@ -185,7 +185,7 @@ namespace Dynamics.AX.Application
 			public static Array asy(LACCRMReportExecuteResponse _this, Array return_, bool end)
 			{
 		
-			Stack<int> wd = _this.callDepth38;
+			Stack<int> wd = _this.wd;
 			if (null != wd)
 			{
 				if (LanguageListList != null && wd.Count > 0)
@@ -234,7 +234,7 @@ namespace Dynamics.AX.Application
 			public static string asz(LACCRMReportExecuteResponse _this, string return_, bool end)
 			{
 		
-			Stack<int> we = _this.callDepth39;
+			Stack<int> we = _this.we;
 			if (null != we)
 			{
 				if (CompanyIdList != null && we.Count > 0)
@@ -283,7 +283,7 @@ namespace Dynamics.AX.Application
 			public static Array ata(LACCRMReportExecuteResponse _this, Array return_, bool end)
 			{
 		
-			Stack<int> wf = _this.callDepth40;
+			Stack<int> wf = _this.wf;
 			if (null != wf)
 			{
 				if (ResultListList != null && wf.Count > 0)

@@ -31,15 +31,15 @@ namespace Dynamics.AX.Application
         
         public bool toScreen;
         
-        public bool optionFlag1;
+        public bool rp;
         
-        public bool optionFlag2;
+        public bool rq;
         
-        public int optionValue1;
+        public int rr;
         
-        public int optionValue2;
+        public int rs;
         
-        public int optionValue3;
+        public int rt;
         
         public LACDestinationSettings destinationSettings;
         
@@ -89,137 +89,137 @@ namespace Dynamics.AX.Application
 
         public static XppPrePostDelegate genericParametersPostHandler;
 
-        public static XppPrePostDelegate preHandler04;
+        public static XppPrePostDelegate se;
 
-        public static XppPrePostDelegate postHandler04;
+        public static XppPrePostDelegate sf;
 
-        public static XppPrePostDelegate preHandler05;
+        public static XppPrePostDelegate sg;
 
-        public static XppPrePostDelegate postHandler05;
+        public static XppPrePostDelegate sh;
 
-        public static XppPrePostDelegate preHandler06;
+        public static XppPrePostDelegate si;
 
-        public static XppPrePostDelegate postHandler06;
+        public static XppPrePostDelegate sj;
 
-        public static XppPrePostDelegate preHandler07;
+        public static XppPrePostDelegate sk;
 
-        public static XppPrePostDelegate postHandler07;
+        public static XppPrePostDelegate sl;
 
-        public static XppPrePostDelegate preHandler08;
+        public static XppPrePostDelegate sm;
 
-        public static XppPrePostDelegate postHandler08;
+        public static XppPrePostDelegate sn;
 
-        public static XppPrePostDelegate preHandler09;
+        public static XppPrePostDelegate so;
 
-        public static XppPrePostDelegate postHandler09;
+        public static XppPrePostDelegate sp;
 
-        public static XppPrePostDelegate preHandler10;
+        public static XppPrePostDelegate sq;
 
-        public static XppPrePostDelegate postHandler10;
+        public static XppPrePostDelegate sr;
 
-        public static XppPrePostDelegate preHandler11;
+        public static XppPrePostDelegate ss;
 
-        public static XppPrePostDelegate postHandler11;
+        public static XppPrePostDelegate st;
 
-        public static XppPrePostDelegate preHandler12;
+        public static XppPrePostDelegate su;
 
-        public static XppPrePostDelegate postHandler12;
+        public static XppPrePostDelegate sv;
 
-        public static XppPrePostDelegate preHandler13;
+        public static XppPrePostDelegate sw;
 
-        public static XppPrePostDelegate postHandler13;
+        public static XppPrePostDelegate sx;
 
-        public static XppPrePostDelegate preHandler14;
+        public static XppPrePostDelegate sy;
 
-        public static XppPrePostDelegate postHandler14;
+        public static XppPrePostDelegate sz;
 
-        public static XppPrePostDelegate preHandler15;
+        public static XppPrePostDelegate ta;
 
-        public static XppPrePostDelegate postHandler15;
+        public static XppPrePostDelegate tb;
 
-        public static XppPrePostDelegate preHandler16;
+        public static XppPrePostDelegate tc;
 
-        public static XppPrePostDelegate postHandler16;
+        public static XppPrePostDelegate td;
 
-        public static XppPrePostDelegate preHandler17;
+        public static XppPrePostDelegate te;
 
-        public static XppPrePostDelegate postHandler17;
+        public static XppPrePostDelegate tf;
 
-        public static XppPrePostDelegate preHandler18;
+        public static XppPrePostDelegate tg;
 
-        public static XppPrePostDelegate postHandler18;
+        public static XppPrePostDelegate th;
 
-        public static XppPrePostDelegate preHandler19;
+        public static XppPrePostDelegate ti;
 
-        public static XppPrePostDelegate postHandler19;
+        public static XppPrePostDelegate tj;
 
-        public static XppPrePostDelegate preHandler20;
+        public static XppPrePostDelegate tk;
 
-        public static XppPrePostDelegate postHandler20;
+        public static XppPrePostDelegate tl;
 
-        public static XppPrePostDelegate preHandler21;
+        public static XppPrePostDelegate tm;
 
-        public static XppPrePostDelegate postHandler21;
+        public static XppPrePostDelegate tn;
 
-        public static XppPrePostDelegate preHandler22;
+        public static XppPrePostDelegate to;
 
-        public static XppPrePostDelegate postHandler22;
+        public static XppPrePostDelegate tp;
 
-        public static XppPrePostDelegate preHandler23;
+        public static XppPrePostDelegate tq;
 
-        public static XppPrePostDelegate postHandler23;
+        public static XppPrePostDelegate tr;
 
-        public static XppPrePostDelegate preHandler24;
+        public static XppPrePostDelegate ts;
 
-        public static XppPrePostDelegate postHandler24;
+        public static XppPrePostDelegate tt;
 
-        public static XppPrePostDelegate preHandler25;
+        public static XppPrePostDelegate tu;
 
-        public static XppPrePostDelegate postHandler25;
+        public static XppPrePostDelegate tv;
 
-        public static XppPrePostDelegate preHandler26;
+        public static XppPrePostDelegate tw;
 
-        public static XppPrePostDelegate postHandler26;
+        public static XppPrePostDelegate tx;
 
-        public static XppPrePostDelegate preHandler27;
+        public static XppPrePostDelegate ty;
 
-        public static XppPrePostDelegate postHandler27;
+        public static XppPrePostDelegate tz;
 
-        public static XppPrePostDelegate preHandler28;
+        public static XppPrePostDelegate ua;
 
-        public static XppPrePostDelegate postHandler28;
+        public static XppPrePostDelegate ub;
 
-        public static XppPrePostDelegate preHandler29;
+        public static XppPrePostDelegate uc;
 
-        public static XppPrePostDelegate postHandler29;
+        public static XppPrePostDelegate ud;
 
-        public static XppPrePostDelegate preHandler30;
+        public static XppPrePostDelegate ue;
 
-        public static XppPrePostDelegate postHandler30;
+        public static XppPrePostDelegate uf;
 
-        public static XppPrePostDelegate preHandler31;
+        public static XppPrePostDelegate ug;
 
-        public static XppPrePostDelegate postHandler31;
+        public static XppPrePostDelegate uh;
 
-        public static XppPrePostDelegate preHandler32;
+        public static XppPrePostDelegate ui;
 
-        public static XppPrePostDelegate postHandler32;
+        public static XppPrePostDelegate uj;
 
-        public static XppPrePostDelegate preHandler33;
+        public static XppPrePostDelegate uk;
 
-        public static XppPrePostDelegate postHandler33;
+        public static XppPrePostDelegate ul;
 
-        public static XppPrePostDelegate preHandler34;
+        public static XppPrePostDelegate um;
 
-        public static XppPrePostDelegate postHandler34;
+        public static XppPrePostDelegate un;
 
-        public static XppPrePostDelegate preHandler35;
+        public static XppPrePostDelegate uo;
 
-        public static XppPrePostDelegate postHandler35;
+        public static XppPrePostDelegate up;
 
-        public static XppPrePostDelegate preHandler36;
+        public static XppPrePostDelegate uq;
 
-        public static XppPrePostDelegate postHandler36;
+        public static XppPrePostDelegate ur;
 
         private Stack<int> responseMethodDictMapDepth;
 
@@ -231,75 +231,75 @@ namespace Dynamics.AX.Application
 
         private Stack<int> initParameterKeyDepth;
 
-        private Stack<int> callDepth06;
+        private Stack<int> ux;
 
-        private Stack<int> callDepth07;
+        private Stack<int> uy;
 
-        private Stack<int> callDepth08;
+        private Stack<int> uz;
 
-        private Stack<int> callDepth09;
+        private Stack<int> va;
 
-        private Stack<int> callDepth10;
+        private Stack<int> vb;
 
-        private Stack<int> callDepth11;
+        private Stack<int> vc;
 
-        private Stack<int> callDepth12;
+        private Stack<int> vd;
 
-        private Stack<int> callDepth13;
+        private Stack<int> ve;
 
-        private Stack<int> callDepth14;
+        private Stack<int> vf;
 
-        private Stack<int> callDepth15;
+        private Stack<int> vg;
 
-        private Stack<int> callDepth16;
+        private Stack<int> vh;
 
-        private Stack<int> callDepth17;
+        private Stack<int> vi;
 
-        private Stack<int> callDepth18;
+        private Stack<int> vj;
 
-        private Stack<int> callDepth19;
+        private Stack<int> vk;
 
-        private Stack<int> callDepth20;
+        private Stack<int> vl;
 
-        private Stack<int> callDepth21;
+        private Stack<int> vm;
 
-        private Stack<int> callDepth22;
+        private Stack<int> vn;
 
-        private Stack<int> callDepth23;
+        private Stack<int> vo;
 
-        private Stack<int> callDepth24;
+        private Stack<int> vp;
 
-        private Stack<int> callDepth25;
+        private Stack<int> vq;
 
-        private Stack<int> callDepth26;
+        private Stack<int> vr;
 
-        private Stack<int> callDepth27;
+        private Stack<int> vs;
 
-        private Stack<int> callDepth28;
+        private Stack<int> vt;
 
-        private Stack<int> callDepth29;
+        private Stack<int> vu;
 
-        private Stack<int> callDepth30;
+        private Stack<int> vv;
 
-        private Stack<int> callDepth31;
+        private Stack<int> vw;
 
-        private Stack<int> callDepth32;
+        private Stack<int> vx;
 
-        private Stack<int> callDepth33;
+        private Stack<int> vy;
 
-        private Stack<int> callDepth34;
+        private Stack<int> vz;
 
-        private Stack<int> callDepth35;
+        private Stack<int> wa;
 
-        private Stack<int> callDepth36;
+        private Stack<int> wb;
 
-        private Stack<int> callDepth37;
+        private Stack<int> wc;
 
-        private Stack<int> callDepth38;
+        private Stack<int> wd;
 
-        private Stack<int> callDepth39;
+        private Stack<int> we;
 
-        private Stack<int> callDepth40;
+        private Stack<int> wf;
         
         [DebuggerHidden]
         public LACCRMReportExecuteResponse()
