@@ -9,7 +9,6 @@ namespace Dynamics.AX.Application
     public class LACJobInfo : XppObjectBase
     {
         private const string RootName = "JobInfo";
-        public static XppPrePostDelegate createJobInfoFromPostProcessingPreHandler;
         public static XppPrePostDelegate createJobInfoFromPostProcessingPostHandler;
         private XmlNode jobInfoNode;
 
@@ -69,10 +68,6 @@ namespace Dynamics.AX.Application
         {
             XppPrePostArgs args = new XppPrePostArgs(this);
             args.addArg("postProcessing", _postProcessing);
-            if (createJobInfoFromPostProcessingPreHandler != null)
-            {
-                createJobInfoFromPostProcessingPreHandler(args);
-            }
             LACDestinationSettings destination = _postProcessing.currentDestination();
             this.addValue("ReportName", _postProcessing.parmLACReport().ReportName);
             this.addValue("Destination", Global.enum2Symbol(Global.enumName2Id("LACDestTypes4Print"), (int)destination.destTypes4Print()));

@@ -30,11 +30,6 @@ namespace Dynamics.AX.Application
             return (LACReport)this.args.record();
         }
 
-        public LACArchiveFormContext parmArchiveFormContext()
-        {
-            return this.args.caller() as LACArchiveFormContext;
-        }
-
         public SrsPrintDestinationSettings parmPrintSettings()
         {
             return this.printSettings;
