@@ -6,14 +6,12 @@ namespace Dynamics.AX.Application
     {
         /// <summary>
         /// The sign-in authority URLs the setup offers, the default first: the authority that the module's admin
-        /// consent uses, then the national clouds' authorities. Each ends in the tenant "common".
+        /// consent uses, with the tenant "common".
         /// </summary>
         public static List LookupAuthorityUrls()
         {
             List authorityUrls = new List(Types.String);
             authorityUrls.addEnd("https://login.microsoftonline.com/common");
-            authorityUrls.addEnd("https://login.microsoftonline.us/common");
-            authorityUrls.addEnd("https://login.chinacloudapi.cn/common");
             return authorityUrls;
         }
     }

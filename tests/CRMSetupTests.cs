@@ -55,9 +55,9 @@ namespace Tests
         public void AuthorityUrlLookupListsTheOfferedUrlsOnceEach()
         {
             var output = Host.Run("call LACCRMSetup.LookupAuthorityUrl {\"control\":\"AuthorityUrl\"}", "close",
-                                  "call LACCRMSetup.LookupAuthorityUrl {\"control\":\"AuthorityUrl\"}", "pick 2");
-            Assert.EndsWith("Grid: 3 row(s)\n    1: Authority URL=https://login.microsoftonline.com/common\n    2: Authority URL=https://login.microsoftonline.us/common\n"
-                + "    3: Authority URL=https://login.chinacloudapi.cn/common\n  Buttons: \n> pick 2\nAuthorityUrl: https://login.microsoftonline.us/common\n", output.Replace("\r\n", "\n"));
+                                  "call LACCRMSetup.LookupAuthorityUrl {\"control\":\"AuthorityUrl\"}", "pick 1");
+            Assert.EndsWith("Grid: 1 row(s)\n    1: Authority URL=https://login.microsoftonline.com/common\n"
+                + "  Buttons: \n> pick 1\nAuthorityUrl: https://login.microsoftonline.com/common\n", output.Replace("\r\n", "\n"));
         }
 
         [Fact]
