@@ -73,10 +73,8 @@ namespace Dynamics.AX.Application
         public NoYes returnFileData() => returnFileDataValue;
         public NoYes returnFileData(NoYes _value) => returnFileDataValue = _value;
 
-        public NoYes allowForcedReRun() => allowForcedReRunValue;
         public NoYes allowForcedReRun(NoYes _value) => allowForcedReRunValue = _value;
 
-        public NoYes forceReRun() => forceReRunValue;
         public NoYes forceReRun(NoYes _value) => forceReRunValue = _value;
 
         /// <summary>The output files of the run, by file type.</summary>
