@@ -45,13 +45,14 @@ namespace Tests
         {
             const string id = "0a000000-0000-0000-0000-000000000302";
             string state = StartConsent(id);
-            var output = Host.Run("url http://127.0.0.1/?state=" + state + "&admin_consent=True&code=c1");
-            Assert.Contains("Form LACAutoCloseDialog", output);
-            Assert.Contains("Header: Consent successful", output);
-            Assert.Contains("Text: The consent for '" + id + "' was successful.", output);
-            Assert.Contains("ButtonFields=[{\"ControlName\":\"OkButton\",\"AutoCloseAfter\":3,\"AutoCloseEnabled\":true", output);
-            Assert.DoesNotContain("Form ", Host.Run("click OkButton"));
-            Assert.DoesNotContain("Form ", Host.Run("url http://127.0.0.1/?state=" + state + "&admin_consent=True&code=c1"));
+            string back = "url http://127.0.0.1/?state=" + state + "&admin_consent=True&code=c1";
+            var output = Host.Run(back, "click OkButton", back);
+            var opened = output.Substring(0, output.IndexOf("> click"));
+            Assert.Contains("Form LACAutoCloseDialog", opened);
+            Assert.Contains("Header: Consent successful", opened);
+            Assert.Contains("Text: The consent for '" + id + "' was successful.", opened);
+            Assert.Contains("ButtonFields=[{\"ControlName\":\"OkButton\",\"AutoCloseAfter\":3,\"AutoCloseEnabled\":true", opened);
+            Assert.DoesNotContain("Form ", output.Substring(opened.Length));
         }
 
         [Fact]

@@ -1,5 +1,3 @@
-using System;
-using Microsoft.Dynamics.Client.ServerForm.Contexts;
 using Xunit;
 
 namespace Tests
@@ -17,9 +15,7 @@ namespace Tests
         [Fact]
         public void NewSetupTakesItsDefaultsFromTheRequestAndTheFirstAuthority()
         {
-            SessionContext.Current.RequestUrl = new Uri("http://127.0.0.1/erp/start?cmp=DAT#top");
-            var output = Host.Run("insert LACCRMSetup {\"Name\":\"CRM-T401\"}");
-            SessionContext.Current.RequestUrl = new Uri("http://127.0.0.1/");
+            var output = Host.Run("url http://127.0.0.1/erp/start?cmp=DAT#top", "insert LACCRMSetup {\"Name\":\"CRM-T401\"}");
             Assert.Contains("AXURL=http://127.0.0.1/erp/start; AXAuthorityUrl=https://login.microsoftonline.com/common; CRMAuthorityUrl=https://login.microsoftonline.com/common; Name=CRM-T401", output);
         }
 
@@ -35,18 +31,13 @@ namespace Tests
         }
 
         [Fact]
-        public void PassErrorShowsTheHeaderAndTheError()
+        public void DiscoveryErrorOrNoClientIdFillsNothing()
         {
             var output = Host.Input(Lookup("{\"CRMClientId\":\"" + ClientId + "\"}"),
                                     "command AutoDiscovery PassError [\"" + ClientId + "\",\"https://disco.example.test/\",\"Token expired\",\"Discovery failed\"]", "close cancel");
             Assert.Contains("Error: Discovery failed:\r\nToken expired", output);
             Assert.Contains("false\nLACCRMSetup", output);
-        }
-
-        [Fact]
-        public void SetupWithoutClientIdOpensNoDialog()
-        {
-            var output = Host.Input(Lookup("{\"Name\":\"CRM-T404\"}"));
+            output = Host.Input(Lookup("{\"Name\":\"CRM-T404\"}"));
             Assert.Contains("Error: No CRM client id specified!", output);
             Assert.DoesNotContain("Form ", output);
         }
@@ -63,7 +54,7 @@ namespace Tests
         [Fact]
         public void OkWithoutAPickedRowOrAnUnsplittableAuthorityChangesNothing()
         {
-            var output = Host.Input(Lookup("{\"CRMClientId\":\"" + ClientId + "\",\"CRMAuthorityUrl\":\"contoso.example\"}"), PassJson, "click OkButton");
+            var output = Host.Input(Lookup("{\"CRMClientId\":\"" + ClientId + "\",\"CRMAuthorityUrl\":\"contoso.example\"}"), PassJson, "click OkButton", "close cancel");
             Assert.Contains("Warning: Could not extract Authority instance Url and tenant from CRM Authority Url", output);
             Assert.Contains("\"AuthorityInstanceURL\":\"\",\"Tenant\":\"\"", output);
             Assert.Contains("Error: No value selected!", output);

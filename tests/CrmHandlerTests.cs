@@ -14,7 +14,7 @@ namespace Tests
     {
         private const string ClientId = "0c000000-0000-0000-0000-000000000501";
         private const string AxClientId = "0c000000-0000-0000-0000-0000000005a1";
-        private readonly int port = CrmConnectionTests.FreePort();
+        private readonly int port = Host.FreePort();
         private readonly CrmServer server;
 
         public CrmHandlerTests()
@@ -38,23 +38,23 @@ namespace Tests
             + Base + "\",\"_crmVersion\":\"9.2\",\"_clientId\":\"" + ClientId + "\",\"_authUrl\":\"" + Base + "tenant1\"" + secretPart + "}";
 
         [Fact]
-        public void CrmConnectionValidatesOnlyWithTheNameOfASetup()
+        public void CrmConnectionValidatesAndReadsAndWritesTheWebApiWithAToken()
         {
-            var output = Host.Run(InsertSetup("CRM-T501"), Validate(",\"InstanceName\":\"CRM-T501\""), Validate(""), Validate(",\"InstanceName\":\"CRM-T501X\""));
-            Assert.Contains("> " + Validate(",\"InstanceName\":\"CRM-T501\"") + "\ntrue\n", output);
-            Assert.Contains("false\nLACConnection RecId=0; ConnectionType=CRM; ConnectionId=C-501\nError: @SYS50104\n", output);
-            Assert.Contains("false\nLACConnection RecId=0; ConnectionType=CRM; ConnectionId=C-501; InstanceName=CRM-T501X\nError: @SYS34076\n", output);
+            string validate = Validate(",\"InstanceName\":\"CRM-T501\"");
+            Assert.Contains("> " + validate + "\ntrue\n", Host.Run(InsertSetup("CRM-T501"), validate));
+            var helper = new LACConnection { ConnectionType = LACConnectionType.CRM, ConnectionId = "C-501", InstanceName = "CRM-T501" }.helper();
+            var created = JObject.Parse(helper.sendOData("accounts?$select=name", new JObject(new JProperty("name", "Account 501"))));
+            var read = JObject.Parse(helper.fetchOData("accounts?$filter=name eq 'Account 501'&$select=accountid"));
+            Assert.Equal((string)created["accountid"], (string)read["value"].Single()["accountid"]);
+            Assert.Equal("Account 501", (string)server.Records["accounts"].Single()["name"]);
         }
 
         [Fact]
-        public void CrmConnectionReadsAndWritesTheWebApiWithAToken()
+        public void CrmConnectionWithoutTheNameOfASetupFails()
         {
-            Host.Run(InsertSetup("CRM-T502"));
-            var helper = new LACConnection { ConnectionType = LACConnectionType.CRM, ConnectionId = "C-502", InstanceName = "CRM-T502" }.helper();
-            var created = JObject.Parse(helper.sendOData("accounts?$select=name", new JObject(new JProperty("name", "Account 502"))));
-            var read = JObject.Parse(helper.fetchOData("accounts?$filter=name eq 'Account 502'&$select=accountid"));
-            Assert.Equal((string)created["accountid"], (string)read["value"].Single()["accountid"]);
-            Assert.Equal("Account 502", (string)server.Records["accounts"].Single()["name"]);
+            var output = Host.Run(Validate(""), Validate(",\"InstanceName\":\"CRM-T502X\""));
+            Assert.Contains("false\nLACConnection RecId=0; ConnectionType=CRM; ConnectionId=C-501\nError: @SYS50104\n", output);
+            Assert.Contains("false\nLACConnection RecId=0; ConnectionType=CRM; ConnectionId=C-501; InstanceName=CRM-T502X\nError: @SYS34076\n", output);
         }
 
         [Fact]

@@ -21,6 +21,13 @@ namespace Tests
             "insert LACCRMEntityReportParms {\"EntityReportId\":\"" + ReportId + "\",\"Name\":\"Xml12P2\",\"Value\":\"2\"}",
         };
 
+        /// <summary>Removes this test class's setups from the store, so that each test starts without them.</summary>
+        static void RemoveSetups()
+        {
+            foreach (var table in new[] { LACCRMSetup.__k_LACCRMSetupId, LACCRMEntityReport.__k_LACCRMEntityReportId, LACCRMEntityReportParms.__k_LACCRMEntityReportParmsId })
+                Store.Rows(table).RemoveAll(r => r.Values.Any(v => v is string s && s.StartsWith("Xml12") || v is Guid g && g == Guid.Parse(ReportId)));
+        }
+
         static string ExportedFile(string output) => Regex.Match(output, @"File: LACReportsExt\.xml -> (.+)").Groups[1].Value.Trim();
 
         static int Rows(string output, string table, string text) => output.Split('\n').Count(l => l.StartsWith(table + " RecId=") && l.Contains(text));
@@ -28,6 +35,7 @@ namespace Tests
         [Fact]
         public void ExportSendsTheCrmTablesWithVersionsAndRootEntries()
         {
+            RemoveSetups();
             var output = Host.Run(Setups().Append("open LACXMLExportReportsExt").ToArray());
             var export = output.Substring(output.IndexOf("> open"));
             Assert.DoesNotContain("Warning:", export);
@@ -47,9 +55,9 @@ namespace Tests
         [Fact]
         public void ImportInsertsTheRecordsThenUpdatesThemByTheirKeys()
         {
+            RemoveSetups();
             var file = ExportedFile(Host.Run(Setups().Append("open LACXMLExportReportsExt").ToArray()));
-            foreach (var table in new[] { LACCRMSetup.__k_LACCRMSetupId, LACCRMEntityReport.__k_LACCRMEntityReportId, LACCRMEntityReportParms.__k_LACCRMEntityReportParmsId })
-                Store.Rows(table).RemoveAll(r => r.Values.Any(v => v is string s && s.StartsWith("Xml12") || v is Guid g && g == Guid.Parse(ReportId)));
+            RemoveSetups();
             System.IO.File.WriteAllText(file, System.IO.File.ReadAllText(file).Replace(">https://xml12.example<", ">https://xml12.changed<"));
             string import = "open LACXMLImportReportsExt {\"parm\":\"" + file.Replace("\\", "\\\\") + "\"}";
             var first = Host.Run(import, "show LACCRMSetup", "show LACCRMEntityReport", "show LACCRMEntityReportParms");

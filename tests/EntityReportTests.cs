@@ -1,4 +1,5 @@
 using System.Linq;
+using System.Text.RegularExpressions;
 using Dynamics.AX.Application;
 using Microsoft.Dynamics.Ax.Xpp;
 using Xunit;
@@ -16,10 +17,11 @@ namespace Tests
         [Fact]
         public void InsertBuildsArchiveFormEntryAndReportParameters()
         {
-            const string id = "{E8000000-0000-0000-0000-000000000001}";
-            var output = Host.Run("insert LACCRMEntityReport {\"Id\":\"" + id + "\",\"ReportName\":\"ER8Insert\",\"Active\":1}",
-                                  "insert LACCRMEntityReportParms {\"EntityReportId\":\"" + id + "\",\"Name\":\"ER8Type\",\"Value\":\"account\",\"Check\":1}",
-                                  "show LACArchiveForms", "show LACReportParameter");
+            var output = Host.Run("insert LACCRMEntityReport {\"ReportName\":\"ER8Insert\",\"Active\":1}");
+            string id = Regex.Match(output, @"ReportName=ER8Insert; Active=Yes; Id=(\{[0-9A-F-]{36}\})").Groups[1].Value;
+            Assert.NotEqual("", id);
+            output = Host.Run("insert LACCRMEntityReportParms {\"EntityReportId\":\"" + id + "\",\"Name\":\"ER8Type\",\"Value\":\"account\",\"Check\":1}",
+                              "show LACArchiveForms", "show LACReportParameter");
             Assert.Contains("ReportName=ER8Insert; LACCRMEntityReportId=" + id + "; FormName=LACCRMEntityReport; ControlName=###NotExist###", output);
             Assert.Contains("ReportName=ER8Insert; ParameterName=ER8Type", Rows(output, "LACReportParameter RecId"));
         }

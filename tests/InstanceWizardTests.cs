@@ -9,7 +9,7 @@ namespace Tests
     public class InstanceWizardTests : IDisposable
     {
         private const string CrmClient = "0d000000-0000-0000-0000-000000000601";
-        private readonly int port = CrmConnectionTests.FreePort();
+        private readonly int port = Host.FreePort();
         private readonly CrmServer server;
 
         public InstanceWizardTests()

@@ -13,7 +13,7 @@ namespace Tests
 {
     public class ReportRunTests : IDisposable
     {
-        private readonly int port = CrmConnectionTests.FreePort();
+        private readonly int port = Host.FreePort();
         private readonly CrmServer server;
 
         public ReportRunTests()
