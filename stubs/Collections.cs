@@ -24,12 +24,8 @@ namespace Microsoft.Dynamics.Ax.Xpp
     public class Map : XppObjectBase
     {
         private readonly SortedDictionary<object, object> items = new SortedDictionary<object, object>(XppComparer.Instance);
-        private readonly Types keyTypeId, valueTypeId;
+        public Map(Types keyType, Types valueType) { }
 
-        public Map(Types keyType, Types valueType) { keyTypeId = keyType; valueTypeId = valueType; }
-
-        public Types keyType() => keyTypeId;
-        public Types valueType() => valueTypeId;
         public bool insert(object key, object value) { bool existed = items.ContainsKey(key); items[key] = value; return !existed; }
         public bool exists(object key) => key != null && items.ContainsKey(key);
         public object lookup(object key) => items.TryGetValue(key, out var v) ? v : throw new InvalidOperationException("The key does not exist in the map: " + key);
@@ -49,7 +45,6 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public bool moveNext() => Movenext();
         public object currentKey() => items[position].Key;
         public object currentValue() => items[position].Value;
-        public void reset() => position = -1;
     }
 
     public class Set : XppObjectBase
@@ -61,7 +56,6 @@ namespace Microsoft.Dynamics.Ax.Xpp
 
         public Types typeId() => type;
         public bool add(object value) => items.Add(value);
-        public bool @in(object value) => items.Contains(value);
         public bool remove(object value) => items.Remove(value);
         public int elements() => items.Count;
         public SetEnumerator getEnumerator() => new SetEnumerator(items.ToList());
@@ -84,7 +78,6 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public bool moveNext() => Movenext();
         public object current() => items[position];
         public object Current() => items[position];
-        public void reset() => position = -1;
     }
 
     public class List : XppObjectBase
@@ -96,7 +89,6 @@ namespace Microsoft.Dynamics.Ax.Xpp
 
         public Types typeId() => type;
         public object addEnd(object value) { items.Add(value); return value; }
-        public object addStart(object value) { items.Insert(0, value); return value; }
         public int elements() => items.Count;
         public ListEnumerator getEnumerator() => new ListEnumerator(items);
         internal System.Collections.Generic.List<object> Items => items;
@@ -112,7 +104,6 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public bool moveNext() => Movenext();
         public object current() => items[position];
         public object Current() => items[position];
-        public void reset() => position = -1;
     }
 
     /// <summary>A 1-based array that grows as values are set.</summary>

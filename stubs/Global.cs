@@ -8,7 +8,7 @@ using Microsoft.Dynamics.Ax.Xpp;
 namespace Microsoft.Dynamics.Ax.Xpp
 {
     /// <summary>X++ exception kinds.</summary>
-    public enum ExceptionType { Info = 0, Warning = 1, Deadlock = 2, Error = 3, Internal = 4, Break = 5, DDEerror = 6, Sequence = 7, Numeric = 8, CLRError = 9, CodeAccessSecurity = 10, UpdateConflict = 12, UpdateConflictNotRecovered = 13, DuplicateKeyException = 14, DuplicateKeyExceptionNotRecovered = 15, PassClrObjectAcrossTiers = 16 }
+    public enum ExceptionType { Info = 0, Warning = 1, Error = 3 }
 
     /// <summary>An X++ throw of an exception kind.</summary>
     public class ErrorException : System.Exception

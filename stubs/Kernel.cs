@@ -40,20 +40,15 @@ namespace Microsoft.Dynamics.Ax.Xpp
     public class XppPrePostArgs
     {
         private readonly Dictionary<string, object> args = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
-        private readonly List<string> names = new List<string>();
         private readonly object thisObject;
         private object returnValue;
-        private XppEventHandlerCalledWhen calledWhen = XppEventHandlerCalledWhen.Pre;
 
         public XppPrePostArgs(object _this) { thisObject = _this; }
-        public XppPrePostArgs() { }
         public object getThis() => thisObject;
-        public void addArg(string name, object value) { if (!args.ContainsKey(name)) names.Add(name); args[name] = value; }
+        public void addArg(string name, object value) => args[name] = value;
         public void setArg(string name, object value) => addArg(name, value);
         public object getArg(string name) => args.TryGetValue(name, out var v) ? v : null;
-        public object getArgNum(int n) => n >= 1 && n <= names.Count ? args[names[n - 1]] : null;
-        public void setCalledWhen(XppEventHandlerCalledWhen when) => calledWhen = when;
-        public XppEventHandlerCalledWhen getCalledWhen() => calledWhen;
+        public void setCalledWhen(XppEventHandlerCalledWhen when) { }
         public void setReturnValue(object value) => returnValue = value;
         public object getReturnValue() => returnValue;
     }
@@ -114,7 +109,6 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public static int ObjectToInt32(object o) => o == null || o is string s && s == "" ? 0 : o is Enum e ? Convert.ToInt32(e) : Convert.ToInt32(o, CultureInfo.InvariantCulture);
         public static long ObjectToInt64(object o) => o == null || o is string s && s == "" ? 0 : o is Enum e ? Convert.ToInt64(e) : Convert.ToInt64(o, CultureInfo.InvariantCulture);
         public static decimal ObjectToReal(object o) => o == null ? 0 : Convert.ToDecimal(o, CultureInfo.InvariantCulture);
-        public static decimal ObjectToDecimal(object o) => o == null ? 0 : Convert.ToDecimal(o, CultureInfo.InvariantCulture);
         public static bool ObjectToBoolean(object o) => TrueFalseHelper.TrueFalse(o);
         public static Common ObjectToCommon(object o) => o as Common;
         public static Guid ObjectToGuid(object o) => o is Guid g ? g : o == null || o as string == "" ? Guid.Empty : Guid.Parse(o.ToString());
@@ -184,11 +178,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
             return m.Invoke(target, args);
         }
 
-        public static object getAnyTypeForObject(object o) => o;
-
-        /// <summary>The last CLR exception a catch block recorded.</summary>
-        public static System.Exception LastException;
-        public static void setCLRException(System.Exception e) => LastException = e;
+        public static void setCLRException(System.Exception e) { }
     }
 
     public static partial class PredefinedFunctions

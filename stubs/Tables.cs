@@ -203,7 +203,6 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public int TableId => __tablehandle();
         public virtual bool HasOverridenInsertMethod() => false;
         public virtual bool HasOverridenDeleteMethod() => false;
-        public virtual bool HasOverridenUpdateMethod() => false;
 
         public long RecId
         {
@@ -266,10 +265,8 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public object GetDebuggerDisplay(string field) => Field(Ids.Field(__tablehandle(), field));
         public void SetNullableFieldValue(string field, object value) => FieldSet(value, Ids.Field(__tablehandle(), field));
 
-        /// <summary>Makes the buffer temporary: its rows stay with the buffer (and the buffers that share them), not in the Store.</summary>
+        /// <summary>Makes the buffer temporary: its rows stay with the buffer, not in the Store.</summary>
         public void setTmp() => tmpRows = tmpRows ?? new List<Dictionary<int, object>>();
-        public bool isTmp() => tmpRows != null;
-        public void setTmpData(Common other) => tmpRows = other.tmpRows;
         internal List<Dictionary<int, object>> Rows() => tmpRows ?? Store.Rows(__tablehandle());
 
         public virtual void initValue() { }
