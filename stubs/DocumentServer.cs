@@ -70,10 +70,6 @@ namespace Microsoft.Dynamics.Ax.Xpp
         private int shownDocuments = global::Dynamics.AX.Application.DocumentServer.Written.Count;
 
         [HostReport]
-        private void ShowDocuments()
-        {
-            for (; shownDocuments < global::Dynamics.AX.Application.DocumentServer.Written.Count; shownDocuments++)
-                output.WriteLine("Document server: " + global::Dynamics.AX.Application.DocumentServer.Written[shownDocuments]);
-        }
+        private void ShowDocuments() => PrintNew(global::Dynamics.AX.Application.DocumentServer.Written, ref shownDocuments, path => "Document server: " + path);
     }
 }

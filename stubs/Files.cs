@@ -49,10 +49,6 @@ namespace Microsoft.Dynamics.Ax.Xpp
         private int shownFiles = global::Dynamics.AX.Application.File.Sent.Count;
 
         [HostReport]
-        private void ShowFiles()
-        {
-            for (; shownFiles < global::Dynamics.AX.Application.File.Sent.Count; shownFiles++)
-                output.WriteLine("File: " + global::Dynamics.AX.Application.File.Sent[shownFiles].Name + " -> " + global::Dynamics.AX.Application.File.Sent[shownFiles].Path);
-        }
+        private void ShowFiles() => PrintNew(global::Dynamics.AX.Application.File.Sent, ref shownFiles, file => "File: " + file.Name + " -> " + file.Path);
     }
 }

@@ -69,9 +69,14 @@ namespace Microsoft.Dynamics.Ax.Xpp
         private void Report()
         {
             reportDue = false;
-            for (; shownInfolog < Infolog.Lines.Count; shownInfolog++)
-                output.WriteLine(Infolog.Lines[shownInfolog].Kind + ": " + Infolog.Lines[shownInfolog].Text);
+            PrintNew(Infolog.Lines, ref shownInfolog, line => line.Kind + ": " + line.Text);
             foreach (var report in reports) report();
+        }
+
+        /// <summary>Prints the items added to a list since the last report.</summary>
+        private void PrintNew<T>(List<T> items, ref int shown, Func<T, string> text)
+        {
+            for (; shown < items.Count; shown++) output.WriteLine(text(items[shown]));
         }
 
         internal static (string head, JObject json) Split(string rest)

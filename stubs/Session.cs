@@ -36,11 +36,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
         }
 
         [HostReport]
-        private void ReportBrowser()
-        {
-            for (; shownBrowser < Browser.Addresses.Count; shownBrowser++)
-                output.WriteLine("Browser: " + Browser.Addresses[shownBrowser]);
-        }
+        private void ReportBrowser() => PrintNew(Browser.Addresses, ref shownBrowser, address => "Browser: " + address);
     }
 }
 
