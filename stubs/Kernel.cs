@@ -172,11 +172,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
 
     public static class CLRInterop
     {
-        public static object MakeReflectionCall(object target, string method, object[] args)
-        {
-            var m = target.GetType().GetMethods().First(x => x.Name.Equals(method, StringComparison.OrdinalIgnoreCase) && x.GetParameters().Length == args.Length);
-            return m.Invoke(target, args);
-        }
+        public static object MakeReflectionCall(object target, string method, object[] args) => HostReflection.CallAccessor(target, method, args);
 
         public static void setCLRException(System.Exception e) { }
     }

@@ -219,7 +219,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
                 if (!emptyValues.TryGetValue(key, out var empty))
                 {
                     var type = GetType().GetProperty(Ids.FieldName(__tablehandle(), fieldId))?.PropertyType;
-                    empty = type == null || type == typeof(string) ? "" : type == typeof(DateTime) ? PredefinedFunctions.GetNullDateTime() : type == typeof(object[]) ? new object[0] : Activator.CreateInstance(type);
+                    empty = type == null ? "" : HostValues.Empty(type);
                     emptyValues[key] = empty;
                 }
                 return empty;
