@@ -15,12 +15,6 @@ namespace Dynamics.AX.Application
         /// <summary>The files written in this session, in order.</summary>
         public static readonly List<string> Written = new List<string>();
 
-        public static string Folder()
-        {
-            string folder = Environment.GetEnvironmentVariable("DOCUMENT_SERVER_DIR");
-            return string.IsNullOrEmpty(folder) ? Path.Combine(Path.GetTempPath(), "document-server") : folder;
-        }
-
         /// <summary>Renders the lines as a PDF named fileName in the run's folder; returns the file's path.</summary>
         public static string render(string runId, string fileName, string[] lines)
         {
@@ -53,10 +47,7 @@ namespace Dynamics.AX.Application
         /// <summary>Keeps a file of the run in the run's folder; returns the file's path.</summary>
         public static string store(string runId, string fileName, byte[] data)
         {
-            string folder = Path.Combine(Folder(), runId);
-            Directory.CreateDirectory(folder);
-            string path = Path.Combine(folder, Path.GetFileName(fileName));
-            System.IO.File.WriteAllBytes(path, data);
+            string path = File.Write(Path.Combine(File.SettingFolder("DOCUMENT_SERVER_DIR", "document-server"), runId), fileName, new MemoryStream(data));
             lock (Written) Written.Add(path);
             return path;
         }

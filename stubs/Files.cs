@@ -14,31 +14,29 @@ namespace Dynamics.AX.Application
         /// <summary>The files sent to the user in this session: their names and where they were written.</summary>
         public static readonly List<(string Name, string Path)> Sent = new List<(string, string)>();
 
-        public static string Folder()
+        /// <summary>The folder the environment variable names, else the named folder in the temp folder.</summary>
+        internal static string SettingFolder(string variable, string name)
         {
-            string folder = Environment.GetEnvironmentVariable("HOST_FILES_DIR");
-            return string.IsNullOrEmpty(folder) ? System.IO.Path.Combine(System.IO.Path.GetTempPath(), "host-files") : folder;
+            string folder = Environment.GetEnvironmentVariable(variable);
+            return string.IsNullOrEmpty(folder) ? System.IO.Path.Combine(System.IO.Path.GetTempPath(), name) : folder;
         }
 
-        public static void SendFileToUser(Stream stream, string fileName)
+        /// <summary>Writes the stream into the folder under the file's name; returns the file's path.</summary>
+        internal static string Write(string folder, string fileName, Stream stream)
         {
-            Directory.CreateDirectory(Folder());
-            string path = System.IO.Path.Combine(Folder(), System.IO.Path.GetFileName(fileName));
-            stream.Position = 0;
-            using (var target = System.IO.File.Create(path)) stream.CopyTo(target);
-            Sent.Add((fileName, path));
-        }
-
-        /// <summary>Puts the file in the temporary store; returns the address it is downloaded from.</summary>
-        public static string SendFileToTempStore(Stream stream, string fileName, string strategy, bool showProgress)
-        {
-            string folder = System.IO.Path.Combine(Folder(), "temp", Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(folder);
             string path = System.IO.Path.Combine(folder, System.IO.Path.GetFileName(fileName));
             stream.Position = 0;
             using (var target = System.IO.File.Create(path)) stream.CopyTo(target);
-            return new Uri(path).AbsoluteUri;
+            return path;
         }
+
+        public static void SendFileToUser(Stream stream, string fileName)
+            => Sent.Add((fileName, Write(SettingFolder("HOST_FILES_DIR", "host-files"), fileName, stream)));
+
+        /// <summary>Puts the file in the temporary store; returns the address it is downloaded from.</summary>
+        public static string SendFileToTempStore(Stream stream, string fileName, string strategy, bool showProgress)
+            => new Uri(Write(System.IO.Path.Combine(SettingFolder("HOST_FILES_DIR", "host-files"), "temp", Guid.NewGuid().ToString("N")), fileName, stream)).AbsoluteUri;
     }
 }
 
