@@ -170,13 +170,13 @@ namespace Dynamics.AX.Application
             => throw new NotSupportedException("The browser side of extensible controls is not in the stand-in.");
     }
 
-    /// <summary>A form: a class deriving from FormRun, whose design its buildDesign method lays out.</summary>
     /// <summary>The form runtime's base: what a form is when only its design is needed.</summary>
     public abstract class xFormRun : XppObjectBase
     {
         public abstract FormDesign design();
     }
 
+    /// <summary>A form: a class deriving from FormRun, whose design its buildDesign method lays out.</summary>
     public class FormRun : xFormRun
     {
         private Args formArgs;

@@ -128,7 +128,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
             return p.HasDefaultValue ? p.DefaultValue : HostValues.Empty(p.ParameterType);
         }
 
-        /// <summary>open name {json}: runs the menu item or class: its static main(Args).</summary>
+        /// <summary>open name {json}: runs the menu item or class: its static main(Args), or opens the form of that name.</summary>
         [HostCommand("open")]
         private void Open(string rest)
         {
