@@ -68,16 +68,10 @@ namespace Microsoft.Dynamics.Ax.Xpp
         }
     }
 
-    public class SetEnumerator
+    /// <summary>Walks a set's values as a list enumerator walks its list.</summary>
+    public class SetEnumerator : ListEnumerator
     {
-        private readonly List<object> items;
-        private int position = -1;
-
-        public SetEnumerator(List<object> items) { this.items = items; }
-        public bool Movenext() => ++position < items.Count;
-        public bool moveNext() => Movenext();
-        public object current() => items[position];
-        public object Current() => items[position];
+        public SetEnumerator(List<object> items) : base(items) { }
     }
 
     public class List : XppObjectBase
