@@ -462,14 +462,14 @@ namespace Dynamics.AX.Application
                 // handler looks it up by the returned state value. If this insert were moved after
                 // navigate, or dropped, the return visit would find nothing and show no dialog.
                 globalCache.insert(LasernetRedirectGuidScope, _identificationContainer, _dataContainer);
-                // Without an explicit redirect URL, the current request URL up to and including
-                // its path is used. Query and fragment are dropped, so a start page URL with
+                // Without an explicit redirect URL (which comes encoded), the current request URL
+                // up to and including its path is used, encoded here. Query and fragment are dropped, so a start page URL with
                 // ?cmp=X returns to the bare path. The returned state and code then form the only
                 // query string.
                 if (default__urlEncodedRedirectUrl)
                 {
                     url = SessionContext.Current.RequestUrl;
-                    redirectUrl = url.GetLeftPart(UriPartial.Path);
+                    redirectUrl = HttpUtility.UrlEncode(url.GetLeftPart(UriPartial.Path));
                 }
                 else
                 {
@@ -478,7 +478,7 @@ namespace Dynamics.AX.Application
                 Browser browser = (Browser) new Browser().VerifyKernelClass();
                 object[] containerArr = new object[3];
                 containerArr[0] = _clientId;
-                containerArr[1] = HttpUtility.UrlEncode(redirectUrl);
+                containerArr[1] = redirectUrl;
                 containerArr[2] = redirectGuid;
                 // %1, %2 and %3 in the consent template take the client id, the encoded redirect
                 // and the GUID, in that order. The GUID comes back to the start page as the state

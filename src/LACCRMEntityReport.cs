@@ -701,6 +701,8 @@ namespace Dynamics.AX.Application
                         matchingReports = Microsoft.Dynamics.Ax.Xpp.Set.intersection(matchingReports, currentMacthingReports);
                     }
                 }
+                // With no parameters at all nothing was matched.
+                matchingReports = matchingReports ?? new Microsoft.Dynamics.Ax.Xpp.Set(Microsoft.Dynamics.Ax.Xpp.Types.Guid);
                 // Only an exact single match counts as found. Two or more matches are treated as
                 // ambiguous and reported as a failure, the same as zero.
                 if (matchingReports.elements() == 1)

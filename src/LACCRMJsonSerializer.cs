@@ -1432,15 +1432,17 @@ namespace Dynamics.AX.Application
                                 method = (SysDictMethod)(methodMapping.lookup(jsonPropertyName));
                                 methodArgument = deserializeObjectInternal(method.Returnid(),jsonReader);
                                 objTypeDef.Callobject(method.Name(),returnVal,new object[] { methodArgument });
+                                continue;
                             }
                         }
-
+                        // An object no data member takes is passed over whole, so its end is not taken for this object's end.
+                        jsonReader.Skip();
                         continue;
                     }
 
                     if (jsonReader.TokenType == Newtonsoft.Json.JsonToken.String || jsonReader.TokenType == Newtonsoft.Json.JsonToken.Integer || jsonReader.TokenType == Newtonsoft.Json.JsonToken.Float || jsonReader.TokenType == Newtonsoft.Json.JsonToken.Boolean || jsonReader.TokenType == Newtonsoft.Json.JsonToken.Date)
                     {
-                        if (TrueFalseHelper.TrueFalse(jsonReader.Value) && TrueFalseHelper.TrueFalse(returnVal) && !(returnVal is LACCRMJsonSerializer) && !string.IsNullOrEmpty(jsonPropertyName))
+                        if (jsonReader.Value != null && TrueFalseHelper.TrueFalse(returnVal) && !(returnVal is LACCRMJsonSerializer) && !string.IsNullOrEmpty(jsonPropertyName))
                         {
                             if (methodMapping.exists(jsonPropertyName))
                             {

@@ -1320,6 +1320,8 @@ namespace Dynamics.AX.Application
                                     throw XppExceptions.Throw((int)Global.error(LabelHelper.GetLabel("LAC", "@LAC1427")));
                                 }
                             }
+
+                            break;
                         }
                     }
 

@@ -320,6 +320,7 @@ namespace Dynamics.AX.Application
                     while (TrueFalseHelper.TrueFalse(parametersEnumerator.MoveNext()))
                     {
                         parameter = parametersEnumerator.Current;
+                        value = PredefinedFunctions.GetNullString();
                         object keySource = parameter;
                         object[] keyArgs = new object[0];
                         key = Global.clr2XppStr(CastHelper.ObjectToString(Microsoft.Dynamics.Ax.Xpp.CLRInterop.MakeReflectionCall(keySource, "get_Key", keyArgs)));
@@ -367,8 +368,7 @@ namespace Dynamics.AX.Application
                             object singleValueSource = parameter;
                             object[] singleValueCheckArgs = new object[0];
                             // A value that is neither a JArray nor a JValue, such as a nested
-                            // JObject, falls through here. It leaves value unchanged, so the
-                            // previous key's value is passed for this key.
+                            // JObject, falls through here and leaves value empty.
                             if (Microsoft.Dynamics.Ax.Xpp.CLRInterop.MakeReflectionCall(singleValueSource, "get_Value", singleValueCheckArgs) is JValue)
                             {
                                 object singleValueTarget = parameter;
@@ -386,8 +386,7 @@ namespace Dynamics.AX.Application
                             }
                         }
                         // This is called once for every key that is not skipped, including keys
-                        // whose value was not read. Value starts as the X++ null string, so a
-                        // first key of that kind receives an empty value.
+                        // whose value was not read, which receive an empty value.
                         initParameterKey(key, value);
                     }
                 }

@@ -76,6 +76,13 @@ namespace Tests
         }
 
         [Fact]
+        public void GivenRedirectUrlGoesIntoTheConsentAddressAsItCameEncoded()
+        {
+            var output = Host.Run("call LACAADHandler.StartConsent {\"_clientId\":\"0a000000-0000-0000-0000-000000000305\",\"_urlEncodedRedirectUrl\":\"http%3a%2f%2f127.0.0.1%2ferp%2f\"}");
+            Assert.Contains("&redirect_uri=http%3a%2f%2f127.0.0.1%2ferp%2f&response_type=code", output);
+        }
+
+        [Fact]
         public void AuthorityUrlSplitsIntoInstanceAndTenant()
         {
             var output = Host.Run("call LACAADHandler.SplitFullAuthorityUrl {\"_authorityUrl\":\"https://login.example.test/contoso.example\"}",

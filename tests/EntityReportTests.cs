@@ -37,10 +37,11 @@ namespace Tests
                                   "insert LACCRMEntityReportParms {\"EntityReportId\":\"" + b + "\",\"Name\":\"PrimaryEntityType\",\"Value\":\"contact\",\"Check\":1}",
                                   "call LACCRMEntityReport.findReport {\"genericParameters\":{\"PrimaryEntityType\":\"account\"}}",
                                   "call LACCRMEntityReport.findReport {\"genericParameters\":{\"PrimaryEntityType\":\"lead\"}}",
+                                  "call LACCRMEntityReport.findReport {\"genericParameters\":{}}",
                                   "insert LACCRMEntityReport {\"ReportName\":\"ER8Any\",\"Active\":1}",
                                   "call LACCRMEntityReport.findReport {\"genericParameters\":{\"PrimaryEntityType\":\"account\"}}");
             Assert.Contains("[true, ER8A, " + a + "]", output);
-            Assert.Contains("[false, No entity report setup matches the request]", output);
+            Assert.Equal(2, Regex.Matches(output, Regex.Escape("[false, No entity report setup matches the request]")).Count);
             Assert.Matches(@"\[false, More than one entity report setup matches the request: (ER8A,ER8Any|ER8Any,ER8A)\]", output);
         }
 

@@ -25,7 +25,7 @@ namespace Tests
         {
             var serializer = LACCRMJsonSerializer.construct();
             var back = (LACCRMListWithList)serializer.deserializeObject(LACCRMListWithList.__k_LACCRMListWithListId,
-                "{\"Name\":\"JsonGeneric\",\"Region\":\"North\",\"Tags\":[\"a\",\"b\"]}");
+                "{\"Extra\":{\"Name\":\"Inner\"},\"Name\":\"JsonGeneric\",\"Region\":\"North\",\"Tags\":[\"a\",\"b\"]}");
             var parameters = serializer.genericParameters();
             Assert.Equal("JsonGeneric", back.Name());
             Assert.Equal("North", parameters.lookup("Region"));

@@ -38,7 +38,7 @@ namespace Tests
         }
 
         internal static string Request(string entity, string org)
-            => "{\"PrimaryEntityType\":\"" + entity + "\",\"PrimaryItemIds\":[\"{B0000000-0000-0000-0000-000000000001}\"],\"OrgName\":\"" + org + "\",\"OrgLcid\":1033,\"UserLcid\":1030,\"UserId\":\"{C0000000-0000-0000-0000-000000000001}\"}";
+            => "{\"PrimaryEntityType\":\"" + entity + "\",\"PrimaryItemIds\":[\"{B0000000-0000-0000-0000-000000000001}\",\"{B0000000-0000-0000-0000-000000000002}\"],\"OrgName\":\"" + org + "\",\"OrgLcid\":1033,\"UserLcid\":1030,\"UserId\":\"{C0000000-0000-0000-0000-000000000001}\"}";
 
         /// <summary>The response of the last answer the console printed.</summary>
         internal static JObject Response(string output)
@@ -54,7 +54,7 @@ namespace Tests
             Assert.Equal("RR9Options", (string)response["ReportName"]);
             Assert.Equal("Title of RR9Options", (string)response["ReportTitle"]);
             Assert.Equal("account", (string)response["EntityName"]);
-            Assert.Equal("{B0000000-0000-0000-0000-000000000001}", (string)response["Ranges"].Single());
+            Assert.Equal(new[] { "{B0000000-0000-0000-0000-000000000001}", "{B0000000-0000-0000-0000-000000000002}" }, response["Ranges"].Select(r => (string)r));
             Assert.Equal("da-DK", (string)response["ReportLanguageId"]);
             Assert.Equal("Label 4x6", (string)response["PrintersList"].Single(p => (string)p["Name"] == "Zebra RR9Options")["SubList"].Single()["Name"]);
             Assert.Contains(response["OverlayList"], o => (string)o["Description"] == "Company logo");
