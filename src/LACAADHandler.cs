@@ -463,9 +463,9 @@ namespace Dynamics.AX.Application
                 // navigate, or dropped, the return visit would find nothing and show no dialog.
                 globalCache.insert(LasernetRedirectGuidScope, _identificationContainer, _dataContainer);
                 // Without an explicit redirect URL (which comes encoded), the current request URL
-                // up to and including its path is used, encoded here. Query and fragment are dropped, so a start page URL with
-                // ?cmp=X returns to the bare path. The returned state and code then form the only
-                // query string.
+                // up to and including its path is used, encoded here. Query and fragment are
+                // dropped, so a start page URL with ?cmp=X returns to the bare path. The returned
+                // state and code then form the only query string.
                 if (default__urlEncodedRedirectUrl)
                 {
                     url = SessionContext.Current.RequestUrl;

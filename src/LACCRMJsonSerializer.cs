@@ -1435,7 +1435,8 @@ namespace Dynamics.AX.Application
                                 continue;
                             }
                         }
-                        // An object no data member takes is passed over whole, so its end is not taken for this object's end.
+                        // An object that no data member takes is passed over whole, so that its end
+                        // is not taken for the end of this object.
                         jsonReader.Skip();
                         continue;
                     }
