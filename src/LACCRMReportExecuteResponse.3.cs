@@ -549,7 +549,7 @@ namespace Dynamics.AX.Application
             // value. The call then acts as a getter that stores the unchanged value back.
             if (useDefault)
             {
-                _printAllPages = rp;
+                _printAllPages = printAllPagesFlag;
             }
             try
             {
@@ -587,8 +587,8 @@ namespace Dynamics.AX.Application
                 }
                 // The field is assigned after a pre handler may have changed the argument. A post
                 // handler can change the returned value but not the stored field.
-                rp = _printAllPages;
-                result = rp;
+                printAllPagesFlag = _printAllPages;
+                result = printAllPagesFlag;
                 if (sv != null)
                 {
                     prePostArgs.setArg("_printAllPages", _printAllPages);
@@ -616,7 +616,7 @@ namespace Dynamics.AX.Application
             // one. Nothing checks fromPage against toPage.
             if (useDefault)
             {
-                _fromPage = rr;
+                _fromPage = fromPageNumber;
             }
             try
             {
@@ -652,8 +652,8 @@ namespace Dynamics.AX.Application
                         _fromPage = CastHelper.ObjectToInt(prePostArgs.getArg("_fromPage"));
                     }
                 }
-                rr = _fromPage;
-                result = rr;
+                fromPageNumber = _fromPage;
+                result = fromPageNumber;
                 if (sx != null)
                 {
                     prePostArgs.setArg("_fromPage", _fromPage);
@@ -680,7 +680,7 @@ namespace Dynamics.AX.Application
             // When useDefault is true, the current toPage value is kept and returned.
             if (useDefault)
             {
-                _toPage = rs;
+                _toPage = toPageNumber;
             }
             try
             {

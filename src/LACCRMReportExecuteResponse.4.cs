@@ -40,8 +40,8 @@ namespace Dynamics.AX.Application
 				}
 				// The field keeps the value seen after the pre handler. A later change to the
 				// return value by the post handler does not reach the field.
-				this.rs = _toPage;
-				gResult = this.rs;
+				this.toPageNumber = _toPage;
+				gResult = this.toPageNumber;
 				if (LACCRMReportExecuteResponse.sz != null)
 				{
 					xCGPrePostArgs.setArg("_toPage", (object) _toPage);
@@ -77,7 +77,7 @@ namespace Dynamics.AX.Application
 			// the call then behaves as a read of the current value.
 			if (e)
 			{
-				_copies = this.rt;
+				_copies = this.numberOfCopies;
 			}
 			// The stack is created on first use. A push before the helper call and a pop in
 			// finally keep its depth equal to the number of active calls of this accessor, even
@@ -121,8 +121,8 @@ namespace Dynamics.AX.Application
 				}
 				// The field keeps the value seen after the pre handler. The post handler can
 				// change only what is returned, not what is stored.
-				this.rt = _copies;
-				gResult = this.rt;
+				this.numberOfCopies = _copies;
+				gResult = this.numberOfCopies;
 				if (LACCRMReportExecuteResponse.tb != null)
 				{
 					xCGPrePostArgs.setArg("_copies", (object) _copies);

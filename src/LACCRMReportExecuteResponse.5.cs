@@ -316,11 +316,11 @@ namespace Dynamics.AX.Application
 			[In]	bool 	_requestFileData, 
 			[In, DefaultParameterValue(true)]	bool 	useCurrentValue)
 		{
-			// The backing field for RequestFileData is rq, not a field named after the member.
-			// Keep both methods pointing at rq if either one changes.
+			// The backing field for RequestFileData is requestFileData. Keep both methods
+			// pointing at requestFileData if either one changes.
 			if (useCurrentValue)
 			{
-				_requestFileData = rq;
+				_requestFileData = requestFileData;
 			}
 			try
 			{
@@ -357,11 +357,11 @@ namespace Dynamics.AX.Application
 					}
 				}
 
-				// Values from either the caller or ty land in rq.
-				rq	= 	_requestFileData;
+				// Values from either the caller or ty land in requestFileData.
+				requestFileData	= 	_requestFileData;
 
 				returnValue = 
-						rq	;
+						requestFileData	;
 
 				if (tz != null)
 				{

@@ -31,15 +31,15 @@ namespace Dynamics.AX.Application
         
         public bool toScreen;
         
-        public bool rp;
+        public bool printAllPagesFlag;
         
-        public bool rq;
+        public bool requestFileData;
         
-        public int rr;
+        public int fromPageNumber;
         
-        public int rs;
+        public int toPageNumber;
         
-        public int rt;
+        public int numberOfCopies;
         
         public LACDestinationSettings destinationSettings;
         
