@@ -19,14 +19,14 @@ namespace Dynamics.AX.Application
 			{
 				Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/LACCE\AxClass_LACCRMReportExecuteResponse.xpp", "Dynamics.AX.Application.LACCRMReportExecuteResponse::initParameterKey", 128u);
 				{
-					if (se != null || sf != null)
+					if (initParameterKeyPreHandler != null || initParameterKeyPostHandler != null)
 					{
 						xppPrePostArgs = new XppPrePostArgs(this);
-						if (se != null)
+						if (initParameterKeyPreHandler != null)
 						{
 							xppPrePostArgs.addArg("key", key);
 							xppPrePostArgs.addArg("value", value);
-							se(xppPrePostArgs);
+							initParameterKeyPreHandler(xppPrePostArgs);
 							// The key and value are read back after the call, so the branches
 							// below work on whatever the args hold at that point.
 							key = CastHelper.ObjectToString(xppPrePostArgs.getArg("key"));
@@ -89,12 +89,12 @@ namespace Dynamics.AX.Application
 						Ranges().value((Ranges().lastIndex() + 1), value);
 					}
 				}
-				if (sf != null)
+				if (initParameterKeyPostHandler != null)
 				{
 					xppPrePostArgs.setArg("key", key);
 					xppPrePostArgs.setArg("value", value);
 					xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-					sf(xppPrePostArgs);
+					initParameterKeyPostHandler(xppPrePostArgs);
 					key = CastHelper.ObjectToString(xppPrePostArgs.getArg("key"));
 					value = xppPrePostArgs.getArg("value");
 				}
@@ -135,13 +135,13 @@ namespace Dynamics.AX.Application
 			try
 			{
 				Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/LACCE\AxClass_LACCRMReportExecuteResponse.xpp", "Dynamics.AX.Application.LACCRMReportExecuteResponse::newFromParameters", 141u);
-				if (sg != null || sh != null)
+				if (newFromParametersPreHandler != null || newFromParametersPostHandler != null)
 				{
 					xppPrePostArgs = new XppPrePostArgs((object) null);
-					if (sg != null)
+					if (newFromParametersPreHandler != null)
 					{
 						xppPrePostArgs.addArg("_parameters", _parameters);
-						sg(xppPrePostArgs);
+						newFromParametersPreHandler(xppPrePostArgs);
 						_parameters = (JObject) xppPrePostArgs.getArg("_parameters");
 					}
 				}
@@ -156,12 +156,12 @@ namespace Dynamics.AX.Application
 				_response.Success(true);
 				_result = _response;
 
-				if (sh != null)
+				if (newFromParametersPostHandler != null)
 				{
 					xppPrePostArgs.setArg("_parameters", _parameters);
 					xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
 					xppPrePostArgs.setReturnValue(_result);
-					sh(xppPrePostArgs);
+					newFromParametersPostHandler(xppPrePostArgs);
 					_parameters = (JObject) xppPrePostArgs.getArg("_parameters");
 					_result = (LACCRMReportExecuteResponse) xppPrePostArgs.getReturnValue();
 				}
@@ -201,13 +201,13 @@ namespace Dynamics.AX.Application
 			try
 			{
 				Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/LACCE\AxClass_LACCRMReportExecuteResponse.xpp", "Dynamics.AX.Application.LACCRMReportExecuteResponse::loadFromParameters", 162u);
-				if (si != null || sj != null)
+				if (loadFromParametersPreHandler != null || loadFromParametersPostHandler != null)
 				{
 					xppPrePostArgs = new XppPrePostArgs((object) null);
-					if (si != null)
+					if (loadFromParametersPreHandler != null)
 					{
 						xppPrePostArgs.addArg("_parameters", _parameters);
-						si(xppPrePostArgs);
+						loadFromParametersPreHandler(xppPrePostArgs);
 						_parameters = (JObject) xppPrePostArgs.getArg("_parameters");
 					}
 				}
@@ -239,12 +239,12 @@ namespace Dynamics.AX.Application
 
 				_result = _response;
 
-				if (sj != null)
+				if (loadFromParametersPostHandler != null)
 				{
 					xppPrePostArgs.setArg("_parameters", _parameters);
 					xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
 					xppPrePostArgs.setReturnValue(_result);
-					sj(xppPrePostArgs);
+					loadFromParametersPostHandler(xppPrePostArgs);
 					_parameters = (JObject) xppPrePostArgs.getArg("_parameters");
 					_result = (LACCRMReportExecuteResponse) xppPrePostArgs.getReturnValue();
 				}
@@ -298,14 +298,14 @@ namespace Dynamics.AX.Application
 			try
 			{
 				Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/LACCE\AxClass_LACCRMReportExecuteResponse.xpp", "Dynamics.AX.Application.LACCRMReportExecuteResponse::init", 266u);
-				if (sk != null || sl != null)
+				if (initPreHandler != null || initPostHandler != null)
 				{
 					xppPrePostArgs = new XppPrePostArgs(this);
-					if (sk != null)
+					if (initPreHandler != null)
 					{
 						xppPrePostArgs.addArg("loadFromLastValue", loadFromLastValue);
 						xppPrePostArgs.addArg("contract", contract);
-						sk(xppPrePostArgs);
+						initPreHandler(xppPrePostArgs);
 						loadFromLastValue = CastHelper.ToBoolean(xppPrePostArgs.getArg("loadFromLastValue"));
 						contract = (LACCRMReportExecuteContract) xppPrePostArgs.getArg("contract");
 					}
@@ -445,12 +445,12 @@ namespace Dynamics.AX.Application
 				}
 				while (false);
 
-				if (sl != null)
+				if (initPostHandler != null)
 				{
 					xppPrePostArgs.setArg("loadFromLastValue", loadFromLastValue);
 					xppPrePostArgs.setArg("contract", contract);
 					xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-					sl(xppPrePostArgs);
+					initPostHandler(xppPrePostArgs);
 					loadFromLastValue = CastHelper.ToBoolean(xppPrePostArgs.getArg("loadFromLastValue"));
 					contract = (LACCRMReportExecuteContract) xppPrePostArgs.getArg("contract");
 				}
@@ -506,15 +506,15 @@ namespace Dynamics.AX.Application
 			try
 			{
 				Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/LACCE\AxClass_LACCRMReportExecuteResponse.xpp", "Dynamics.AX.Application.LACCRMReportExecuteResponse::getRunController", 307u);
-				if (sm != null || sn != null)
+				if (getRunControllerPreHandler != null || getRunControllerPostHandler != null)
 				{
 					xppPrePostArgs = new XppPrePostArgs(this);
-					if (sm != null)
+					if (getRunControllerPreHandler != null)
 					{
 						xppPrePostArgs.addArg("report", report);
 						xppPrePostArgs.addArg("printSettings", printSettings);
 						xppPrePostArgs.addArg("loadPrintSettings", loadPrintSettings);
-						sm(xppPrePostArgs);
+						getRunControllerPreHandler(xppPrePostArgs);
 						report = reportFromPrePostArg(xppPrePostArgs.getArg("report"));
 						printSettings = (SrsPrintDestinationSettings) xppPrePostArgs.getArg("printSettings");
 						loadPrintSettings = CastHelper.ToBoolean(xppPrePostArgs.getArg("loadPrintSettings"));
@@ -574,14 +574,14 @@ namespace Dynamics.AX.Application
 				lacRunController.parmLACRunDataContract().parametersRunMap().insert(LACCRMSymbols.Parameter_CRMEntityReportId, entityReport().Id, ReportMappingId());
 				_result = lacRunController;
 
-				if (sn != null)
+				if (getRunControllerPostHandler != null)
 				{
 					xppPrePostArgs.setArg("report", report);
 					xppPrePostArgs.setArg("printSettings", printSettings);
 					xppPrePostArgs.setArg("loadPrintSettings", loadPrintSettings);
 					xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
 					xppPrePostArgs.setReturnValue(_result);
-					sn(xppPrePostArgs);
+					getRunControllerPostHandler(xppPrePostArgs);
 					report = reportFromPrePostArg(xppPrePostArgs.getArg("report"));
 					printSettings = (SrsPrintDestinationSettings) xppPrePostArgs.getArg("printSettings");
 					loadPrintSettings = CastHelper.ToBoolean(xppPrePostArgs.getArg("loadPrintSettings"));

@@ -292,12 +292,12 @@ namespace Dynamics.AX.Application
             try
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/LACCE\\AxClass_LACCRMReportExecuteResponse.xpp", "Dynamics.AX.Application.LACCRMReportExecuteResponse::initFromOrigParameters", 459U);
-                if (so != null || sp != null)
+                if (initFromOrigParametersPreHandler != null || initFromOrigParametersPostHandler != null)
                 {
                     prePostArgs = new XppPrePostArgs(this);
-                    if (so != null)
+                    if (initFromOrigParametersPreHandler != null)
                     {
-                        so(prePostArgs);
+                        initFromOrigParametersPreHandler(prePostArgs);
                     }
                 }
                 IEnumerator parametersEnumerator = null;
@@ -390,10 +390,10 @@ namespace Dynamics.AX.Application
                         initParameterKey(key, value);
                     }
                 }
-                if (sp != null)
+                if (initFromOrigParametersPostHandler != null)
                 {
                     prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    sp(prePostArgs);
+                    initFromOrigParametersPostHandler(prePostArgs);
                 }
             }
             finally
@@ -426,13 +426,13 @@ namespace Dynamics.AX.Application
             try
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/LACCE\\AxClass_LACCRMReportExecuteResponse.xpp", "Dynamics.AX.Application.LACCRMReportExecuteResponse::loadFromPrintSettings", 469U);
-                if (sq != null || sr != null)
+                if (loadFromPrintSettingsPreHandler != null || loadFromPrintSettingsPostHandler != null)
                 {
                     prePostArgs = new XppPrePostArgs(this);
-                    if (sq != null)
+                    if (loadFromPrintSettingsPreHandler != null)
                     {
                         prePostArgs.addArg("printSettings", printSettings);
-                        sq(prePostArgs);
+                        loadFromPrintSettingsPreHandler(prePostArgs);
                         printSettings = (SrsPrintDestinationSettings)prePostArgs.getArg("printSettings");
                     }
                 }
@@ -455,11 +455,11 @@ namespace Dynamics.AX.Application
                 // Destination settings are taken from the extension on the same settings object.
                 // The response then holds what that extension returns.
                 response.DestinationSettings(LACSrsPrintDestinationSettings_Extension.lacDestinationSettings(settings));
-                if (sr != null)
+                if (loadFromPrintSettingsPostHandler != null)
                 {
                     prePostArgs.setArg("printSettings", printSettings);
                     prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    sr(prePostArgs);
+                    loadFromPrintSettingsPostHandler(prePostArgs);
                     printSettings = (SrsPrintDestinationSettings)prePostArgs.getArg("printSettings");
                 }
             }
@@ -493,13 +493,13 @@ namespace Dynamics.AX.Application
             try
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/LACCE\\AxClass_LACCRMReportExecuteResponse.xpp", "Dynamics.AX.Application.LACCRMReportExecuteResponse::loadToPrintSettings", 483U);
-                if (ss != null || st != null)
+                if (loadToPrintSettingsPreHandler != null || loadToPrintSettingsPostHandler != null)
                 {
                     prePostArgs = new XppPrePostArgs(this);
-                    if (ss != null)
+                    if (loadToPrintSettingsPreHandler != null)
                     {
                         prePostArgs.addArg("printSettings", printSettings);
-                        ss(prePostArgs);
+                        loadToPrintSettingsPreHandler(prePostArgs);
                         printSettings = (SrsPrintDestinationSettings)prePostArgs.getArg("printSettings");
                     }
                 }
@@ -525,11 +525,11 @@ namespace Dynamics.AX.Application
                     // destination type say Screen.
                     DestinationSettings().destTypes4Print(LACDestTypes4Print.Screen);
                 }
-                if (st != null)
+                if (loadToPrintSettingsPostHandler != null)
                 {
                     prePostArgs.setArg("printSettings", printSettings);
                     prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    st(prePostArgs);
+                    loadToPrintSettingsPostHandler(prePostArgs);
                     printSettings = (SrsPrintDestinationSettings)prePostArgs.getArg("printSettings");
                 }
             }
@@ -575,13 +575,13 @@ namespace Dynamics.AX.Application
             try
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/LACCE\\AxClass_LACCRMReportExecuteResponse.xpp", "Dynamics.AX.Application.LACCRMReportExecuteResponse::printAllPages", 490U);
-                if (su != null || sv != null)
+                if (printAllPagesPreHandler != null || printAllPagesPostHandler != null)
                 {
                     prePostArgs = new XppPrePostArgs(this);
-                    if (su != null)
+                    if (printAllPagesPreHandler != null)
                     {
                         prePostArgs.addArg("_printAllPages", _printAllPages);
-                        su(prePostArgs);
+                        printAllPagesPreHandler(prePostArgs);
                         _printAllPages = CastHelper.ToBoolean(prePostArgs.getArg("_printAllPages"));
                     }
                 }
@@ -589,12 +589,12 @@ namespace Dynamics.AX.Application
                 // handler can change the returned value but not the stored field.
                 printAllPagesFlag = _printAllPages;
                 result = printAllPagesFlag;
-                if (sv != null)
+                if (printAllPagesPostHandler != null)
                 {
                     prePostArgs.setArg("_printAllPages", _printAllPages);
                     prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     prePostArgs.setReturnValue(result);
-                    sv(prePostArgs);
+                    printAllPagesPostHandler(prePostArgs);
                     _printAllPages = CastHelper.ToBoolean(prePostArgs.getArg("_printAllPages"));
                     result = CastHelper.ToBoolean(prePostArgs.getReturnValue());
                 }
@@ -642,24 +642,24 @@ namespace Dynamics.AX.Application
             try
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/LACCE\\AxClass_LACCRMReportExecuteResponse.xpp", "Dynamics.AX.Application.LACCRMReportExecuteResponse::fromPage", 497U);
-                if (sw != null || sx != null)
+                if (fromPagePreHandler != null || fromPagePostHandler != null)
                 {
                     prePostArgs = new XppPrePostArgs(this);
-                    if (sw != null)
+                    if (fromPagePreHandler != null)
                     {
                         prePostArgs.addArg("_fromPage", _fromPage);
-                        sw(prePostArgs);
+                        fromPagePreHandler(prePostArgs);
                         _fromPage = CastHelper.ObjectToInt(prePostArgs.getArg("_fromPage"));
                     }
                 }
                 fromPageNumber = _fromPage;
                 result = fromPageNumber;
-                if (sx != null)
+                if (fromPagePostHandler != null)
                 {
                     prePostArgs.setArg("_fromPage", _fromPage);
                     prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     prePostArgs.setReturnValue(result);
-                    sx(prePostArgs);
+                    fromPagePostHandler(prePostArgs);
                     _fromPage = CastHelper.ObjectToInt(prePostArgs.getArg("_fromPage"));
                     result = CastHelper.ObjectToInt(prePostArgs.getReturnValue());
                 }

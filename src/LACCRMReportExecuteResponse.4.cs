@@ -24,15 +24,16 @@ namespace Dynamics.AX.Application
 				// The enter trace is paired with an exit trace in the finally block, so the exit
 				// is written even when a handler throws.
 				Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/LACCE\\AxClass_LACCRMReportExecuteResponse.xpp", "Dynamics.AX.Application.LACCRMReportExecuteResponse::toPage", 504u);
-				// The argument object is built only when a pre or post handler is set. When sz is
-				// set, this block has always run, so the object exists at the post step.
-				if (LACCRMReportExecuteResponse.sy != null || LACCRMReportExecuteResponse.sz != null)
+				// The argument object is built only when a pre or post handler is set. When
+				// toPagePostHandler is set, this block has always run, so the object exists at the
+				// post step.
+				if (LACCRMReportExecuteResponse.toPagePreHandler != null || LACCRMReportExecuteResponse.toPagePostHandler != null)
 				{
 					xCGPrePostArgs = new XppPrePostArgs(this);
-					if (LACCRMReportExecuteResponse.sy != null)
+					if (LACCRMReportExecuteResponse.toPagePreHandler != null)
 					{
 						xCGPrePostArgs.addArg("_toPage", (object) _toPage);
-						LACCRMReportExecuteResponse.sy(xCGPrePostArgs);
+						LACCRMReportExecuteResponse.toPagePreHandler(xCGPrePostArgs);
 						// A pre handler may change the argument, so the value is read back before
 						// it is stored.
 						_toPage = (int)CastHelper.ObjectToInt(xCGPrePostArgs.getArg("_toPage"));
@@ -42,12 +43,12 @@ namespace Dynamics.AX.Application
 				// return value by the post handler does not reach the field.
 				this.toPageNumber = _toPage;
 				gResult = this.toPageNumber;
-				if (LACCRMReportExecuteResponse.sz != null)
+				if (LACCRMReportExecuteResponse.toPagePostHandler != null)
 				{
 					xCGPrePostArgs.setArg("_toPage", (object) _toPage);
 					xCGPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
 					xCGPrePostArgs.setReturnValue(gResult);
-					LACCRMReportExecuteResponse.sz(xCGPrePostArgs);
+					LACCRMReportExecuteResponse.toPagePostHandler(xCGPrePostArgs);
 					_toPage = (int)CastHelper.ObjectToInt(xCGPrePostArgs.getArg("_toPage"));
 					// The post handler may replace the return value, so callers can get a value
 					// that differs from the stored field.
@@ -109,13 +110,13 @@ namespace Dynamics.AX.Application
 			try
 			{
 				Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/LACCE\\AxClass_LACCRMReportExecuteResponse.xpp", "Dynamics.AX.Application.LACCRMReportExecuteResponse::copies", 511u);
-				if (LACCRMReportExecuteResponse.ta != null || LACCRMReportExecuteResponse.tb != null)
+				if (LACCRMReportExecuteResponse.copiesPreHandler != null || LACCRMReportExecuteResponse.copiesPostHandler != null)
 				{
 					xCGPrePostArgs = new XppPrePostArgs(this);
-					if (LACCRMReportExecuteResponse.ta != null)
+					if (LACCRMReportExecuteResponse.copiesPreHandler != null)
 					{
 						xCGPrePostArgs.addArg("_copies", (object) _copies);
-						LACCRMReportExecuteResponse.ta(xCGPrePostArgs);
+						LACCRMReportExecuteResponse.copiesPreHandler(xCGPrePostArgs);
 						_copies = (int)CastHelper.ObjectToInt(xCGPrePostArgs.getArg("_copies"));
 					}
 				}
@@ -123,12 +124,12 @@ namespace Dynamics.AX.Application
 				// change only what is returned, not what is stored.
 				this.numberOfCopies = _copies;
 				gResult = this.numberOfCopies;
-				if (LACCRMReportExecuteResponse.tb != null)
+				if (LACCRMReportExecuteResponse.copiesPostHandler != null)
 				{
 					xCGPrePostArgs.setArg("_copies", (object) _copies);
 					xCGPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
 					xCGPrePostArgs.setReturnValue(gResult);
-					LACCRMReportExecuteResponse.tb(xCGPrePostArgs);
+					LACCRMReportExecuteResponse.copiesPostHandler(xCGPrePostArgs);
 					_copies = (int)CastHelper.ObjectToInt(xCGPrePostArgs.getArg("_copies"));
 					// The value returned to the caller can differ from the stored copies count if
 					// the post handler overrides it.
@@ -187,13 +188,13 @@ namespace Dynamics.AX.Application
 			try
 			{
 				Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/LACCE\\AxClass_LACCRMReportExecuteResponse.xpp", "Dynamics.AX.Application.LACCRMReportExecuteResponse::Success", 521u);
-				if (LACCRMReportExecuteResponse.tc != null || LACCRMReportExecuteResponse.td != null)
+				if (LACCRMReportExecuteResponse.SuccessPreHandler != null || LACCRMReportExecuteResponse.SuccessPostHandler != null)
 				{
 					xCGPrePostArgs = new XppPrePostArgs(this);
-					if (LACCRMReportExecuteResponse.tc != null)
+					if (LACCRMReportExecuteResponse.SuccessPreHandler != null)
 					{
 						xCGPrePostArgs.addArg("_success", (object) _success);
-						LACCRMReportExecuteResponse.tc(xCGPrePostArgs);
+						LACCRMReportExecuteResponse.SuccessPreHandler(xCGPrePostArgs);
 						_success = CastHelper.ToBoolean(xCGPrePostArgs.getArg("_success"));
 					}
 				}
@@ -201,12 +202,12 @@ namespace Dynamics.AX.Application
 				// only the returned value.
 				this.success = _success;
 				gResult = this.success;
-				if (LACCRMReportExecuteResponse.td != null)
+				if (LACCRMReportExecuteResponse.SuccessPostHandler != null)
 				{
 					xCGPrePostArgs.setArg("_success", (object) _success);
 					xCGPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
 					xCGPrePostArgs.setReturnValue(gResult);
-					LACCRMReportExecuteResponse.td(xCGPrePostArgs);
+					LACCRMReportExecuteResponse.SuccessPostHandler(xCGPrePostArgs);
 					_success = CastHelper.ToBoolean(xCGPrePostArgs.getArg("_success"));
 					gResult = CastHelper.ToBoolean(xCGPrePostArgs.getReturnValue());
 				}
@@ -261,15 +262,15 @@ namespace Dynamics.AX.Application
 			try
 			{
 				Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/LACCE\\AxClass_LACCRMReportExecuteResponse.xpp", "Dynamics.AX.Application.LACCRMReportExecuteResponse::UserLanguage", 531u);
-				if (LACCRMReportExecuteResponse.te != null || LACCRMReportExecuteResponse.tf != null)
+				if (LACCRMReportExecuteResponse.UserLanguagePreHandler != null || LACCRMReportExecuteResponse.UserLanguagePostHandler != null)
 				{
 					xCGPrePostArgs = new XppPrePostArgs(this);
-					if (LACCRMReportExecuteResponse.te != null)
+					if (LACCRMReportExecuteResponse.UserLanguagePreHandler != null)
 					{
 						// The pre handler sees the value already cut to the LanguageId length, not
 						// the raw input.
 						xCGPrePostArgs.addArg("_userLanguageId", (object) EdtHelper.GetEdtStringTruncated(_userLanguageId, (string) "LanguageId"));
-						LACCRMReportExecuteResponse.te(xCGPrePostArgs);
+						LACCRMReportExecuteResponse.UserLanguagePreHandler(xCGPrePostArgs);
 						_userLanguageId = (string)CastHelper.ObjectToString(xCGPrePostArgs.getArg("_userLanguageId"));
 					}
 				}
@@ -279,12 +280,12 @@ namespace Dynamics.AX.Application
 				_userLanguageId = (string) EdtHelper.GetEdtStringTruncated(_userLanguageId, (string) "LanguageId");
 				this.userLanguageId = (string) EdtHelper.GetEdtStringTruncated(_userLanguageId, (string) "LanguageId");
 				gResult = this.userLanguageId;
-				if (LACCRMReportExecuteResponse.tf != null)
+				if (LACCRMReportExecuteResponse.UserLanguagePostHandler != null)
 				{
 					xCGPrePostArgs.setArg("_userLanguageId", (object) _userLanguageId);
 					xCGPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
 					xCGPrePostArgs.setReturnValue(gResult);
-					LACCRMReportExecuteResponse.tf(xCGPrePostArgs);
+					LACCRMReportExecuteResponse.UserLanguagePostHandler(xCGPrePostArgs);
 					_userLanguageId = (string)CastHelper.ObjectToString(xCGPrePostArgs.getArg("_userLanguageId"));
 					gResult = (string)CastHelper.ObjectToString(xCGPrePostArgs.getReturnValue());
 				}
@@ -339,13 +340,13 @@ namespace Dynamics.AX.Application
 			try
 			{
 				Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/LACCE\\AxClass_LACCRMReportExecuteResponse.xpp", "Dynamics.AX.Application.LACCRMReportExecuteResponse::ReportLanguage", 541u);
-				if (LACCRMReportExecuteResponse.tg != null || LACCRMReportExecuteResponse.th != null)
+				if (LACCRMReportExecuteResponse.ReportLanguagePreHandler != null || LACCRMReportExecuteResponse.ReportLanguagePostHandler != null)
 				{
 					xCGPrePostArgs = new XppPrePostArgs(this);
-					if (LACCRMReportExecuteResponse.tg != null)
+					if (LACCRMReportExecuteResponse.ReportLanguagePreHandler != null)
 					{
 						xCGPrePostArgs.addArg("_reportLanguageId", (object) EdtHelper.GetEdtStringTruncated(_reportLanguageId, (string) "LanguageId"));
-						LACCRMReportExecuteResponse.tg(xCGPrePostArgs);
+						LACCRMReportExecuteResponse.ReportLanguagePreHandler(xCGPrePostArgs);
 						_reportLanguageId = (string)CastHelper.ObjectToString(xCGPrePostArgs.getArg("_reportLanguageId"));
 					}
 				}
@@ -354,12 +355,12 @@ namespace Dynamics.AX.Application
 				_reportLanguageId = (string) EdtHelper.GetEdtStringTruncated(_reportLanguageId, (string) "LanguageId");
 				this.reportLanguageId = (string) EdtHelper.GetEdtStringTruncated(_reportLanguageId, (string) "LanguageId");
 				gResult = this.reportLanguageId;
-				if (LACCRMReportExecuteResponse.th != null)
+				if (LACCRMReportExecuteResponse.ReportLanguagePostHandler != null)
 				{
 					xCGPrePostArgs.setArg("_reportLanguageId", (object) _reportLanguageId);
 					xCGPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
 					xCGPrePostArgs.setReturnValue(gResult);
-					LACCRMReportExecuteResponse.th(xCGPrePostArgs);
+					LACCRMReportExecuteResponse.ReportLanguagePostHandler(xCGPrePostArgs);
 					_reportLanguageId = (string)CastHelper.ObjectToString(xCGPrePostArgs.getArg("_reportLanguageId"));
 					gResult = (string)CastHelper.ObjectToString(xCGPrePostArgs.getReturnValue());
 				}
@@ -403,13 +404,13 @@ namespace Dynamics.AX.Application
 			try
 			{
 				Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/LACCE\\AxClass_LACCRMReportExecuteResponse.xpp", "Dynamics.AX.Application.LACCRMReportExecuteResponse::appendErrorLog", 552u);
-				if (LACCRMReportExecuteResponse.ti != null || LACCRMReportExecuteResponse.tj != null)
+				if (LACCRMReportExecuteResponse.appendErrorLogPreHandler != null || LACCRMReportExecuteResponse.appendErrorLogPostHandler != null)
 				{
 					xCGPrePostArgs = new XppPrePostArgs(this);
-					if (LACCRMReportExecuteResponse.ti != null)
+					if (LACCRMReportExecuteResponse.appendErrorLogPreHandler != null)
 					{
 						xCGPrePostArgs.addArg("_messageToAppend", (object) _messageToAppend);
-						LACCRMReportExecuteResponse.ti(xCGPrePostArgs);
+						LACCRMReportExecuteResponse.appendErrorLogPreHandler(xCGPrePostArgs);
 						// A pre handler can replace the message before it is appended.
 						_messageToAppend = (string)CastHelper.ObjectToString(xCGPrePostArgs.getArg("_messageToAppend"));
 					}
@@ -428,11 +429,11 @@ namespace Dynamics.AX.Application
 				// The message is appended unchanged, including an empty or null one. A pre handler
 				// may already have replaced it.
 				this.ErrorLog(PlusHelper.Plus((string) this.ErrorLog(), (object) _messageToAppend));
-				if (LACCRMReportExecuteResponse.tj != null)
+				if (LACCRMReportExecuteResponse.appendErrorLogPostHandler != null)
 				{
 					xCGPrePostArgs.setArg("_messageToAppend", (object) _messageToAppend);
 					xCGPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-					LACCRMReportExecuteResponse.tj(xCGPrePostArgs);
+					LACCRMReportExecuteResponse.appendErrorLogPostHandler(xCGPrePostArgs);
 					_messageToAppend = (string)CastHelper.ObjectToString(xCGPrePostArgs.getArg("_messageToAppend"));
 				}
 			}
@@ -469,12 +470,12 @@ namespace Dynamics.AX.Application
 			try
 			{
 				Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/LACCE\\AxClass_LACCRMReportExecuteResponse.xpp", "Dynamics.AX.Application.LACCRMReportExecuteResponse::crossCheckOrganisations", 574u);
-				if (LACCRMReportExecuteResponse.tk != null || LACCRMReportExecuteResponse.tl != null)
+				if (LACCRMReportExecuteResponse.crossCheckOrganisationsPreHandler != null || LACCRMReportExecuteResponse.crossCheckOrganisationsPostHandler != null)
 				{
 					xCGPrePostArgs = new XppPrePostArgs(this);
-					if (LACCRMReportExecuteResponse.tk != null)
+					if (LACCRMReportExecuteResponse.crossCheckOrganisationsPreHandler != null)
 					{
-						LACCRMReportExecuteResponse.tk(xCGPrePostArgs);
+						LACCRMReportExecuteResponse.crossCheckOrganisationsPreHandler(xCGPrePostArgs);
 					}
 				}
 				// Without the OrgName parameter, or with no entityReport record, the result is
@@ -503,11 +504,11 @@ namespace Dynamics.AX.Application
 					// Missing input counts as a failed check, not as a pass.
 					gResult = false;
 				}
-				if (LACCRMReportExecuteResponse.tl != null)
+				if (LACCRMReportExecuteResponse.crossCheckOrganisationsPostHandler != null)
 				{
 					xCGPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
 					xCGPrePostArgs.setReturnValue(gResult);
-					LACCRMReportExecuteResponse.tl(xCGPrePostArgs);
+					LACCRMReportExecuteResponse.crossCheckOrganisationsPostHandler(xCGPrePostArgs);
 					// The post handler has the final say, and its return value replaces the
 					// computed result.
 					gResult = CastHelper.ToBoolean(xCGPrePostArgs.getReturnValue());
@@ -566,25 +567,25 @@ namespace Dynamics.AX.Application
 			try
 			{
 				Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/LACCE\\AxClass_LACCRMReportExecuteResponse.xpp", "Dynamics.AX.Application.LACCRMReportExecuteResponse::ErrorLog", 584u);
-				if (LACCRMReportExecuteResponse.tm != null || LACCRMReportExecuteResponse.tn != null)
+				if (LACCRMReportExecuteResponse.ErrorLogPreHandler != null || LACCRMReportExecuteResponse.ErrorLogPostHandler != null)
 				{
 					xCGPrePostArgs = new XppPrePostArgs(this);
-					if (LACCRMReportExecuteResponse.tm != null)
+					if (LACCRMReportExecuteResponse.ErrorLogPreHandler != null)
 					{
 						xCGPrePostArgs.addArg("_errorLog", (object) _errorLog);
-						LACCRMReportExecuteResponse.tm(xCGPrePostArgs);
+						LACCRMReportExecuteResponse.ErrorLogPreHandler(xCGPrePostArgs);
 						_errorLog = (string)CastHelper.ObjectToString(xCGPrePostArgs.getArg("_errorLog"));
 					}
 				}
 				// The log is stored as given, with no truncation, after any pre handler change.
 				this.errorLog = _errorLog;
 				gResult = this.errorLog;
-				if (LACCRMReportExecuteResponse.tn != null)
+				if (LACCRMReportExecuteResponse.ErrorLogPostHandler != null)
 				{
 					xCGPrePostArgs.setArg("_errorLog", (object) _errorLog);
 					xCGPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
 					xCGPrePostArgs.setReturnValue(gResult);
-					LACCRMReportExecuteResponse.tn(xCGPrePostArgs);
+					LACCRMReportExecuteResponse.ErrorLogPostHandler(xCGPrePostArgs);
 					_errorLog = (string)CastHelper.ObjectToString(xCGPrePostArgs.getArg("_errorLog"));
 					// A post handler override changes only what this call returns, not the stored
 					// log.
@@ -641,14 +642,14 @@ namespace Dynamics.AX.Application
 			try
 			{
 				Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/LACCE\\AxClass_LACCRMReportExecuteResponse.xpp", "Dynamics.AX.Application.LACCRMReportExecuteResponse::ReportName", 594u);
-				if (LACCRMReportExecuteResponse.to != null || LACCRMReportExecuteResponse.tp != null)
+				if (LACCRMReportExecuteResponse.ReportNamePreHandler != null || LACCRMReportExecuteResponse.ReportNamePostHandler != null)
 				{
 					xCGPrePostArgs = new XppPrePostArgs(this);
-					if (LACCRMReportExecuteResponse.to != null)
+					if (LACCRMReportExecuteResponse.ReportNamePreHandler != null)
 					{
 						// The pre handler sees the name already cut to the LACReportName length.
 						xCGPrePostArgs.addArg("_reportName", (object) EdtHelper.GetEdtStringTruncated(_reportName, (string) "LACReportName"));
-						LACCRMReportExecuteResponse.to(xCGPrePostArgs);
+						LACCRMReportExecuteResponse.ReportNamePreHandler(xCGPrePostArgs);
 						_reportName = (string)CastHelper.ObjectToString(xCGPrePostArgs.getArg("_reportName"));
 					}
 				}
@@ -657,12 +658,12 @@ namespace Dynamics.AX.Application
 				_reportName = (string) EdtHelper.GetEdtStringTruncated(_reportName, (string) "LACReportName");
 				this.reportName = (string) EdtHelper.GetEdtStringTruncated(_reportName, (string) "LACReportName");
 				gResult = this.reportName;
-				if (LACCRMReportExecuteResponse.tp != null)
+				if (LACCRMReportExecuteResponse.ReportNamePostHandler != null)
 				{
 					xCGPrePostArgs.setArg("_reportName", (object) _reportName);
 					xCGPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
 					xCGPrePostArgs.setReturnValue(gResult);
-					LACCRMReportExecuteResponse.tp(xCGPrePostArgs);
+					LACCRMReportExecuteResponse.ReportNamePostHandler(xCGPrePostArgs);
 					_reportName = (string)CastHelper.ObjectToString(xCGPrePostArgs.getArg("_reportName"));
 					gResult = (string)CastHelper.ObjectToString(xCGPrePostArgs.getReturnValue());
 				}

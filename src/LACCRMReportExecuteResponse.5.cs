@@ -19,8 +19,9 @@ namespace Dynamics.AX.Application
 			[In]	string 	_reportTitle, 
 			[In, DefaultParameterValue(true)]	bool 	useCurrentValue)
 		{
-			// This stays null unless tq or tr is set. The post block below relies on the same
-			// check, since tr being non-null means this object was created.
+			// This stays null unless ReportTitlePreHandler or ReportTitlePostHandler is set. The
+			// post block below relies on the same check, since ReportTitlePostHandler being
+			// non-null means this object was created.
 			XppPrePostArgs xppPrePostArgs = null;
 			string returnValue;
 			try
@@ -28,15 +29,15 @@ namespace Dynamics.AX.Application
 				// The enter trace is paired with the exit trace in the finally block, so every
 				// entry gets an exit even if a handler throws.
 				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/LACCE\AxClass_LACCRMReportExecuteResponse.xpp", @"Dynamics.AX.Application.LACCRMReportExecuteResponse::ReportTitle", 604u);
-				if (tq != null || tr != null)
+				if (ReportTitlePreHandler != null || ReportTitlePostHandler != null)
 				{
 					xppPrePostArgs = new XppPrePostArgs(this);
-					if (tq != null)
+					if (ReportTitlePreHandler != null)
 					{
-						// tq receives the incoming title and may replace it, so the field below
-						// can end up holding a value the caller never passed.
+						// ReportTitlePreHandler receives the incoming title and may replace it, so
+						// the field below can end up holding a value the caller never passed.
 						xppPrePostArgs.addArg(@"_reportTitle", 	_reportTitle);
-						tq(xppPrePostArgs);
+						ReportTitlePreHandler(xppPrePostArgs);
 						_reportTitle = CastHelper.ObjectToString(xppPrePostArgs.getArg(@"_reportTitle"));
 					}
 				}
@@ -49,14 +50,15 @@ namespace Dynamics.AX.Application
 				returnValue = 
 						reportTitle	;
 
-				if (tr != null)
+				if (ReportTitlePostHandler != null)
 				{
 					xppPrePostArgs.setArg(@"_reportTitle", 	_reportTitle);
 					xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
 					xppPrePostArgs.setReturnValue(returnValue);
-					// tr may replace the return value, so the caller can get a title that differs
-					// from reportTitle. The field itself is left as assigned above.
-					tr(xppPrePostArgs);
+					// ReportTitlePostHandler may replace the return value, so the caller can get a
+					// title that differs from reportTitle. The field itself is left as assigned
+					// above.
+					ReportTitlePostHandler(xppPrePostArgs);
 					_reportTitle = CastHelper.ObjectToString(xppPrePostArgs.getArg(@"_reportTitle"));
 					// A handler that leaves a non-string return value relies on CastHelper to
 					// convert it. Nothing here checks the result.
@@ -106,8 +108,9 @@ namespace Dynamics.AX.Application
 
 
 		/// <summary>
-		/// This follows the same order as ReportTitleCore: an optional pre step through ts, then
-		/// store, then an optional post step through tt that may change only the returned value.
+		/// This follows the same order as ReportTitleCore: an optional pre step through
+		/// ReportMappingIdPreHandler, then store, then an optional post step through
+		/// ReportMappingIdPostHandler that may change only the returned value.
 		/// </summary>
 		[System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)] 
 		[OptionalParameterGeneratedMethod]
@@ -122,13 +125,13 @@ namespace Dynamics.AX.Application
 				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/LACCE\AxClass_LACCRMReportExecuteResponse.xpp", @"Dynamics.AX.Application.LACCRMReportExecuteResponse::ReportMappingId", 614u);
 				// The args object is created only when a pre or post step exists, which skips the
 				// allocation in the common case.
-				if (ts != null || tt != null)
+				if (ReportMappingIdPreHandler != null || ReportMappingIdPostHandler != null)
 				{
 					xppPrePostArgs = new XppPrePostArgs(this);
-					if (ts != null)
+					if (ReportMappingIdPreHandler != null)
 					{
 						xppPrePostArgs.addArg(@"_reportMappingId", 	_reportMappingId);
-						ts(xppPrePostArgs);
+						ReportMappingIdPreHandler(xppPrePostArgs);
 						_reportMappingId = CastHelper.ObjectToString(xppPrePostArgs.getArg(@"_reportMappingId"));
 					}
 				}
@@ -138,14 +141,14 @@ namespace Dynamics.AX.Application
 				returnValue = 
 						reportMappingId	;
 
-				// This is reached only after the block above has run with tt non-null, so
-				// xppPrePostArgs is never null here.
-				if (tt != null)
+				// This is reached only after the block above has run with
+				// ReportMappingIdPostHandler non-null, so xppPrePostArgs is never null here.
+				if (ReportMappingIdPostHandler != null)
 				{
 					xppPrePostArgs.setArg(@"_reportMappingId", 	_reportMappingId);
 					xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
 					xppPrePostArgs.setReturnValue(returnValue);
-					tt(xppPrePostArgs);
+					ReportMappingIdPostHandler(xppPrePostArgs);
 					_reportMappingId = CastHelper.ObjectToString(xppPrePostArgs.getArg(@"_reportMappingId"));
 					returnValue = CastHelper.ObjectToString(xppPrePostArgs.getReturnValue());
 				}
@@ -186,8 +189,8 @@ namespace Dynamics.AX.Application
 
 
 		/// <summary>
-		/// The store happens between the tu and tv steps, so only tu can change what ends up in
-		/// entityName.
+		/// The store happens between the EntityNamePreHandler and EntityNamePostHandler steps, so
+		/// only EntityNamePreHandler can change what ends up in entityName.
 		/// </summary>
 		[System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)] 
 		[OptionalParameterGeneratedMethod]
@@ -200,13 +203,13 @@ namespace Dynamics.AX.Application
 			try
 			{
 				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/LACCE\AxClass_LACCRMReportExecuteResponse.xpp", @"Dynamics.AX.Application.LACCRMReportExecuteResponse::EntityName", 624u);
-				if (tu != null || tv != null)
+				if (EntityNamePreHandler != null || EntityNamePostHandler != null)
 				{
 					xppPrePostArgs = new XppPrePostArgs(this);
-					if (tu != null)
+					if (EntityNamePreHandler != null)
 					{
 						xppPrePostArgs.addArg(@"_entityName", 	_entityName);
-						tu(xppPrePostArgs);
+						EntityNamePreHandler(xppPrePostArgs);
 						_entityName = CastHelper.ObjectToString(xppPrePostArgs.getArg(@"_entityName"));
 					}
 				}
@@ -216,12 +219,12 @@ namespace Dynamics.AX.Application
 				returnValue = 
 						entityName	;
 
-				if (tv != null)
+				if (EntityNamePostHandler != null)
 				{
 					xppPrePostArgs.setArg(@"_entityName", 	_entityName);
 					xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
 					xppPrePostArgs.setReturnValue(returnValue);
-					tv(xppPrePostArgs);
+					EntityNamePostHandler(xppPrePostArgs);
 					_entityName = CastHelper.ObjectToString(xppPrePostArgs.getArg(@"_entityName"));
 					returnValue = CastHelper.ObjectToString(xppPrePostArgs.getReturnValue());
 				}
@@ -272,15 +275,15 @@ namespace Dynamics.AX.Application
 			try
 			{
 				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/LACCE\AxClass_LACCRMReportExecuteResponse.xpp", @"Dynamics.AX.Application.LACCRMReportExecuteResponse::ToScreen", 634u);
-				if (tw != null || tx != null)
+				if (ToScreenPreHandler != null || ToScreenPostHandler != null)
 				{
 					xppPrePostArgs = new XppPrePostArgs(this);
-					if (tw != null)
+					if (ToScreenPreHandler != null)
 					{
 						xppPrePostArgs.addArg(@"_toScreen", 	_toScreen);
-						tw(xppPrePostArgs);
-						// CastHelper.ToBoolean converts whatever tw left in the args back to a
-						// bool before it is stored.
+						ToScreenPreHandler(xppPrePostArgs);
+						// CastHelper.ToBoolean converts whatever ToScreenPreHandler left in the
+						// args back to a bool before it is stored.
 						_toScreen = CastHelper.ToBoolean(xppPrePostArgs.getArg(@"_toScreen"));
 					}
 				}
@@ -290,12 +293,12 @@ namespace Dynamics.AX.Application
 				returnValue = 
 						toScreen	;
 
-				if (tx != null)
+				if (ToScreenPostHandler != null)
 				{
 					xppPrePostArgs.setArg(@"_toScreen", 	_toScreen);
 					xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
 					xppPrePostArgs.setReturnValue(returnValue);
-					tx(xppPrePostArgs);
+					ToScreenPostHandler(xppPrePostArgs);
 					_toScreen = CastHelper.ToBoolean(xppPrePostArgs.getArg(@"_toScreen"));
 					returnValue = CastHelper.ToBoolean(xppPrePostArgs.getReturnValue());
 				}
@@ -346,29 +349,30 @@ namespace Dynamics.AX.Application
 			try
 			{
 				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/LACCE\AxClass_LACCRMReportExecuteResponse.xpp", @"Dynamics.AX.Application.LACCRMReportExecuteResponse::RequestFileData", 644u);
-				if (ty != null || tz != null)
+				if (RequestFileDataPreHandler != null || RequestFileDataPostHandler != null)
 				{
 					xppPrePostArgs = new XppPrePostArgs(this);
-					if (ty != null)
+					if (RequestFileDataPreHandler != null)
 					{
 						xppPrePostArgs.addArg(@"_requestFileData", 	_requestFileData);
-						ty(xppPrePostArgs);
+						RequestFileDataPreHandler(xppPrePostArgs);
 						_requestFileData = CastHelper.ToBoolean(xppPrePostArgs.getArg(@"_requestFileData"));
 					}
 				}
 
-				// Values from either the caller or ty land in requestFileData.
+				// Values from either the caller or RequestFileDataPreHandler land in
+				// requestFileData.
 				requestFileData	= 	_requestFileData;
 
 				returnValue = 
 						requestFileData	;
 
-				if (tz != null)
+				if (RequestFileDataPostHandler != null)
 				{
 					xppPrePostArgs.setArg(@"_requestFileData", 	_requestFileData);
 					xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
 					xppPrePostArgs.setReturnValue(returnValue);
-					tz(xppPrePostArgs);
+					RequestFileDataPostHandler(xppPrePostArgs);
 					_requestFileData = CastHelper.ToBoolean(xppPrePostArgs.getArg(@"_requestFileData"));
 					returnValue = CastHelper.ToBoolean(xppPrePostArgs.getReturnValue());
 				}
@@ -419,16 +423,16 @@ namespace Dynamics.AX.Application
 			try
 			{
 				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/LACCE\AxClass_LACCRMReportExecuteResponse.xpp", @"Dynamics.AX.Application.LACCRMReportExecuteResponse::DestinationSettings", 654u);
-				if (ua != null || ub != null)
+				if (DestinationSettingsPreHandler != null || DestinationSettingsPostHandler != null)
 				{
 					xppPrePostArgs = new XppPrePostArgs(this);
-					if (ua != null)
+					if (DestinationSettingsPreHandler != null)
 					{
 						xppPrePostArgs.addArg(@"_destinationSettings", 	_destinationSettings);
-						ua(xppPrePostArgs);
-						// This is a direct cast, not a CastHelper conversion. If ua stores an
-						// object of another type under this name, an InvalidCastException is
-						// thrown before the field is set.
+						DestinationSettingsPreHandler(xppPrePostArgs);
+						// This is a direct cast, not a CastHelper conversion. If
+						// DestinationSettingsPreHandler stores an object of another type under this
+						// name, an InvalidCastException is thrown before the field is set.
 						_destinationSettings = (LACDestinationSettings)xppPrePostArgs.getArg(@"_destinationSettings");
 					}
 				}
@@ -440,15 +444,15 @@ namespace Dynamics.AX.Application
 				returnValue = 
 						destinationSettings	;
 
-				if (ub != null)
+				if (DestinationSettingsPostHandler != null)
 				{
 					xppPrePostArgs.setArg(@"_destinationSettings", 	_destinationSettings);
 					xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
 					xppPrePostArgs.setReturnValue(returnValue);
-					ub(xppPrePostArgs);
+					DestinationSettingsPostHandler(xppPrePostArgs);
 					_destinationSettings = (LACDestinationSettings)xppPrePostArgs.getArg(@"_destinationSettings");
-					// The same direct cast applies to ub's return value, so a wrong type fails
-					// here after the field has already been set.
+					// The same direct cast applies to DestinationSettingsPostHandler's return
+					// value, so a wrong type fails here after the field has already been set.
 					returnValue = (LACDestinationSettings)xppPrePostArgs.getReturnValue();
 				}
 			}
@@ -498,13 +502,13 @@ namespace Dynamics.AX.Application
 			try
 			{
 				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/LACCE\AxClass_LACCRMReportExecuteResponse.xpp", @"Dynamics.AX.Application.LACCRMReportExecuteResponse::Ranges", 665u);
-				if (uc != null || ud != null)
+				if (RangesPreHandler != null || RangesPostHandler != null)
 				{
 					xppPrePostArgs = new XppPrePostArgs(this);
-					if (uc != null)
+					if (RangesPreHandler != null)
 					{
 						xppPrePostArgs.addArg(@"_ranges", 	_ranges);
-						uc(xppPrePostArgs);
+						RangesPreHandler(xppPrePostArgs);
 						// A handler may swap the whole array. A null left in the args is stored as
 						// null.
 						_ranges = (Array)xppPrePostArgs.getArg(@"_ranges");
@@ -516,12 +520,12 @@ namespace Dynamics.AX.Application
 				returnValue = 
 						ranges	;
 
-				if (ud != null)
+				if (RangesPostHandler != null)
 				{
 					xppPrePostArgs.setArg(@"_ranges", 	_ranges);
 					xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
 					xppPrePostArgs.setReturnValue(returnValue);
-					ud(xppPrePostArgs);
+					RangesPostHandler(xppPrePostArgs);
 					_ranges = (Array)xppPrePostArgs.getArg(@"_ranges");
 					returnValue = (Array)xppPrePostArgs.getReturnValue();
 				}
@@ -570,15 +574,15 @@ namespace Dynamics.AX.Application
 			try
 			{
 				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/LACCE\AxClass_LACCRMReportExecuteResponse.xpp", @"Dynamics.AX.Application.LACCRMReportExecuteResponse::PrintersList", 676u);
-				if (ue != null || uf != null)
+				if (PrintersListPreHandler != null || PrintersListPostHandler != null)
 				{
 					xppPrePostArgs = new XppPrePostArgs(this);
-					if (ue != null)
+					if (PrintersListPreHandler != null)
 					{
 						xppPrePostArgs.addArg(@"_printersList", 	_printersList);
-						ue(xppPrePostArgs);
-						// A direct cast here means a non-Array value left by ue throws before
-						// printersList is assigned.
+						PrintersListPreHandler(xppPrePostArgs);
+						// A direct cast here means a non-Array value left by PrintersListPreHandler
+						// throws before printersList is assigned.
 						_printersList = (Array)xppPrePostArgs.getArg(@"_printersList");
 					}
 				}
@@ -588,12 +592,12 @@ namespace Dynamics.AX.Application
 				returnValue = 
 						printersList	;
 
-				if (uf != null)
+				if (PrintersListPostHandler != null)
 				{
 					xppPrePostArgs.setArg(@"_printersList", 	_printersList);
 					xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
 					xppPrePostArgs.setReturnValue(returnValue);
-					uf(xppPrePostArgs);
+					PrintersListPostHandler(xppPrePostArgs);
 					_printersList = (Array)xppPrePostArgs.getArg(@"_printersList");
 					returnValue = (Array)xppPrePostArgs.getReturnValue();
 				}
@@ -644,30 +648,30 @@ namespace Dynamics.AX.Application
 			try
 			{
 				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/LACCE\AxClass_LACCRMReportExecuteResponse.xpp", @"Dynamics.AX.Application.LACCRMReportExecuteResponse::OverlayList", 687u);
-				if (ug != null || uh != null)
+				if (OverlayListPreHandler != null || OverlayListPostHandler != null)
 				{
 					xppPrePostArgs = new XppPrePostArgs(this);
-					if (ug != null)
+					if (OverlayListPreHandler != null)
 					{
 						xppPrePostArgs.addArg(@"_overlayList", 	_overlayList);
-						ug(xppPrePostArgs);
+						OverlayListPreHandler(xppPrePostArgs);
 						_overlayList = (Array)xppPrePostArgs.getArg(@"_overlayList");
 					}
 				}
 
-				// The field takes whatever survived the ug step, and uh can then change only the
-				// returned array.
+				// The field takes whatever survived the OverlayListPreHandler step, and
+				// OverlayListPostHandler can then change only the returned array.
 				overlayList	= 	_overlayList;
 
 				returnValue = 
 						overlayList	;
 
-				if (uh != null)
+				if (OverlayListPostHandler != null)
 				{
 					xppPrePostArgs.setArg(@"_overlayList", 	_overlayList);
 					xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
 					xppPrePostArgs.setReturnValue(returnValue);
-					uh(xppPrePostArgs);
+					OverlayListPostHandler(xppPrePostArgs);
 					_overlayList = (Array)xppPrePostArgs.getArg(@"_overlayList");
 					returnValue = (Array)xppPrePostArgs.getReturnValue();
 				}

@@ -21,13 +21,13 @@ namespace Dynamics.AX.Application
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/LACCE\AxClass_LACCRMReportExecuteResponse.xpp", "Dynamics.AX.Application.LACCRMReportExecuteResponse::DocuTypeList", 698);
                 // XppPrePostArgs is created only when a pre or post handler exists; with neither,
                 // __pars stays null and the method is a plain store and return.
-                if (ui != null || uj != null)
+                if (DocuTypeListPreHandler != null || DocuTypeListPostHandler != null)
                 {
                     __pars = new XppPrePostArgs(this);
-                    if (ui != null)
+                    if (DocuTypeListPreHandler != null)
                     {
                         __pars.addArg(@"_docuTypeList", _docuTypeList);
-                        ui(__pars);
+                        DocuTypeListPreHandler(__pars);
                         // The pre handler may swap the argument, and the swapped value is the one
                         // stored in the field below.
                         _docuTypeList = (global::Microsoft.Dynamics.Ax.Xpp.Array)__pars.getArg(@"_docuTypeList");
@@ -38,14 +38,15 @@ namespace Dynamics.AX.Application
                 // reads still rewrites the field with its current value.
                 docuTypeList = _docuTypeList;
                 __result = docuTypeList;
-                if (uj != null)
+                if (DocuTypeListPostHandler != null)
                 {
-                    // __pars is set here only when uj is not null, and a non-null uj also made the
-                    // block above create __pars, so this never runs on a null __pars.
+                    // __pars is set here only when DocuTypeListPostHandler is not null, and a
+                    // non-null DocuTypeListPostHandler also made the block above create __pars, so
+                    // this never runs on a null __pars.
                     __pars.setArg(@"_docuTypeList", _docuTypeList);
                     __pars.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     __pars.setReturnValue(__result);
-                    uj(__pars);
+                    DocuTypeListPostHandler(__pars);
                     _docuTypeList = (global::Microsoft.Dynamics.Ax.Xpp.Array)__pars.getArg(@"_docuTypeList");
                     // The post handler's return value replaces the result, but the field keeps
                     // what was stored before the handler ran.
@@ -106,13 +107,13 @@ namespace Dynamics.AX.Application
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/LACCE\AxClass_LACCRMReportExecuteResponse.xpp", "Dynamics.AX.Application.LACCRMReportExecuteResponse::PreviewFormatList", 709);
-                if (uk != null || ul != null)
+                if (PreviewFormatListPreHandler != null || PreviewFormatListPostHandler != null)
                 {
                     __pars = new XppPrePostArgs(this);
-                    if (uk != null)
+                    if (PreviewFormatListPreHandler != null)
                     {
                         __pars.addArg(@"_previewFormatList", _previewFormatList);
-                        uk(__pars);
+                        PreviewFormatListPreHandler(__pars);
                         _previewFormatList = (global::Microsoft.Dynamics.Ax.Xpp.Array)__pars.getArg(@"_previewFormatList");
                     }
                 }
@@ -121,12 +122,12 @@ namespace Dynamics.AX.Application
                 // the argument is read back but never stored.
                 previewFormatList = _previewFormatList;
                 __result = previewFormatList;
-                if (ul != null)
+                if (PreviewFormatListPostHandler != null)
                 {
                     __pars.setArg(@"_previewFormatList", _previewFormatList);
                     __pars.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     __pars.setReturnValue(__result);
-                    ul(__pars);
+                    PreviewFormatListPostHandler(__pars);
                     _previewFormatList = (global::Microsoft.Dynamics.Ax.Xpp.Array)__pars.getArg(@"_previewFormatList");
                     __result = (global::Microsoft.Dynamics.Ax.Xpp.Array)__pars.getReturnValue();
                 }
@@ -179,13 +180,13 @@ namespace Dynamics.AX.Application
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/LACCE\AxClass_LACCRMReportExecuteResponse.xpp", "Dynamics.AX.Application.LACCRMReportExecuteResponse::LanguageList", 720);
-                if (um != null || un != null)
+                if (LanguageListPreHandler != null || LanguageListPostHandler != null)
                 {
                     __pars = new XppPrePostArgs(this);
-                    if (um != null)
+                    if (LanguageListPreHandler != null)
                     {
                         __pars.addArg(@"_languageList", _languageList);
-                        um(__pars);
+                        LanguageListPreHandler(__pars);
                         _languageList = (global::Microsoft.Dynamics.Ax.Xpp.Array)__pars.getArg(@"_languageList");
                     }
                 }
@@ -194,12 +195,12 @@ namespace Dynamics.AX.Application
                 // handler reads the stored list.
                 languageList = _languageList;
                 __result = languageList;
-                if (un != null)
+                if (LanguageListPostHandler != null)
                 {
                     __pars.setArg(@"_languageList", _languageList);
                     __pars.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     __pars.setReturnValue(__result);
-                    un(__pars);
+                    LanguageListPostHandler(__pars);
                     _languageList = (global::Microsoft.Dynamics.Ax.Xpp.Array)__pars.getArg(@"_languageList");
                     __result = (global::Microsoft.Dynamics.Ax.Xpp.Array)__pars.getReturnValue();
                 }
@@ -252,16 +253,16 @@ namespace Dynamics.AX.Application
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/LACCE\AxClass_LACCRMReportExecuteResponse.xpp", "Dynamics.AX.Application.LACCRMReportExecuteResponse::CompanyId", 730);
-                if (uo != null || up != null)
+                if (CompanyIdPreHandler != null || CompanyIdPostHandler != null)
                 {
                     __pars = new XppPrePostArgs(this);
-                    if (uo != null)
+                    if (CompanyIdPreHandler != null)
                     {
                         // The pre handler receives the value already cut to the CompanyId length,
                         // and whatever it puts back is read as a string and truncated once more
                         // below.
                         __pars.addArg(@"_companyId", EdtHelper.GetEdtStringTruncated(_companyId, @"CompanyId"));
-                        uo(__pars);
+                        CompanyIdPreHandler(__pars);
                         _companyId = CastHelper.ObjectToString(__pars.getArg(@"_companyId"));
                     }
                 }
@@ -272,12 +273,12 @@ namespace Dynamics.AX.Application
                 // string.
                 companyId = EdtHelper.GetEdtStringTruncated(_companyId, @"CompanyId");
                 __result = companyId;
-                if (up != null)
+                if (CompanyIdPostHandler != null)
                 {
                     __pars.setArg(@"_companyId", _companyId);
                     __pars.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     __pars.setReturnValue(__result);
-                    up(__pars);
+                    CompanyIdPostHandler(__pars);
                     _companyId = CastHelper.ObjectToString(__pars.getArg(@"_companyId"));
                     // A post handler can replace the result and the argument, but the field keeps
                     // the truncated value stored above; the caller gets the handler's value, not
@@ -332,13 +333,13 @@ namespace Dynamics.AX.Application
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/LACCE\AxClass_LACCRMReportExecuteResponse.xpp", "Dynamics.AX.Application.LACCRMReportExecuteResponse::ResultList", 741);
-                if (uq != null || ur != null)
+                if (ResultListPreHandler != null || ResultListPostHandler != null)
                 {
                     __pars = new XppPrePostArgs(this);
-                    if (uq != null)
+                    if (ResultListPreHandler != null)
                     {
                         __pars.addArg(@"_resultList", _resultList);
-                        uq(__pars);
+                        ResultListPreHandler(__pars);
                         _resultList = (global::Microsoft.Dynamics.Ax.Xpp.Array)__pars.getArg(@"_resultList");
                     }
                 }
@@ -346,12 +347,12 @@ namespace Dynamics.AX.Application
                 // The produced files are stored after the pre handler may have replaced the list.
                 resultList = _resultList;
                 __result = resultList;
-                if (ur != null)
+                if (ResultListPostHandler != null)
                 {
                     __pars.setArg(@"_resultList", _resultList);
                     __pars.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     __pars.setReturnValue(__result);
-                    ur(__pars);
+                    ResultListPostHandler(__pars);
                     _resultList = (global::Microsoft.Dynamics.Ax.Xpp.Array)__pars.getArg(@"_resultList");
                     // A post handler can change what the caller gets back without changing
                     // resultList.

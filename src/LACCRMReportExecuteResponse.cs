@@ -89,137 +89,137 @@ namespace Dynamics.AX.Application
 
         public static XppPrePostDelegate genericParametersPostHandler;
 
-        public static XppPrePostDelegate se;
+        public static XppPrePostDelegate initParameterKeyPreHandler;
 
-        public static XppPrePostDelegate sf;
+        public static XppPrePostDelegate initParameterKeyPostHandler;
 
-        public static XppPrePostDelegate sg;
+        public static XppPrePostDelegate newFromParametersPreHandler;
 
-        public static XppPrePostDelegate sh;
+        public static XppPrePostDelegate newFromParametersPostHandler;
 
-        public static XppPrePostDelegate si;
+        public static XppPrePostDelegate loadFromParametersPreHandler;
 
-        public static XppPrePostDelegate sj;
+        public static XppPrePostDelegate loadFromParametersPostHandler;
 
-        public static XppPrePostDelegate sk;
+        public static XppPrePostDelegate initPreHandler;
 
-        public static XppPrePostDelegate sl;
+        public static XppPrePostDelegate initPostHandler;
 
-        public static XppPrePostDelegate sm;
+        public static XppPrePostDelegate getRunControllerPreHandler;
 
-        public static XppPrePostDelegate sn;
+        public static XppPrePostDelegate getRunControllerPostHandler;
 
-        public static XppPrePostDelegate so;
+        public static XppPrePostDelegate initFromOrigParametersPreHandler;
 
-        public static XppPrePostDelegate sp;
+        public static XppPrePostDelegate initFromOrigParametersPostHandler;
 
-        public static XppPrePostDelegate sq;
+        public static XppPrePostDelegate loadFromPrintSettingsPreHandler;
 
-        public static XppPrePostDelegate sr;
+        public static XppPrePostDelegate loadFromPrintSettingsPostHandler;
 
-        public static XppPrePostDelegate ss;
+        public static XppPrePostDelegate loadToPrintSettingsPreHandler;
 
-        public static XppPrePostDelegate st;
+        public static XppPrePostDelegate loadToPrintSettingsPostHandler;
 
-        public static XppPrePostDelegate su;
+        public static XppPrePostDelegate printAllPagesPreHandler;
 
-        public static XppPrePostDelegate sv;
+        public static XppPrePostDelegate printAllPagesPostHandler;
 
-        public static XppPrePostDelegate sw;
+        public static XppPrePostDelegate fromPagePreHandler;
 
-        public static XppPrePostDelegate sx;
+        public static XppPrePostDelegate fromPagePostHandler;
 
-        public static XppPrePostDelegate sy;
+        public static XppPrePostDelegate toPagePreHandler;
 
-        public static XppPrePostDelegate sz;
+        public static XppPrePostDelegate toPagePostHandler;
 
-        public static XppPrePostDelegate ta;
+        public static XppPrePostDelegate copiesPreHandler;
 
-        public static XppPrePostDelegate tb;
+        public static XppPrePostDelegate copiesPostHandler;
 
-        public static XppPrePostDelegate tc;
+        public static XppPrePostDelegate SuccessPreHandler;
 
-        public static XppPrePostDelegate td;
+        public static XppPrePostDelegate SuccessPostHandler;
 
-        public static XppPrePostDelegate te;
+        public static XppPrePostDelegate UserLanguagePreHandler;
 
-        public static XppPrePostDelegate tf;
+        public static XppPrePostDelegate UserLanguagePostHandler;
 
-        public static XppPrePostDelegate tg;
+        public static XppPrePostDelegate ReportLanguagePreHandler;
 
-        public static XppPrePostDelegate th;
+        public static XppPrePostDelegate ReportLanguagePostHandler;
 
-        public static XppPrePostDelegate ti;
+        public static XppPrePostDelegate appendErrorLogPreHandler;
 
-        public static XppPrePostDelegate tj;
+        public static XppPrePostDelegate appendErrorLogPostHandler;
 
-        public static XppPrePostDelegate tk;
+        public static XppPrePostDelegate crossCheckOrganisationsPreHandler;
 
-        public static XppPrePostDelegate tl;
+        public static XppPrePostDelegate crossCheckOrganisationsPostHandler;
 
-        public static XppPrePostDelegate tm;
+        public static XppPrePostDelegate ErrorLogPreHandler;
 
-        public static XppPrePostDelegate tn;
+        public static XppPrePostDelegate ErrorLogPostHandler;
 
-        public static XppPrePostDelegate to;
+        public static XppPrePostDelegate ReportNamePreHandler;
 
-        public static XppPrePostDelegate tp;
+        public static XppPrePostDelegate ReportNamePostHandler;
 
-        public static XppPrePostDelegate tq;
+        public static XppPrePostDelegate ReportTitlePreHandler;
 
-        public static XppPrePostDelegate tr;
+        public static XppPrePostDelegate ReportTitlePostHandler;
 
-        public static XppPrePostDelegate ts;
+        public static XppPrePostDelegate ReportMappingIdPreHandler;
 
-        public static XppPrePostDelegate tt;
+        public static XppPrePostDelegate ReportMappingIdPostHandler;
 
-        public static XppPrePostDelegate tu;
+        public static XppPrePostDelegate EntityNamePreHandler;
 
-        public static XppPrePostDelegate tv;
+        public static XppPrePostDelegate EntityNamePostHandler;
 
-        public static XppPrePostDelegate tw;
+        public static XppPrePostDelegate ToScreenPreHandler;
 
-        public static XppPrePostDelegate tx;
+        public static XppPrePostDelegate ToScreenPostHandler;
 
-        public static XppPrePostDelegate ty;
+        public static XppPrePostDelegate RequestFileDataPreHandler;
 
-        public static XppPrePostDelegate tz;
+        public static XppPrePostDelegate RequestFileDataPostHandler;
 
-        public static XppPrePostDelegate ua;
+        public static XppPrePostDelegate DestinationSettingsPreHandler;
 
-        public static XppPrePostDelegate ub;
+        public static XppPrePostDelegate DestinationSettingsPostHandler;
 
-        public static XppPrePostDelegate uc;
+        public static XppPrePostDelegate RangesPreHandler;
 
-        public static XppPrePostDelegate ud;
+        public static XppPrePostDelegate RangesPostHandler;
 
-        public static XppPrePostDelegate ue;
+        public static XppPrePostDelegate PrintersListPreHandler;
 
-        public static XppPrePostDelegate uf;
+        public static XppPrePostDelegate PrintersListPostHandler;
 
-        public static XppPrePostDelegate ug;
+        public static XppPrePostDelegate OverlayListPreHandler;
 
-        public static XppPrePostDelegate uh;
+        public static XppPrePostDelegate OverlayListPostHandler;
 
-        public static XppPrePostDelegate ui;
+        public static XppPrePostDelegate DocuTypeListPreHandler;
 
-        public static XppPrePostDelegate uj;
+        public static XppPrePostDelegate DocuTypeListPostHandler;
 
-        public static XppPrePostDelegate uk;
+        public static XppPrePostDelegate PreviewFormatListPreHandler;
 
-        public static XppPrePostDelegate ul;
+        public static XppPrePostDelegate PreviewFormatListPostHandler;
 
-        public static XppPrePostDelegate um;
+        public static XppPrePostDelegate LanguageListPreHandler;
 
-        public static XppPrePostDelegate un;
+        public static XppPrePostDelegate LanguageListPostHandler;
 
-        public static XppPrePostDelegate uo;
+        public static XppPrePostDelegate CompanyIdPreHandler;
 
-        public static XppPrePostDelegate up;
+        public static XppPrePostDelegate CompanyIdPostHandler;
 
-        public static XppPrePostDelegate uq;
+        public static XppPrePostDelegate ResultListPreHandler;
 
-        public static XppPrePostDelegate ur;
+        public static XppPrePostDelegate ResultListPostHandler;
 
         private Stack<int> responseMethodDictMapDepth;
 
