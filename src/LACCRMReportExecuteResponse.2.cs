@@ -276,17 +276,17 @@ namespace Dynamics.AX.Application
 
 			try
 			{
-				if (ux == null)
+				if (initDepth == null)
 				{
-					ux = new Stack<int>();
+					initDepth = new Stack<int>();
 				}
 
-				ux.Push(0);
+				initDepth.Push(0);
 				LACCRMReportExecuteResponseCoCHelper.init(this, loadFromLastValue, contract, _dummy1, _dummy2);
 			}
 			finally
 			{
-				ux.Pop();
+				initDepth.Pop();
 			}
 		}
 
@@ -483,17 +483,17 @@ namespace Dynamics.AX.Application
 
 			try
 			{
-				if (uy == null)
+				if (getRunControllerDepth == null)
 				{
-					uy = new Stack<int>();
+					getRunControllerDepth = new Stack<int>();
 				}
 
-				uy.Push(0);
+				getRunControllerDepth.Push(0);
 				return LACCRMReportExecuteResponseCoCHelper.getRunController(this, report, printSettings, loadPrintSettings, _dummy1, _dummy2, _dummy3);
 			}
 			finally
 			{
-				uy.Pop();
+				getRunControllerDepth.Pop();
 			}
 		}
 

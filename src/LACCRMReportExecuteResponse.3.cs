@@ -18,11 +18,11 @@ namespace Dynamics.AX.Application
         {
             try
             {
-                if (uz == null)
+                if (initPrintersListDepth == null)
                 {
-                    uz = new Stack<int>();
+                    initPrintersListDepth = new Stack<int>();
                 }
-                uz.Push(0);
+                initPrintersListDepth.Push(0);
                 // Every public entry point pushes onto its own depth stack around the
                 // chain-of-command helper. The finally block pops it again even when the helper
                 // throws, so the stack stays balanced.
@@ -30,7 +30,7 @@ namespace Dynamics.AX.Application
             }
             finally
             {
-                uz.Pop();
+                initPrintersListDepth.Pop();
             }
         }
 
@@ -94,16 +94,16 @@ namespace Dynamics.AX.Application
         {
             try
             {
-                if (va == null)
+                if (initOveralayListDepth == null)
                 {
-                    va = new Stack<int>();
+                    initOveralayListDepth = new Stack<int>();
                 }
-                va.Push(0);
+                initOveralayListDepth.Push(0);
                 return LACCRMReportExecuteResponse.LACCRMReportExecuteResponseCoCHelper.arv(this);
             }
             finally
             {
-                va.Pop();
+                initOveralayListDepth.Pop();
             }
         }
 
@@ -139,16 +139,16 @@ namespace Dynamics.AX.Application
         {
             try
             {
-                if (vb == null)
+                if (initDocuTypeListDepth == null)
                 {
-                    vb = new Stack<int>();
+                    initDocuTypeListDepth = new Stack<int>();
                 }
-                vb.Push(0);
+                initDocuTypeListDepth.Push(0);
                 return LACCRMReportExecuteResponse.LACCRMReportExecuteResponseCoCHelper.arw(this);
             }
             finally
             {
-                vb.Pop();
+                initDocuTypeListDepth.Pop();
             }
         }
 
@@ -184,16 +184,16 @@ namespace Dynamics.AX.Application
         {
             try
             {
-                if (vc == null)
+                if (initPreviewFormatListDepth == null)
                 {
-                    vc = new Stack<int>();
+                    initPreviewFormatListDepth = new Stack<int>();
                 }
-                vc.Push(0);
+                initPreviewFormatListDepth.Push(0);
                 return LACCRMReportExecuteResponse.LACCRMReportExecuteResponseCoCHelper.arx(this);
             }
             finally
             {
-                vc.Pop();
+                initPreviewFormatListDepth.Pop();
             }
         }
 
@@ -228,16 +228,16 @@ namespace Dynamics.AX.Application
         {
             try
             {
-                if (vd == null)
+                if (initLanguageListDepth == null)
                 {
-                    vd = new Stack<int>();
+                    initLanguageListDepth = new Stack<int>();
                 }
-                vd.Push(0);
+                initLanguageListDepth.Push(0);
                 return LACCRMReportExecuteResponse.LACCRMReportExecuteResponseCoCHelper.ary(this);
             }
             finally
             {
-                vd.Pop();
+                initLanguageListDepth.Pop();
             }
         }
 
@@ -273,16 +273,16 @@ namespace Dynamics.AX.Application
         {
             try
             {
-                if (ve == null)
+                if (initFromOrigParametersDepth == null)
                 {
-                    ve = new Stack<int>();
+                    initFromOrigParametersDepth = new Stack<int>();
                 }
-                ve.Push(0);
+                initFromOrigParametersDepth.Push(0);
                 LACCRMReportExecuteResponse.LACCRMReportExecuteResponseCoCHelper.arz(this);
             }
             finally
             {
-                ve.Pop();
+                initFromOrigParametersDepth.Pop();
             }
         }
 
@@ -407,16 +407,16 @@ namespace Dynamics.AX.Application
         {
             try
             {
-                if (vf == null)
+                if (loadFromPrintSettingsDepth == null)
                 {
-                    vf = new Stack<int>();
+                    loadFromPrintSettingsDepth = new Stack<int>();
                 }
-                vf.Push(0);
+                loadFromPrintSettingsDepth.Push(0);
                 LACCRMReportExecuteResponse.LACCRMReportExecuteResponseCoCHelper.asa(this, printSettings);
             }
             finally
             {
-                vf.Pop();
+                loadFromPrintSettingsDepth.Pop();
             }
         }
 
@@ -474,16 +474,16 @@ namespace Dynamics.AX.Application
         {
             try
             {
-                if (vg == null)
+                if (loadToPrintSettingsDepth == null)
                 {
-                    vg = new Stack<int>();
+                    loadToPrintSettingsDepth = new Stack<int>();
                 }
-                vg.Push(0);
+                loadToPrintSettingsDepth.Push(0);
                 LACCRMReportExecuteResponse.LACCRMReportExecuteResponseCoCHelper.asb(this, printSettings);
             }
             finally
             {
-                vg.Pop();
+                loadToPrintSettingsDepth.Pop();
             }
         }
 
@@ -553,16 +553,16 @@ namespace Dynamics.AX.Application
             }
             try
             {
-                if (vh == null)
+                if (printAllPagesDepth == null)
                 {
-                    vh = new Stack<int>();
+                    printAllPagesDepth = new Stack<int>();
                 }
-                vh.Push(0);
+                printAllPagesDepth.Push(0);
                 return LACCRMReportExecuteResponse.LACCRMReportExecuteResponseCoCHelper.asc(this, _printAllPages, useDefault);
             }
             finally
             {
-                vh.Pop();
+                printAllPagesDepth.Pop();
             }
         }
 
@@ -620,16 +620,16 @@ namespace Dynamics.AX.Application
             }
             try
             {
-                if (vi == null)
+                if (fromPageDepth == null)
                 {
-                    vi = new Stack<int>();
+                    fromPageDepth = new Stack<int>();
                 }
-                vi.Push(0);
+                fromPageDepth.Push(0);
                 return LACCRMReportExecuteResponse.LACCRMReportExecuteResponseCoCHelper.asd(this, _fromPage, useDefault);
             }
             finally
             {
-                vi.Pop();
+                fromPageDepth.Pop();
             }
         }
 
@@ -684,16 +684,16 @@ namespace Dynamics.AX.Application
             }
             try
             {
-                if (vj == null)
+                if (toPageDepth == null)
                 {
-                    vj = new Stack<int>();
+                    toPageDepth = new Stack<int>();
                 }
-                vj.Push(0);
+                toPageDepth.Push(0);
                 return LACCRMReportExecuteResponse.LACCRMReportExecuteResponseCoCHelper.ase(this, _toPage, useDefault);
             }
             finally
             {
-                vj.Pop();
+                toPageDepth.Pop();
             }
         }
     }

@@ -85,16 +85,16 @@ namespace Dynamics.AX.Application
 			// when the call throws.
 			try
 			{
-				if (this.vk == null)
+				if (this.copiesDepth == null)
 				{
-					this.vk = new Stack<Int32>();
+					this.copiesDepth = new Stack<Int32>();
 				}
-				this.vk.Push(0);
+				this.copiesDepth.Push(0);
 				return (int)LACCRMReportExecuteResponse.LACCRMReportExecuteResponseCoCHelper.asf(this, _copies, e);
 			}
 			finally
 			{
-				this.vk.Pop();
+				this.copiesDepth.Pop();
 			}
 		}
 
@@ -163,16 +163,16 @@ namespace Dynamics.AX.Application
 			{
 				// The depth counter is created on first use and stays balanced by the pop in
 				// finally.
-				if (this.vl == null)
+				if (this.SuccessDepth == null)
 				{
-					this.vl = new Stack<Int32>();
+					this.SuccessDepth = new Stack<Int32>();
 				}
-				this.vl.Push(0);
+				this.SuccessDepth.Push(0);
 				return (bool)LACCRMReportExecuteResponse.LACCRMReportExecuteResponseCoCHelper.asg(this, _success, e);
 			}
 			finally
 			{
-				this.vl.Pop();
+				this.SuccessDepth.Pop();
 			}
 		}
 
@@ -237,16 +237,16 @@ namespace Dynamics.AX.Application
 			}
 			try
 			{
-				if (this.vm == null)
+				if (this.UserLanguageDepth == null)
 				{
-					this.vm = new Stack<Int32>();
+					this.UserLanguageDepth = new Stack<Int32>();
 				}
-				this.vm.Push(0);
+				this.UserLanguageDepth.Push(0);
 				return (string)LACCRMReportExecuteResponse.LACCRMReportExecuteResponseCoCHelper.ash(this, _userLanguageId, e);
 			}
 			finally
 			{
-				this.vm.Pop();
+				this.UserLanguageDepth.Pop();
 			}
 		}
 
@@ -315,16 +315,16 @@ namespace Dynamics.AX.Application
 			}
 			try
 			{
-				if (this.vn == null)
+				if (this.ReportLanguageDepth == null)
 				{
-					this.vn = new Stack<Int32>();
+					this.ReportLanguageDepth = new Stack<Int32>();
 				}
-				this.vn.Push(0);
+				this.ReportLanguageDepth.Push(0);
 				return (string)LACCRMReportExecuteResponse.LACCRMReportExecuteResponseCoCHelper.asi(this, _reportLanguageId, e);
 			}
 			finally
 			{
-				this.vn.Pop();
+				this.ReportLanguageDepth.Pop();
 			}
 		}
 
@@ -383,16 +383,16 @@ namespace Dynamics.AX.Application
 			// appending throws.
 			try
 			{
-				if (this.vo == null)
+				if (this.appendErrorLogDepth == null)
 				{
-					this.vo = new Stack<Int32>();
+					this.appendErrorLogDepth = new Stack<Int32>();
 				}
-				this.vo.Push(0);
+				this.appendErrorLogDepth.Push(0);
 				LACCRMReportExecuteResponse.LACCRMReportExecuteResponseCoCHelper.asj(this, _messageToAppend);
 			}
 			finally
 			{
-				this.vo.Pop();
+				this.appendErrorLogDepth.Pop();
 			}
 		}
 
@@ -450,16 +450,16 @@ namespace Dynamics.AX.Application
 			try
 			{
 				// The push and pop pair keep the depth for this check balanced on every exit path.
-				if (this.vp == null)
+				if (this.crossCheckOrganisationsDepth == null)
 				{
-					this.vp = new Stack<Int32>();
+					this.crossCheckOrganisationsDepth = new Stack<Int32>();
 				}
-				this.vp.Push(0);
+				this.crossCheckOrganisationsDepth.Push(0);
 				return (bool)LACCRMReportExecuteResponse.LACCRMReportExecuteResponseCoCHelper.ask(this);
 			}
 			finally
 			{
-				this.vp.Pop();
+				this.crossCheckOrganisationsDepth.Pop();
 			}
 		}
 
@@ -542,16 +542,16 @@ namespace Dynamics.AX.Application
 			{
 				// The depth counter is created on first use and stays balanced by the finally
 				// block.
-				if (this.vq == null)
+				if (this.ErrorLogDepth == null)
 				{
-					this.vq = new Stack<Int32>();
+					this.ErrorLogDepth = new Stack<Int32>();
 				}
-				this.vq.Push(0);
+				this.ErrorLogDepth.Push(0);
 				return (string)LACCRMReportExecuteResponse.LACCRMReportExecuteResponseCoCHelper.asl(this, _errorLog, e);
 			}
 			finally
 			{
-				this.vq.Pop();
+				this.ErrorLogDepth.Pop();
 			}
 		}
 
@@ -617,16 +617,16 @@ namespace Dynamics.AX.Application
 			}
 			try
 			{
-				if (this.vr == null)
+				if (this.ReportNameDepth == null)
 				{
-					this.vr = new Stack<Int32>();
+					this.ReportNameDepth = new Stack<Int32>();
 				}
-				this.vr.Push(0);
+				this.ReportNameDepth.Push(0);
 				return (string)LACCRMReportExecuteResponse.LACCRMReportExecuteResponseCoCHelper.asm(this, _reportName, e);
 			}
 			finally
 			{
-				this.vr.Pop();
+				this.ReportNameDepth.Pop();
 			}
 		}
 
@@ -695,16 +695,16 @@ namespace Dynamics.AX.Application
 			{
 				// The push is matched by a pop in finally, so the depth stays correct when the
 				// helper throws.
-				if (this.vs == null)
+				if (this.ReportTitleDepth == null)
 				{
-					this.vs = new Stack<Int32>();
+					this.ReportTitleDepth = new Stack<Int32>();
 				}
-				this.vs.Push(0);
+				this.ReportTitleDepth.Push(0);
 				return (string)LACCRMReportExecuteResponse.LACCRMReportExecuteResponseCoCHelper.asn(this, _reportTitle, e);
 			}
 			finally
 			{
-				this.vs.Pop();
+				this.ReportTitleDepth.Pop();
 			}
 		}
 

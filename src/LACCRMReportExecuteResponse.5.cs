@@ -92,8 +92,8 @@ namespace Dynamics.AX.Application
 			{
 				// The stack is created on first use. One entry is pushed per call and popped in
 				// finally, so nested or failing calls leave it balanced.
-				if (vt == null) vt = new Stack<int>();
-				vt.Push(0);
+				if (ReportMappingIdDepth == null) ReportMappingIdDepth = new Stack<int>();
+				ReportMappingIdDepth.Push(0);
 				// The actual get or set runs through the helper call. The value it returns is what
 				// callers and the data contract serializer see.
 				return LACCRMReportExecuteResponseCoCHelper.aso(this, _reportMappingId, useCurrentValue);
@@ -102,7 +102,7 @@ namespace Dynamics.AX.Application
 			{
 				// The pop happens in finally so that an exception thrown from the helper does not
 				// leave a stale entry on the stack.
-				vt.Pop();
+				ReportMappingIdDepth.Pop();
 			}
 		}
 
@@ -177,13 +177,13 @@ namespace Dynamics.AX.Application
 			}
 			try
 			{
-				if (vu == null) vu = new Stack<int>();
-				vu.Push(0);
+				if (EntityNameDepth == null) EntityNameDepth = new Stack<int>();
+				EntityNameDepth.Push(0);
 				return LACCRMReportExecuteResponseCoCHelper.asp(this, _entityName, useCurrentValue);
 			}
 			finally
 			{
-				vu.Pop();
+				EntityNameDepth.Pop();
 			}
 		}
 
@@ -253,13 +253,13 @@ namespace Dynamics.AX.Application
 			}
 			try
 			{
-				if (vv == null) vv = new Stack<int>();
-				vv.Push(0);
+				if (ToScreenDepth == null) ToScreenDepth = new Stack<int>();
+				ToScreenDepth.Push(0);
 				return LACCRMReportExecuteResponseCoCHelper.asq(this, _toScreen, useCurrentValue);
 			}
 			finally
 			{
-				vv.Pop();
+				ToScreenDepth.Pop();
 			}
 		}
 
@@ -327,13 +327,13 @@ namespace Dynamics.AX.Application
 			}
 			try
 			{
-				if (vw == null) vw = new Stack<int>();
-				vw.Push(0);
+				if (RequestFileDataDepth == null) RequestFileDataDepth = new Stack<int>();
+				RequestFileDataDepth.Push(0);
 				return LACCRMReportExecuteResponseCoCHelper.asr(this, _requestFileData, useCurrentValue);
 			}
 			finally
 			{
-				vw.Pop();
+				RequestFileDataDepth.Pop();
 			}
 		}
 
@@ -401,13 +401,13 @@ namespace Dynamics.AX.Application
 			}
 			try
 			{
-				if (vx == null) vx = new Stack<int>();
-				vx.Push(0);
+				if (DestinationSettingsDepth == null) DestinationSettingsDepth = new Stack<int>();
+				DestinationSettingsDepth.Push(0);
 				return LACCRMReportExecuteResponseCoCHelper.ass(this, _destinationSettings, useCurrentValue);
 			}
 			finally
 			{
-				vx.Pop();
+				DestinationSettingsDepth.Pop();
 			}
 		}
 
@@ -480,13 +480,13 @@ namespace Dynamics.AX.Application
 			}
 			try
 			{
-				if (vy == null) vy = new Stack<int>();
-				vy.Push(0);
+				if (RangesDepth == null) RangesDepth = new Stack<int>();
+				RangesDepth.Push(0);
 				return LACCRMReportExecuteResponseCoCHelper.ast(this, _ranges, useCurrentValue);
 			}
 			finally
 			{
-				vy.Pop();
+				RangesDepth.Pop();
 			}
 		}
 
@@ -552,13 +552,13 @@ namespace Dynamics.AX.Application
 			}
 			try
 			{
-				if (vz == null) vz = new Stack<int>();
-				vz.Push(0);
+				if (PrintersListDepth == null) PrintersListDepth = new Stack<int>();
+				PrintersListDepth.Push(0);
 				return LACCRMReportExecuteResponseCoCHelper.asu(this, _printersList, useCurrentValue);
 			}
 			finally
 			{
-				vz.Pop();
+				PrintersListDepth.Pop();
 			}
 		}
 
@@ -626,13 +626,13 @@ namespace Dynamics.AX.Application
 			}
 			try
 			{
-				if (wa == null) wa = new Stack<int>();
-				wa.Push(0);
+				if (OverlayListDepth == null) OverlayListDepth = new Stack<int>();
+				OverlayListDepth.Push(0);
 				return LACCRMReportExecuteResponseCoCHelper.asv(this, _overlayList, useCurrentValue);
 			}
 			finally
 			{
-				wa.Pop();
+				OverlayListDepth.Pop();
 			}
 		}
 
@@ -702,13 +702,13 @@ namespace Dynamics.AX.Application
 			{
 				// Each member has its own stack, so nested calls to different members do not share
 				// entries.
-				if (wb == null) wb = new Stack<int>();
-				wb.Push(0);
+				if (DocuTypeListDepth == null) DocuTypeListDepth = new Stack<int>();
+				DocuTypeListDepth.Push(0);
 				return LACCRMReportExecuteResponseCoCHelper.asw(this, _docuTypeList, useCurrentValue);
 			}
 			finally
 			{
-				wb.Pop();
+				DocuTypeListDepth.Pop();
 			}
 		}
 	}

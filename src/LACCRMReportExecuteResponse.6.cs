@@ -78,23 +78,23 @@ namespace Dynamics.AX.Application
 
         try
         {
-        if (wc == null)
+        if (PreviewFormatListDepth == null)
         {
         // The stack is created lazily on first use, so a fresh or deserialized instance starts
         // with it null.
-        wc = new global::System.Collections.Generic.Stack<int>();
+        PreviewFormatListDepth = new global::System.Collections.Generic.Stack<int>();
         }
 
         // Each call pushes one entry and the finally below pops it, so the depth equals the number
         // of PreviewFormatList calls still running on this instance, even when one throws.
-        wc.Push(0);
+        PreviewFormatListDepth.Push(0);
         // The helper takes the already-resolved argument, so the useFieldValue choice is made
         // before it runs.
         return LACCRMReportExecuteResponseCoCHelper.asx(this, _previewFormatList, useFieldValue);
         }
         finally
         {
-        wc.Pop();
+        PreviewFormatListDepth.Pop();
         }
         }
 
@@ -156,18 +156,18 @@ namespace Dynamics.AX.Application
 
         try
         {
-        if (wd == null)
+        if (LanguageListDepth == null)
         {
-        wd = new global::System.Collections.Generic.Stack<int>();
+        LanguageListDepth = new global::System.Collections.Generic.Stack<int>();
         }
 
         // One push per call and one pop in finally keep the stack balanced across throws.
-        wd.Push(0);
+        LanguageListDepth.Push(0);
         return LACCRMReportExecuteResponseCoCHelper.asy(this, _languageList, useFieldValue);
         }
         finally
         {
-        wd.Pop();
+        LanguageListDepth.Pop();
         }
         }
 
@@ -228,19 +228,19 @@ namespace Dynamics.AX.Application
 
         try
         {
-        if (we == null)
+        if (CompanyIdDepth == null)
         {
-        we = new global::System.Collections.Generic.Stack<int>();
+        CompanyIdDepth = new global::System.Collections.Generic.Stack<int>();
         }
 
         // Pushed here and popped in finally, so the depth tracks calls still running on this
         // instance.
-        we.Push(0);
+        CompanyIdDepth.Push(0);
         return LACCRMReportExecuteResponseCoCHelper.asz(this, _companyId, useFieldValue);
         }
         finally
         {
-        we.Pop();
+        CompanyIdDepth.Pop();
         }
         }
 
@@ -309,18 +309,18 @@ namespace Dynamics.AX.Application
 
         try
         {
-        if (wf == null)
+        if (ResultListDepth == null)
         {
-        wf = new global::System.Collections.Generic.Stack<int>();
+        ResultListDepth = new global::System.Collections.Generic.Stack<int>();
         }
 
         // Balanced by the pop in finally, even when the helper throws.
-        wf.Push(0);
+        ResultListDepth.Push(0);
         return LACCRMReportExecuteResponseCoCHelper.ata(this, _resultList, useFieldValue);
         }
         finally
         {
-        wf.Pop();
+        ResultListDepth.Pop();
         }
         }
 

@@ -21,7 +21,7 @@ namespace Dynamics.AX.Application
                 // The stack lives on the instance, so each object tracks its own position in the
                 // chain. Its top value is the index of the next registered extension to try. The
                 // registered lists are static, so every instance shares them.
-                Stack<int> loopIndexStack = instance.ve;
+                Stack<int> loopIndexStack = instance.initFromOrigParametersDepth;
                 // With no stack, no registered list, or an empty stack, no extension is tried and
                 // control goes straight to the standard method below.
                 if (loopIndexStack != null
@@ -82,7 +82,7 @@ namespace Dynamics.AX.Application
             {
                 // Per-instance position in the loadFromPrintSettings chain. The top value is the
                 // next index to try.
-                Stack<int> loopIndexStack = instance.vf;
+                Stack<int> loopIndexStack = instance.loadFromPrintSettingsDepth;
                 if (loopIndexStack != null
                                && loadFromPrintSettingsList != null
                                && loopIndexStack.Count != 0)
@@ -120,7 +120,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static void asb(LACCRMReportExecuteResponse instance, SrsPrintDestinationSettings _settings)
             {
-                Stack<int> loopIndexStack = instance.vg;
+                Stack<int> loopIndexStack = instance.loadToPrintSettingsDepth;
                 if (loopIndexStack != null
                                && loadToPrintSettingsList != null
                                && loopIndexStack.Count != 0)
@@ -157,7 +157,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static bool asc(LACCRMReportExecuteResponse instance, bool _isPrintAllPages, bool forceReload)
             {
-                Stack<int> loopIndexStack = instance.vh;
+                Stack<int> loopIndexStack = instance.printAllPagesDepth;
                 if (loopIndexStack != null
                                && printAllPagesList != null
                                && loopIndexStack.Count != 0)
@@ -194,7 +194,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static int asd(LACCRMReportExecuteResponse instance, int _fromPage, bool forceReload)
             {
-                Stack<int> loopIndexStack = instance.vi;
+                Stack<int> loopIndexStack = instance.fromPageDepth;
                 if (loopIndexStack != null
                                && fromPageList != null
                                && loopIndexStack.Count != 0)
@@ -228,7 +228,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static int ase(LACCRMReportExecuteResponse instance, int _toPage, bool forceReload)
             {
-                Stack<int> loopIndexStack = instance.vj;
+                Stack<int> loopIndexStack = instance.toPageDepth;
                 if (loopIndexStack != null
                                && toPageList != null
                                && loopIndexStack.Count != 0)
@@ -262,7 +262,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static int asf(LACCRMReportExecuteResponse instance, int _copies, bool forceReload)
             {
-                Stack<int> loopIndexStack = instance.vk;
+                Stack<int> loopIndexStack = instance.copiesDepth;
                 if (loopIndexStack != null
                                && copiesList != null
                                && loopIndexStack.Count != 0)
@@ -296,7 +296,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static bool asg(LACCRMReportExecuteResponse instance, bool _Success, bool forceReload)
             {
-                Stack<int> loopIndexStack = instance.vl;
+                Stack<int> loopIndexStack = instance.SuccessDepth;
                 if (loopIndexStack != null
                                && SuccessList != null
                                && loopIndexStack.Count != 0)
@@ -329,7 +329,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static string ash(LACCRMReportExecuteResponse instance, string _userLanguage, bool forceReload)
             {
-                Stack<int> loopIndexStack = instance.vm;
+                Stack<int> loopIndexStack = instance.UserLanguageDepth;
                 if (loopIndexStack != null
                                && UserLanguageList != null
                                && loopIndexStack.Count != 0)
@@ -362,7 +362,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static string asi(LACCRMReportExecuteResponse instance, string _reportLanguage, bool forceReload)
             {
-                Stack<int> loopIndexStack = instance.vn;
+                Stack<int> loopIndexStack = instance.ReportLanguageDepth;
                 if (loopIndexStack != null
                                && ReportLanguageList != null
                                && loopIndexStack.Count != 0)
@@ -396,7 +396,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static void asj(LACCRMReportExecuteResponse instance, string _errorLogMessage)
             {
-                Stack<int> loopIndexStack = instance.vo;
+                Stack<int> loopIndexStack = instance.appendErrorLogDepth;
                 if (loopIndexStack != null
                                && appendErrorLogList != null
                                && loopIndexStack.Count != 0)
@@ -433,7 +433,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static bool ask(LACCRMReportExecuteResponse instance)
             {
-                Stack<int> loopIndexStack = instance.vp;
+                Stack<int> loopIndexStack = instance.crossCheckOrganisationsDepth;
                 if (loopIndexStack != null
                                && crossCheckOrganisationsList != null
                                && loopIndexStack.Count != 0)
@@ -467,7 +467,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static string asl(LACCRMReportExecuteResponse instance, string _ErrorLog, bool forceReload)
             {
-                Stack<int> loopIndexStack = instance.vq;
+                Stack<int> loopIndexStack = instance.ErrorLogDepth;
                 if (loopIndexStack != null
                                && ErrorLogList != null
                                && loopIndexStack.Count != 0)
@@ -500,7 +500,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static string asm(LACCRMReportExecuteResponse instance, string _reportName, bool forceReload)
             {
-                Stack<int> loopIndexStack = instance.vr;
+                Stack<int> loopIndexStack = instance.ReportNameDepth;
                 if (loopIndexStack != null
                                && ReportNameList != null
                                && loopIndexStack.Count != 0)
@@ -533,7 +533,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static string asn(LACCRMReportExecuteResponse instance, string _reportTitle, bool forceReload)
             {
-                Stack<int> loopIndexStack = instance.vs;
+                Stack<int> loopIndexStack = instance.ReportTitleDepth;
                 if (loopIndexStack != null
                                && ReportTitleList != null
                                && loopIndexStack.Count != 0)
@@ -566,7 +566,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static string aso(LACCRMReportExecuteResponse instance, string _reportMappingId, bool forceReload)
             {
-                Stack<int> loopIndexStack = instance.vt;
+                Stack<int> loopIndexStack = instance.ReportMappingIdDepth;
                 if (loopIndexStack != null
                                && ReportMappingIdList != null
                                && loopIndexStack.Count != 0)
@@ -599,7 +599,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static string asp(LACCRMReportExecuteResponse instance, string entityName, bool forceReload)
             {
-                Stack<int> loopIndexStack = instance.vu;
+                Stack<int> loopIndexStack = instance.EntityNameDepth;
                 if (loopIndexStack != null
                                && EntityNameList != null
                                && loopIndexStack.Count != 0)
@@ -632,7 +632,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static bool asq(LACCRMReportExecuteResponse instance, bool _ToScreen, bool forceReload)
             {
-                Stack<int> loopIndexStack = instance.vv;
+                Stack<int> loopIndexStack = instance.ToScreenDepth;
                 if (loopIndexStack != null
                                && ToScreenList != null
                                && loopIndexStack.Count != 0)
@@ -666,7 +666,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static bool asr(LACCRMReportExecuteResponse instance, bool _RequestFileData, bool forceReload)
             {
-                Stack<int> loopIndexStack = instance.vw;
+                Stack<int> loopIndexStack = instance.RequestFileDataDepth;
                 if (loopIndexStack != null
                                && RequestFileDataList != null
                                && loopIndexStack.Count != 0)
@@ -700,7 +700,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static LACDestinationSettings ass(LACCRMReportExecuteResponse instance, LACDestinationSettings _DestinationSettings, bool forceReload)
             {
-                Stack<int> loopIndexStack = instance.vx;
+                Stack<int> loopIndexStack = instance.DestinationSettingsDepth;
                 if (loopIndexStack != null
                                && DestinationSettingsList != null
                                && loopIndexStack.Count != 0)
@@ -734,7 +734,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static Array ast(LACCRMReportExecuteResponse instance, Array _Ranges, bool forceReload)
             {
-                Stack<int> loopIndexStack = instance.vy;
+                Stack<int> loopIndexStack = instance.RangesDepth;
                 if (loopIndexStack != null
                                && RangesList != null
                                && loopIndexStack.Count != 0)
@@ -770,7 +770,7 @@ namespace Dynamics.AX.Application
             {
                 // The lists for this member are named PrintersListList and PrintersListTypeList,
                 // because the member name already ends in List.
-                Stack<int> loopIndexStack = instance.vz;
+                Stack<int> loopIndexStack = instance.PrintersListDepth;
                 if (loopIndexStack != null
                                && PrintersListList != null
                                && loopIndexStack.Count != 0)

@@ -21,15 +21,15 @@ namespace Dynamics.AX.Application
 			// The top of this per-instance stack is the position of the next extension to try in
 			// the current call chain; a null or empty stack means no chain is in progress, so the
 			// base implementation runs directly.
-			Stack<int> wa = _this.wa;
-			if (null != wa)
+			Stack<int> loopIndexStack = _this.OverlayListDepth;
+			if (null != loopIndexStack)
 			{
-				if (OverlayListList != null && wa.Count > 0)
+				if (OverlayListList != null && loopIndexStack.Count > 0)
 			       {
 				int index;
 				// The peeked position can already be past the end when every extension has run,
 				// which skips straight to the base call.
-				if ((index = wa.Peek()) < OverlayListList.Count)
+				if ((index = loopIndexStack.Peek()) < OverlayListList.Count)
 				{
 				// Extensions are registered for a type. One applies when this instance is that
 				// type or derives from it; others are skipped in list order. The bound is the type
@@ -51,7 +51,7 @@ namespace Dynamics.AX.Application
 				            cx d = OverlayListList[index];
 				            LACCRMReportExecuteResponse a_this_cx = _this;
 				            Array  a_return_cx = return_;
-				            Stack<int> stack = wa;
+				            Stack<int> stack = loopIndexStack;
 				            // Replacing the top with index + 1 before invoking the delegate lets
 				            // the extension's own call back into this helper resume after it,
 				            // instead of running it again. Example: a match at 2 leaves 3 on the
@@ -66,8 +66,8 @@ namespace Dynamics.AX.Application
 				  else {
 				  // Storing the scanned position records that nothing further applies, so a
 				  // repeated call skips the scan.
-				  wa.Pop();
-				  wa.Push(index);
+				  loopIndexStack.Pop();
+				  loopIndexStack.Push(index);
 				  }
 				}
 			    }
@@ -86,13 +86,13 @@ namespace Dynamics.AX.Application
 			public static Array asw(LACCRMReportExecuteResponse _this, Array return_, bool end)
 			{
 		
-			Stack<int> wb = _this.wb;
-			if (null != wb)
+			Stack<int> loopIndexStack = _this.DocuTypeListDepth;
+			if (null != loopIndexStack)
 			{
-				if (DocuTypeListList != null && wb.Count > 0)
+				if (DocuTypeListList != null && loopIndexStack.Count > 0)
 			       {
 				int index;
-				if ((index = wb.Peek()) < DocuTypeListList.Count)
+				if ((index = loopIndexStack.Peek()) < DocuTypeListList.Count)
 				{
 				// The type list and delegate list must be index-aligned here as well.
 				while (index < DocuTypeListTypeList.Count)
@@ -109,7 +109,7 @@ namespace Dynamics.AX.Application
 				            cy d = DocuTypeListList[index];
 				            LACCRMReportExecuteResponse a_this_cy = _this;
 				            Array  a_return_cy = return_;
-				            Stack<int> stack = wb;
+				            Stack<int> stack = loopIndexStack;
 				            // The position is advanced before the call so re-entry continues with
 				            // the next extension.
 				            stack.Pop();
@@ -118,8 +118,8 @@ namespace Dynamics.AX.Application
 				            #pragma warning restore 252
 				        }
 				  else {
-				  wb.Pop();
-				  wb.Push(index);
+				  loopIndexStack.Pop();
+				  loopIndexStack.Push(index);
 				  }
 				}
 			    }
@@ -136,13 +136,13 @@ namespace Dynamics.AX.Application
 			public static Array asx(LACCRMReportExecuteResponse _this, Array return_, bool end)
 			{
 		
-			Stack<int> wc = _this.wc;
-			if (null != wc)
+			Stack<int> loopIndexStack = _this.PreviewFormatListDepth;
+			if (null != loopIndexStack)
 			{
-				if (PreviewFormatListList != null && wc.Count > 0)
+				if (PreviewFormatListList != null && loopIndexStack.Count > 0)
 			       {
 				int index;
-				if ((index = wc.Peek()) < PreviewFormatListList.Count)
+				if ((index = loopIndexStack.Peek()) < PreviewFormatListList.Count)
 				{
 				while (index < PreviewFormatListTypeList.Count)
 				{
@@ -158,7 +158,7 @@ namespace Dynamics.AX.Application
 				            cz d = PreviewFormatListList[index];
 				            LACCRMReportExecuteResponse a_this_cz = _this;
 				            Array  a_return_cz = return_;
-				            Stack<int> stack = wc;
+				            Stack<int> stack = loopIndexStack;
 				            // The position is advanced before invoking, for the same re-entry
 				            // reason.
 				            stack.Pop();
@@ -167,8 +167,8 @@ namespace Dynamics.AX.Application
 				            #pragma warning restore 252
 				        }
 				  else {
-				  wc.Pop();
-				  wc.Push(index);
+				  loopIndexStack.Pop();
+				  loopIndexStack.Push(index);
 				  }
 				}
 			    }
@@ -185,13 +185,13 @@ namespace Dynamics.AX.Application
 			public static Array asy(LACCRMReportExecuteResponse _this, Array return_, bool end)
 			{
 		
-			Stack<int> wd = _this.wd;
-			if (null != wd)
+			Stack<int> loopIndexStack = _this.LanguageListDepth;
+			if (null != loopIndexStack)
 			{
-				if (LanguageListList != null && wd.Count > 0)
+				if (LanguageListList != null && loopIndexStack.Count > 0)
 			       {
 				int index;
-				if ((index = wd.Peek()) < LanguageListList.Count)
+				if ((index = loopIndexStack.Peek()) < LanguageListList.Count)
 				{
 				while (index < LanguageListTypeList.Count)
 				{
@@ -207,7 +207,7 @@ namespace Dynamics.AX.Application
 				            da d = LanguageListList[index];
 				            LACCRMReportExecuteResponse a_this_da = _this;
 				            Array  a_return_da = return_;
-				            Stack<int> stack = wd;
+				            Stack<int> stack = loopIndexStack;
 				            // The position is advanced before invoking, so a nested call picks up
 				            // after this extension.
 				            stack.Pop();
@@ -216,8 +216,8 @@ namespace Dynamics.AX.Application
 				            #pragma warning restore 252
 				        }
 				  else {
-				  wd.Pop();
-				  wd.Push(index);
+				  loopIndexStack.Pop();
+				  loopIndexStack.Push(index);
 				  }
 				}
 			    }
@@ -234,13 +234,13 @@ namespace Dynamics.AX.Application
 			public static string asz(LACCRMReportExecuteResponse _this, string return_, bool end)
 			{
 		
-			Stack<int> we = _this.we;
-			if (null != we)
+			Stack<int> loopIndexStack = _this.CompanyIdDepth;
+			if (null != loopIndexStack)
 			{
-				if (CompanyIdList != null && we.Count > 0)
+				if (CompanyIdList != null && loopIndexStack.Count > 0)
 			       {
 				int index;
-				if ((index = we.Peek()) < CompanyIdList.Count)
+				if ((index = loopIndexStack.Peek()) < CompanyIdList.Count)
 				{
 				while (index < CompanyIdTypeList.Count)
 				{
@@ -256,7 +256,7 @@ namespace Dynamics.AX.Application
 				            db d = CompanyIdList[index];
 				            LACCRMReportExecuteResponse a_this_db = _this;
 				            string  a_return_db = return_;
-				            Stack<int> stack = we;
+				            Stack<int> stack = loopIndexStack;
 				            // The position is advanced before invoking, so a nested call picks up
 				            // after this extension.
 				            stack.Pop();
@@ -265,8 +265,8 @@ namespace Dynamics.AX.Application
 				            #pragma warning restore 252
 				        }
 				  else {
-				  we.Pop();
-				  we.Push(index);
+				  loopIndexStack.Pop();
+				  loopIndexStack.Push(index);
 				  }
 				}
 			    }
@@ -283,13 +283,13 @@ namespace Dynamics.AX.Application
 			public static Array ata(LACCRMReportExecuteResponse _this, Array return_, bool end)
 			{
 		
-			Stack<int> wf = _this.wf;
-			if (null != wf)
+			Stack<int> loopIndexStack = _this.ResultListDepth;
+			if (null != loopIndexStack)
 			{
-				if (ResultListList != null && wf.Count > 0)
+				if (ResultListList != null && loopIndexStack.Count > 0)
 			       {
 				int index;
-				if ((index = wf.Peek()) < ResultListList.Count)
+				if ((index = loopIndexStack.Peek()) < ResultListList.Count)
 				{
 				while (index < ResultListTypeList.Count)
 				{
@@ -305,7 +305,7 @@ namespace Dynamics.AX.Application
 				            dc d = ResultListList[index];
 				            LACCRMReportExecuteResponse a_this_dc = _this;
 				            Array  a_return_dc = return_;
-				            Stack<int> stack = wf;
+				            Stack<int> stack = loopIndexStack;
 				            // The position is advanced before invoking, so a nested call picks up
 				            // after this extension.
 				            stack.Pop();
@@ -314,8 +314,8 @@ namespace Dynamics.AX.Application
 				            #pragma warning restore 252
 				        }
 				  else {
-				  wf.Pop();
-				  wf.Push(index);
+				  loopIndexStack.Pop();
+				  loopIndexStack.Push(index);
 				  }
 				}
 			    }

@@ -231,75 +231,75 @@ namespace Dynamics.AX.Application
 
         private Stack<int> initParameterKeyDepth;
 
-        private Stack<int> ux;
+        private Stack<int> initDepth;
 
-        private Stack<int> uy;
+        private Stack<int> getRunControllerDepth;
 
-        private Stack<int> uz;
+        private Stack<int> initPrintersListDepth;
 
-        private Stack<int> va;
+        private Stack<int> initOveralayListDepth;
 
-        private Stack<int> vb;
+        private Stack<int> initDocuTypeListDepth;
 
-        private Stack<int> vc;
+        private Stack<int> initPreviewFormatListDepth;
 
-        private Stack<int> vd;
+        private Stack<int> initLanguageListDepth;
 
-        private Stack<int> ve;
+        private Stack<int> initFromOrigParametersDepth;
 
-        private Stack<int> vf;
+        private Stack<int> loadFromPrintSettingsDepth;
 
-        private Stack<int> vg;
+        private Stack<int> loadToPrintSettingsDepth;
 
-        private Stack<int> vh;
+        private Stack<int> printAllPagesDepth;
 
-        private Stack<int> vi;
+        private Stack<int> fromPageDepth;
 
-        private Stack<int> vj;
+        private Stack<int> toPageDepth;
 
-        private Stack<int> vk;
+        private Stack<int> copiesDepth;
 
-        private Stack<int> vl;
+        private Stack<int> SuccessDepth;
 
-        private Stack<int> vm;
+        private Stack<int> UserLanguageDepth;
 
-        private Stack<int> vn;
+        private Stack<int> ReportLanguageDepth;
 
-        private Stack<int> vo;
+        private Stack<int> appendErrorLogDepth;
 
-        private Stack<int> vp;
+        private Stack<int> crossCheckOrganisationsDepth;
 
-        private Stack<int> vq;
+        private Stack<int> ErrorLogDepth;
 
-        private Stack<int> vr;
+        private Stack<int> ReportNameDepth;
 
-        private Stack<int> vs;
+        private Stack<int> ReportTitleDepth;
 
-        private Stack<int> vt;
+        private Stack<int> ReportMappingIdDepth;
 
-        private Stack<int> vu;
+        private Stack<int> EntityNameDepth;
 
-        private Stack<int> vv;
+        private Stack<int> ToScreenDepth;
 
-        private Stack<int> vw;
+        private Stack<int> RequestFileDataDepth;
 
-        private Stack<int> vx;
+        private Stack<int> DestinationSettingsDepth;
 
-        private Stack<int> vy;
+        private Stack<int> RangesDepth;
 
-        private Stack<int> vz;
+        private Stack<int> PrintersListDepth;
 
-        private Stack<int> wa;
+        private Stack<int> OverlayListDepth;
 
-        private Stack<int> wb;
+        private Stack<int> DocuTypeListDepth;
 
-        private Stack<int> wc;
+        private Stack<int> PreviewFormatListDepth;
 
-        private Stack<int> wd;
+        private Stack<int> LanguageListDepth;
 
-        private Stack<int> we;
+        private Stack<int> CompanyIdDepth;
 
-        private Stack<int> wf;
+        private Stack<int> ResultListDepth;
         
         [DebuggerHidden]
         public LACCRMReportExecuteResponse()
