@@ -12,7 +12,7 @@ namespace Dynamics.AX.Application
 	{
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethod]
-		public int wz(
+		public int toPageCore(
 			[In] int _toPage, 
 			[In, DefaultParameterValue(true)] Boolean e
 		)
@@ -100,7 +100,7 @@ namespace Dynamics.AX.Application
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethod]
-		public int xa(
+		public int copiesCore(
 			[In] int _copies, 
 			[In, DefaultParameterValue(true)] Boolean e
 		)
@@ -178,7 +178,7 @@ namespace Dynamics.AX.Application
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethod]
-		public bool xb(
+		public bool SuccessCore(
 			[In] bool _success, 
 			[In, DefaultParameterValue(true)] Boolean e
 		)
@@ -252,7 +252,7 @@ namespace Dynamics.AX.Application
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethod]
-		public string xc(
+		public string UserLanguageCore(
 			[In] string _userLanguageId, 
 			[In, DefaultParameterValue(true)] Boolean e
 		)
@@ -330,7 +330,7 @@ namespace Dynamics.AX.Application
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethod]
-		public string xd(
+		public string ReportLanguageCore(
 			[In] string _reportLanguageId, 
 			[In, DefaultParameterValue(true)] Boolean e
 		)
@@ -396,7 +396,7 @@ namespace Dynamics.AX.Application
 			}
 		}
 
-		public void xe(
+		public void appendErrorLogCore(
 			[In] string _messageToAppend
 		)
 		{
@@ -463,7 +463,7 @@ namespace Dynamics.AX.Application
 			}
 		}
 
-		public bool xf()
+		public bool crossCheckOrganisationsCore()
 		{
 			XppPrePostArgs xCGPrePostArgs = null;
 			bool gResult;
@@ -557,7 +557,7 @@ namespace Dynamics.AX.Application
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethod]
-		public string xg(
+		public string ErrorLogCore(
 			[In] string _errorLog, 
 			[In, DefaultParameterValue(true)] Boolean e
 		)
@@ -632,7 +632,7 @@ namespace Dynamics.AX.Application
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethod]
-		public string xh(
+		public string ReportNameCore(
 			[In] string _reportName, 
 			[In, DefaultParameterValue(true)] Boolean e
 		)

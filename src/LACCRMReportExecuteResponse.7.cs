@@ -253,7 +253,7 @@ namespace Dynamics.AX.Application
                         loopIndexStack.Push(index);
                     }
                 }
-                return instance.wz(_toPage, forceReload);
+                return instance.toPageCore(_toPage, forceReload);
             }
             /// <summary>
             /// Dispatch for copies, the number of copies. Whatever value the chain returns is
@@ -287,7 +287,7 @@ namespace Dynamics.AX.Application
                         loopIndexStack.Push(index);
                     }
                 }
-                return instance.xa(_copies, forceReload);
+                return instance.copiesCore(_copies, forceReload);
             }
             /// <summary>
             /// Dispatch for Success. The extensions and the standard method share the same value
@@ -321,7 +321,7 @@ namespace Dynamics.AX.Application
                         loopIndexStack.Push(index);
                     }
                 }
-                return instance.xb(_Success, forceReload);
+                return instance.SuccessCore(_Success, forceReload);
             }
             /// <summary>
             /// Dispatch for UserLanguage.
@@ -354,7 +354,7 @@ namespace Dynamics.AX.Application
                         loopIndexStack.Push(index);
                     }
                 }
-                return instance.xc(_userLanguage, forceReload);
+                return instance.UserLanguageCore(_userLanguage, forceReload);
             }
             /// <summary>
             /// Dispatch for ReportLanguage. It has its own chain, separate from UserLanguage.
@@ -387,7 +387,7 @@ namespace Dynamics.AX.Application
                         loopIndexStack.Push(index);
                     }
                 }
-                return instance.xd(_reportLanguage, forceReload);
+                return instance.ReportLanguageCore(_reportLanguage, forceReload);
             }
             /// <summary>
             /// Dispatch for appendErrorLog. It returns nothing, so an extension that does not call
@@ -424,7 +424,7 @@ namespace Dynamics.AX.Application
                         loopIndexStack.Push(index);
                     }
                 }
-                instance.xe(_errorLogMessage);
+                instance.appendErrorLogCore(_errorLogMessage);
             }
             /// <summary>
             /// Dispatch for crossCheckOrganisations, which takes no argument. Its boolean result
@@ -458,7 +458,7 @@ namespace Dynamics.AX.Application
                         loopIndexStack.Push(index);
                     }
                 }
-                return instance.xf();
+                return instance.crossCheckOrganisationsCore();
             }
             /// <summary>
             /// Dispatch for ErrorLog, the accessor for the whole log text. appendErrorLog above has
@@ -492,7 +492,7 @@ namespace Dynamics.AX.Application
                         loopIndexStack.Push(index);
                     }
                 }
-                return instance.xg(_ErrorLog, forceReload);
+                return instance.ErrorLogCore(_ErrorLog, forceReload);
             }
             /// <summary>
             /// Dispatch for ReportName.
@@ -525,7 +525,7 @@ namespace Dynamics.AX.Application
                         loopIndexStack.Push(index);
                     }
                 }
-                return instance.xh(_reportName, forceReload);
+                return instance.ReportNameCore(_reportName, forceReload);
             }
             /// <summary>
             /// Dispatch for ReportTitle.
