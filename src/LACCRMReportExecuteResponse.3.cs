@@ -26,7 +26,7 @@ namespace Dynamics.AX.Application
                 // Every public entry point pushes onto its own depth stack around the
                 // chain-of-command helper. The finally block pops it again even when the helper
                 // throws, so the stack stays balanced.
-                return LACCRMReportExecuteResponse.LACCRMReportExecuteResponseCoCHelper.aru(this);
+                return LACCRMReportExecuteResponse.LACCRMReportExecuteResponseCoCHelper.initPrintersList(this);
             }
             finally
             {
@@ -99,7 +99,7 @@ namespace Dynamics.AX.Application
                     initOveralayListDepth = new Stack<int>();
                 }
                 initOveralayListDepth.Push(0);
-                return LACCRMReportExecuteResponse.LACCRMReportExecuteResponseCoCHelper.arv(this);
+                return LACCRMReportExecuteResponse.LACCRMReportExecuteResponseCoCHelper.initOveralayList(this);
             }
             finally
             {
@@ -144,7 +144,7 @@ namespace Dynamics.AX.Application
                     initDocuTypeListDepth = new Stack<int>();
                 }
                 initDocuTypeListDepth.Push(0);
-                return LACCRMReportExecuteResponse.LACCRMReportExecuteResponseCoCHelper.arw(this);
+                return LACCRMReportExecuteResponse.LACCRMReportExecuteResponseCoCHelper.initDocuTypeList(this);
             }
             finally
             {
@@ -189,7 +189,7 @@ namespace Dynamics.AX.Application
                     initPreviewFormatListDepth = new Stack<int>();
                 }
                 initPreviewFormatListDepth.Push(0);
-                return LACCRMReportExecuteResponse.LACCRMReportExecuteResponseCoCHelper.arx(this);
+                return LACCRMReportExecuteResponse.LACCRMReportExecuteResponseCoCHelper.initPreviewFormatList(this);
             }
             finally
             {
@@ -233,7 +233,7 @@ namespace Dynamics.AX.Application
                     initLanguageListDepth = new Stack<int>();
                 }
                 initLanguageListDepth.Push(0);
-                return LACCRMReportExecuteResponse.LACCRMReportExecuteResponseCoCHelper.ary(this);
+                return LACCRMReportExecuteResponse.LACCRMReportExecuteResponseCoCHelper.initLanguageList(this);
             }
             finally
             {
@@ -278,7 +278,7 @@ namespace Dynamics.AX.Application
                     initFromOrigParametersDepth = new Stack<int>();
                 }
                 initFromOrigParametersDepth.Push(0);
-                LACCRMReportExecuteResponse.LACCRMReportExecuteResponseCoCHelper.arz(this);
+                LACCRMReportExecuteResponse.LACCRMReportExecuteResponseCoCHelper.initFromOrigParameters(this);
             }
             finally
             {
@@ -412,7 +412,7 @@ namespace Dynamics.AX.Application
                     loadFromPrintSettingsDepth = new Stack<int>();
                 }
                 loadFromPrintSettingsDepth.Push(0);
-                LACCRMReportExecuteResponse.LACCRMReportExecuteResponseCoCHelper.asa(this, printSettings);
+                LACCRMReportExecuteResponse.LACCRMReportExecuteResponseCoCHelper.loadFromPrintSettings(this, printSettings);
             }
             finally
             {
@@ -479,7 +479,7 @@ namespace Dynamics.AX.Application
                     loadToPrintSettingsDepth = new Stack<int>();
                 }
                 loadToPrintSettingsDepth.Push(0);
-                LACCRMReportExecuteResponse.LACCRMReportExecuteResponseCoCHelper.asb(this, printSettings);
+                LACCRMReportExecuteResponse.LACCRMReportExecuteResponseCoCHelper.loadToPrintSettings(this, printSettings);
             }
             finally
             {
@@ -558,7 +558,7 @@ namespace Dynamics.AX.Application
                     printAllPagesDepth = new Stack<int>();
                 }
                 printAllPagesDepth.Push(0);
-                return LACCRMReportExecuteResponse.LACCRMReportExecuteResponseCoCHelper.asc(this, _printAllPages, useDefault);
+                return LACCRMReportExecuteResponse.LACCRMReportExecuteResponseCoCHelper.printAllPages(this, _printAllPages, useDefault);
             }
             finally
             {
@@ -625,7 +625,7 @@ namespace Dynamics.AX.Application
                     fromPageDepth = new Stack<int>();
                 }
                 fromPageDepth.Push(0);
-                return LACCRMReportExecuteResponse.LACCRMReportExecuteResponseCoCHelper.asd(this, _fromPage, useDefault);
+                return LACCRMReportExecuteResponse.LACCRMReportExecuteResponseCoCHelper.fromPage(this, _fromPage, useDefault);
             }
             finally
             {
@@ -689,7 +689,7 @@ namespace Dynamics.AX.Application
                     toPageDepth = new Stack<int>();
                 }
                 toPageDepth.Push(0);
-                return LACCRMReportExecuteResponse.LACCRMReportExecuteResponseCoCHelper.ase(this, _toPage, useDefault);
+                return LACCRMReportExecuteResponse.LACCRMReportExecuteResponseCoCHelper.toPage(this, _toPage, useDefault);
             }
             finally
             {

@@ -90,7 +90,7 @@ namespace Dynamics.AX.Application
 					this.copiesDepth = new Stack<Int32>();
 				}
 				this.copiesDepth.Push(0);
-				return (int)LACCRMReportExecuteResponse.LACCRMReportExecuteResponseCoCHelper.asf(this, _copies, e);
+				return (int)LACCRMReportExecuteResponse.LACCRMReportExecuteResponseCoCHelper.copies(this, _copies, e);
 			}
 			finally
 			{
@@ -168,7 +168,7 @@ namespace Dynamics.AX.Application
 					this.SuccessDepth = new Stack<Int32>();
 				}
 				this.SuccessDepth.Push(0);
-				return (bool)LACCRMReportExecuteResponse.LACCRMReportExecuteResponseCoCHelper.asg(this, _success, e);
+				return (bool)LACCRMReportExecuteResponse.LACCRMReportExecuteResponseCoCHelper.Success(this, _success, e);
 			}
 			finally
 			{
@@ -242,7 +242,7 @@ namespace Dynamics.AX.Application
 					this.UserLanguageDepth = new Stack<Int32>();
 				}
 				this.UserLanguageDepth.Push(0);
-				return (string)LACCRMReportExecuteResponse.LACCRMReportExecuteResponseCoCHelper.ash(this, _userLanguageId, e);
+				return (string)LACCRMReportExecuteResponse.LACCRMReportExecuteResponseCoCHelper.UserLanguage(this, _userLanguageId, e);
 			}
 			finally
 			{
@@ -320,7 +320,7 @@ namespace Dynamics.AX.Application
 					this.ReportLanguageDepth = new Stack<Int32>();
 				}
 				this.ReportLanguageDepth.Push(0);
-				return (string)LACCRMReportExecuteResponse.LACCRMReportExecuteResponseCoCHelper.asi(this, _reportLanguageId, e);
+				return (string)LACCRMReportExecuteResponse.LACCRMReportExecuteResponseCoCHelper.ReportLanguage(this, _reportLanguageId, e);
 			}
 			finally
 			{
@@ -388,7 +388,7 @@ namespace Dynamics.AX.Application
 					this.appendErrorLogDepth = new Stack<Int32>();
 				}
 				this.appendErrorLogDepth.Push(0);
-				LACCRMReportExecuteResponse.LACCRMReportExecuteResponseCoCHelper.asj(this, _messageToAppend);
+				LACCRMReportExecuteResponse.LACCRMReportExecuteResponseCoCHelper.appendErrorLog(this, _messageToAppend);
 			}
 			finally
 			{
@@ -455,7 +455,7 @@ namespace Dynamics.AX.Application
 					this.crossCheckOrganisationsDepth = new Stack<Int32>();
 				}
 				this.crossCheckOrganisationsDepth.Push(0);
-				return (bool)LACCRMReportExecuteResponse.LACCRMReportExecuteResponseCoCHelper.ask(this);
+				return (bool)LACCRMReportExecuteResponse.LACCRMReportExecuteResponseCoCHelper.crossCheckOrganisations(this);
 			}
 			finally
 			{
@@ -547,7 +547,7 @@ namespace Dynamics.AX.Application
 					this.ErrorLogDepth = new Stack<Int32>();
 				}
 				this.ErrorLogDepth.Push(0);
-				return (string)LACCRMReportExecuteResponse.LACCRMReportExecuteResponseCoCHelper.asl(this, _errorLog, e);
+				return (string)LACCRMReportExecuteResponse.LACCRMReportExecuteResponseCoCHelper.ErrorLog(this, _errorLog, e);
 			}
 			finally
 			{
@@ -622,7 +622,7 @@ namespace Dynamics.AX.Application
 					this.ReportNameDepth = new Stack<Int32>();
 				}
 				this.ReportNameDepth.Push(0);
-				return (string)LACCRMReportExecuteResponse.LACCRMReportExecuteResponseCoCHelper.asm(this, _reportName, e);
+				return (string)LACCRMReportExecuteResponse.LACCRMReportExecuteResponseCoCHelper.ReportName(this, _reportName, e);
 			}
 			finally
 			{
@@ -700,7 +700,7 @@ namespace Dynamics.AX.Application
 					this.ReportTitleDepth = new Stack<Int32>();
 				}
 				this.ReportTitleDepth.Push(0);
-				return (string)LACCRMReportExecuteResponse.LACCRMReportExecuteResponseCoCHelper.asn(this, _reportTitle, e);
+				return (string)LACCRMReportExecuteResponse.LACCRMReportExecuteResponseCoCHelper.ReportTitle(this, _reportTitle, e);
 			}
 			finally
 			{

@@ -96,7 +96,7 @@ namespace Dynamics.AX.Application
 				ReportMappingIdDepth.Push(0);
 				// The actual get or set runs through the helper call. The value it returns is what
 				// callers and the data contract serializer see.
-				return LACCRMReportExecuteResponseCoCHelper.aso(this, _reportMappingId, useCurrentValue);
+				return LACCRMReportExecuteResponseCoCHelper.ReportMappingId(this, _reportMappingId, useCurrentValue);
 			}
 			finally
 			{
@@ -179,7 +179,7 @@ namespace Dynamics.AX.Application
 			{
 				if (EntityNameDepth == null) EntityNameDepth = new Stack<int>();
 				EntityNameDepth.Push(0);
-				return LACCRMReportExecuteResponseCoCHelper.asp(this, _entityName, useCurrentValue);
+				return LACCRMReportExecuteResponseCoCHelper.EntityName(this, _entityName, useCurrentValue);
 			}
 			finally
 			{
@@ -255,7 +255,7 @@ namespace Dynamics.AX.Application
 			{
 				if (ToScreenDepth == null) ToScreenDepth = new Stack<int>();
 				ToScreenDepth.Push(0);
-				return LACCRMReportExecuteResponseCoCHelper.asq(this, _toScreen, useCurrentValue);
+				return LACCRMReportExecuteResponseCoCHelper.ToScreen(this, _toScreen, useCurrentValue);
 			}
 			finally
 			{
@@ -329,7 +329,7 @@ namespace Dynamics.AX.Application
 			{
 				if (RequestFileDataDepth == null) RequestFileDataDepth = new Stack<int>();
 				RequestFileDataDepth.Push(0);
-				return LACCRMReportExecuteResponseCoCHelper.asr(this, _requestFileData, useCurrentValue);
+				return LACCRMReportExecuteResponseCoCHelper.RequestFileData(this, _requestFileData, useCurrentValue);
 			}
 			finally
 			{
@@ -403,7 +403,7 @@ namespace Dynamics.AX.Application
 			{
 				if (DestinationSettingsDepth == null) DestinationSettingsDepth = new Stack<int>();
 				DestinationSettingsDepth.Push(0);
-				return LACCRMReportExecuteResponseCoCHelper.ass(this, _destinationSettings, useCurrentValue);
+				return LACCRMReportExecuteResponseCoCHelper.DestinationSettings(this, _destinationSettings, useCurrentValue);
 			}
 			finally
 			{
@@ -482,7 +482,7 @@ namespace Dynamics.AX.Application
 			{
 				if (RangesDepth == null) RangesDepth = new Stack<int>();
 				RangesDepth.Push(0);
-				return LACCRMReportExecuteResponseCoCHelper.ast(this, _ranges, useCurrentValue);
+				return LACCRMReportExecuteResponseCoCHelper.Ranges(this, _ranges, useCurrentValue);
 			}
 			finally
 			{
@@ -554,7 +554,7 @@ namespace Dynamics.AX.Application
 			{
 				if (PrintersListDepth == null) PrintersListDepth = new Stack<int>();
 				PrintersListDepth.Push(0);
-				return LACCRMReportExecuteResponseCoCHelper.asu(this, _printersList, useCurrentValue);
+				return LACCRMReportExecuteResponseCoCHelper.PrintersList(this, _printersList, useCurrentValue);
 			}
 			finally
 			{
@@ -628,7 +628,7 @@ namespace Dynamics.AX.Application
 			{
 				if (OverlayListDepth == null) OverlayListDepth = new Stack<int>();
 				OverlayListDepth.Push(0);
-				return LACCRMReportExecuteResponseCoCHelper.asv(this, _overlayList, useCurrentValue);
+				return LACCRMReportExecuteResponseCoCHelper.OverlayList(this, _overlayList, useCurrentValue);
 			}
 			finally
 			{
@@ -704,7 +704,7 @@ namespace Dynamics.AX.Application
 				// entries.
 				if (DocuTypeListDepth == null) DocuTypeListDepth = new Stack<int>();
 				DocuTypeListDepth.Push(0);
-				return LACCRMReportExecuteResponseCoCHelper.asw(this, _docuTypeList, useCurrentValue);
+				return LACCRMReportExecuteResponseCoCHelper.DocuTypeList(this, _docuTypeList, useCurrentValue);
 			}
 			finally
 			{

@@ -90,7 +90,7 @@ namespace Dynamics.AX.Application
         PreviewFormatListDepth.Push(0);
         // The helper takes the already-resolved argument, so the useFieldValue choice is made
         // before it runs.
-        return LACCRMReportExecuteResponseCoCHelper.asx(this, _previewFormatList, useFieldValue);
+        return LACCRMReportExecuteResponseCoCHelper.PreviewFormatList(this, _previewFormatList, useFieldValue);
         }
         finally
         {
@@ -163,7 +163,7 @@ namespace Dynamics.AX.Application
 
         // One push per call and one pop in finally keep the stack balanced across throws.
         LanguageListDepth.Push(0);
-        return LACCRMReportExecuteResponseCoCHelper.asy(this, _languageList, useFieldValue);
+        return LACCRMReportExecuteResponseCoCHelper.LanguageList(this, _languageList, useFieldValue);
         }
         finally
         {
@@ -236,7 +236,7 @@ namespace Dynamics.AX.Application
         // Pushed here and popped in finally, so the depth tracks calls still running on this
         // instance.
         CompanyIdDepth.Push(0);
-        return LACCRMReportExecuteResponseCoCHelper.asz(this, _companyId, useFieldValue);
+        return LACCRMReportExecuteResponseCoCHelper.CompanyId(this, _companyId, useFieldValue);
         }
         finally
         {
@@ -316,7 +316,7 @@ namespace Dynamics.AX.Application
 
         // Balanced by the pop in finally, even when the helper throws.
         ResultListDepth.Push(0);
-        return LACCRMReportExecuteResponseCoCHelper.ata(this, _resultList, useFieldValue);
+        return LACCRMReportExecuteResponseCoCHelper.ResultList(this, _resultList, useFieldValue);
         }
         finally
         {

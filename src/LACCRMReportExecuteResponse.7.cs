@@ -16,7 +16,7 @@ namespace Dynamics.AX.Application
             /// own stack and lists.
             /// </summary>
             [DebuggerHidden]
-            public static void arz(LACCRMReportExecuteResponse instance)
+            public static void initFromOrigParameters(LACCRMReportExecuteResponse instance)
             {
                 // The stack lives on the instance, so each object tracks its own position in the
                 // chain. Its top value is the index of the next registered extension to try. The
@@ -78,7 +78,7 @@ namespace Dynamics.AX.Application
             /// unchanged to whichever extension or standard method runs.
             /// </summary>
             [DebuggerHidden]
-            public static void asa(LACCRMReportExecuteResponse instance, SrsPrintDestinationSettings _settings)
+            public static void loadFromPrintSettings(LACCRMReportExecuteResponse instance, SrsPrintDestinationSettings _settings)
             {
                 // Per-instance position in the loadFromPrintSettings chain. The top value is the
                 // next index to try.
@@ -118,7 +118,7 @@ namespace Dynamics.AX.Application
             /// settings.
             /// </summary>
             [DebuggerHidden]
-            public static void asb(LACCRMReportExecuteResponse instance, SrsPrintDestinationSettings _settings)
+            public static void loadToPrintSettings(LACCRMReportExecuteResponse instance, SrsPrintDestinationSettings _settings)
             {
                 Stack<int> loopIndexStack = instance.loadToPrintSettingsDepth;
                 if (loopIndexStack != null
@@ -155,7 +155,7 @@ namespace Dynamics.AX.Application
             /// forceReload reaches only the standard method.
             /// </summary>
             [DebuggerHidden]
-            public static bool asc(LACCRMReportExecuteResponse instance, bool _isPrintAllPages, bool forceReload)
+            public static bool printAllPages(LACCRMReportExecuteResponse instance, bool _isPrintAllPages, bool forceReload)
             {
                 Stack<int> loopIndexStack = instance.printAllPagesDepth;
                 if (loopIndexStack != null
@@ -192,7 +192,7 @@ namespace Dynamics.AX.Application
             /// forceReload is handed only to the standard method.
             /// </summary>
             [DebuggerHidden]
-            public static int asd(LACCRMReportExecuteResponse instance, int _fromPage, bool forceReload)
+            public static int fromPage(LACCRMReportExecuteResponse instance, int _fromPage, bool forceReload)
             {
                 Stack<int> loopIndexStack = instance.fromPageDepth;
                 if (loopIndexStack != null
@@ -226,7 +226,7 @@ namespace Dynamics.AX.Application
             /// independent of fromPage.
             /// </summary>
             [DebuggerHidden]
-            public static int ase(LACCRMReportExecuteResponse instance, int _toPage, bool forceReload)
+            public static int toPage(LACCRMReportExecuteResponse instance, int _toPage, bool forceReload)
             {
                 Stack<int> loopIndexStack = instance.toPageDepth;
                 if (loopIndexStack != null
@@ -260,7 +260,7 @@ namespace Dynamics.AX.Application
             /// handed back unchanged.
             /// </summary>
             [DebuggerHidden]
-            public static int asf(LACCRMReportExecuteResponse instance, int _copies, bool forceReload)
+            public static int copies(LACCRMReportExecuteResponse instance, int _copies, bool forceReload)
             {
                 Stack<int> loopIndexStack = instance.copiesDepth;
                 if (loopIndexStack != null
@@ -294,7 +294,7 @@ namespace Dynamics.AX.Application
             /// parameter.
             /// </summary>
             [DebuggerHidden]
-            public static bool asg(LACCRMReportExecuteResponse instance, bool _Success, bool forceReload)
+            public static bool Success(LACCRMReportExecuteResponse instance, bool _Success, bool forceReload)
             {
                 Stack<int> loopIndexStack = instance.SuccessDepth;
                 if (loopIndexStack != null
@@ -327,7 +327,7 @@ namespace Dynamics.AX.Application
             /// Dispatch for UserLanguage.
             /// </summary>
             [DebuggerHidden]
-            public static string ash(LACCRMReportExecuteResponse instance, string _userLanguage, bool forceReload)
+            public static string UserLanguage(LACCRMReportExecuteResponse instance, string _userLanguage, bool forceReload)
             {
                 Stack<int> loopIndexStack = instance.UserLanguageDepth;
                 if (loopIndexStack != null
@@ -360,7 +360,7 @@ namespace Dynamics.AX.Application
             /// Dispatch for ReportLanguage. It has its own chain, separate from UserLanguage.
             /// </summary>
             [DebuggerHidden]
-            public static string asi(LACCRMReportExecuteResponse instance, string _reportLanguage, bool forceReload)
+            public static string ReportLanguage(LACCRMReportExecuteResponse instance, string _reportLanguage, bool forceReload)
             {
                 Stack<int> loopIndexStack = instance.ReportLanguageDepth;
                 if (loopIndexStack != null
@@ -394,7 +394,7 @@ namespace Dynamics.AX.Application
             /// back into this helper stops the message from reaching the standard method.
             /// </summary>
             [DebuggerHidden]
-            public static void asj(LACCRMReportExecuteResponse instance, string _errorLogMessage)
+            public static void appendErrorLog(LACCRMReportExecuteResponse instance, string _errorLogMessage)
             {
                 Stack<int> loopIndexStack = instance.appendErrorLogDepth;
                 if (loopIndexStack != null
@@ -431,7 +431,7 @@ namespace Dynamics.AX.Application
             /// comes from the first fitting extension, or from the standard method when none fits.
             /// </summary>
             [DebuggerHidden]
-            public static bool ask(LACCRMReportExecuteResponse instance)
+            public static bool crossCheckOrganisations(LACCRMReportExecuteResponse instance)
             {
                 Stack<int> loopIndexStack = instance.crossCheckOrganisationsDepth;
                 if (loopIndexStack != null
@@ -465,7 +465,7 @@ namespace Dynamics.AX.Application
             /// a separate chain.
             /// </summary>
             [DebuggerHidden]
-            public static string asl(LACCRMReportExecuteResponse instance, string _ErrorLog, bool forceReload)
+            public static string ErrorLog(LACCRMReportExecuteResponse instance, string _ErrorLog, bool forceReload)
             {
                 Stack<int> loopIndexStack = instance.ErrorLogDepth;
                 if (loopIndexStack != null
@@ -498,7 +498,7 @@ namespace Dynamics.AX.Application
             /// Dispatch for ReportName.
             /// </summary>
             [DebuggerHidden]
-            public static string asm(LACCRMReportExecuteResponse instance, string _reportName, bool forceReload)
+            public static string ReportName(LACCRMReportExecuteResponse instance, string _reportName, bool forceReload)
             {
                 Stack<int> loopIndexStack = instance.ReportNameDepth;
                 if (loopIndexStack != null
@@ -531,7 +531,7 @@ namespace Dynamics.AX.Application
             /// Dispatch for ReportTitle.
             /// </summary>
             [DebuggerHidden]
-            public static string asn(LACCRMReportExecuteResponse instance, string _reportTitle, bool forceReload)
+            public static string ReportTitle(LACCRMReportExecuteResponse instance, string _reportTitle, bool forceReload)
             {
                 Stack<int> loopIndexStack = instance.ReportTitleDepth;
                 if (loopIndexStack != null
@@ -564,7 +564,7 @@ namespace Dynamics.AX.Application
             /// Dispatch for ReportMappingId.
             /// </summary>
             [DebuggerHidden]
-            public static string aso(LACCRMReportExecuteResponse instance, string _reportMappingId, bool forceReload)
+            public static string ReportMappingId(LACCRMReportExecuteResponse instance, string _reportMappingId, bool forceReload)
             {
                 Stack<int> loopIndexStack = instance.ReportMappingIdDepth;
                 if (loopIndexStack != null
@@ -597,7 +597,7 @@ namespace Dynamics.AX.Application
             /// Dispatch for EntityName.
             /// </summary>
             [DebuggerHidden]
-            public static string asp(LACCRMReportExecuteResponse instance, string entityName, bool forceReload)
+            public static string EntityName(LACCRMReportExecuteResponse instance, string entityName, bool forceReload)
             {
                 Stack<int> loopIndexStack = instance.EntityNameDepth;
                 if (loopIndexStack != null
@@ -630,7 +630,7 @@ namespace Dynamics.AX.Application
             /// Dispatch for ToScreen, one of the screen-or-file output flags.
             /// </summary>
             [DebuggerHidden]
-            public static bool asq(LACCRMReportExecuteResponse instance, bool _ToScreen, bool forceReload)
+            public static bool ToScreen(LACCRMReportExecuteResponse instance, bool _ToScreen, bool forceReload)
             {
                 Stack<int> loopIndexStack = instance.ToScreenDepth;
                 if (loopIndexStack != null
@@ -664,7 +664,7 @@ namespace Dynamics.AX.Application
             /// from ToScreen.
             /// </summary>
             [DebuggerHidden]
-            public static bool asr(LACCRMReportExecuteResponse instance, bool _RequestFileData, bool forceReload)
+            public static bool RequestFileData(LACCRMReportExecuteResponse instance, bool _RequestFileData, bool forceReload)
             {
                 Stack<int> loopIndexStack = instance.RequestFileDataDepth;
                 if (loopIndexStack != null
@@ -698,7 +698,7 @@ namespace Dynamics.AX.Application
             /// the chain's result is returned as is.
             /// </summary>
             [DebuggerHidden]
-            public static LACDestinationSettings ass(LACCRMReportExecuteResponse instance, LACDestinationSettings _DestinationSettings, bool forceReload)
+            public static LACDestinationSettings DestinationSettings(LACCRMReportExecuteResponse instance, LACDestinationSettings _DestinationSettings, bool forceReload)
             {
                 Stack<int> loopIndexStack = instance.DestinationSettingsDepth;
                 if (loopIndexStack != null
@@ -732,7 +732,7 @@ namespace Dynamics.AX.Application
             /// returns goes back to the caller.
             /// </summary>
             [DebuggerHidden]
-            public static Array ast(LACCRMReportExecuteResponse instance, Array _Ranges, bool forceReload)
+            public static Array Ranges(LACCRMReportExecuteResponse instance, Array _Ranges, bool forceReload)
             {
                 Stack<int> loopIndexStack = instance.RangesDepth;
                 if (loopIndexStack != null
@@ -766,7 +766,7 @@ namespace Dynamics.AX.Application
             /// and lists.
             /// </summary>
             [DebuggerHidden]
-            public static Array asu(LACCRMReportExecuteResponse instance, Array _PrintersList, bool forceReload)
+            public static Array PrintersList(LACCRMReportExecuteResponse instance, Array _PrintersList, bool forceReload)
             {
                 // The lists for this member are named PrintersListList and PrintersListTypeList,
                 // because the member name already ends in List.

@@ -15,7 +15,7 @@ namespace Dynamics.AX.Application
 			/// base implementation once no extension is left to run.
 			/// </summary>
 			[System.Diagnostics.DebuggerHidden]
-			public static Array asv(LACCRMReportExecuteResponse _this, Array return_, bool end)
+			public static Array OverlayList(LACCRMReportExecuteResponse _this, Array return_, bool end)
 			{
 		
 			// The top of this per-instance stack is the position of the next extension to try in
@@ -83,7 +83,7 @@ namespace Dynamics.AX.Application
 			/// so chains for different members do not disturb each other.
 			/// </summary>
 			[System.Diagnostics.DebuggerHidden]
-			public static Array asw(LACCRMReportExecuteResponse _this, Array return_, bool end)
+			public static Array DocuTypeList(LACCRMReportExecuteResponse _this, Array return_, bool end)
 			{
 		
 			Stack<int> loopIndexStack = _this.DocuTypeListDepth;
@@ -133,7 +133,7 @@ namespace Dynamics.AX.Application
 			/// Same dispatch for the preview format list.
 			/// </summary>
 			[System.Diagnostics.DebuggerHidden]
-			public static Array asx(LACCRMReportExecuteResponse _this, Array return_, bool end)
+			public static Array PreviewFormatList(LACCRMReportExecuteResponse _this, Array return_, bool end)
 			{
 		
 			Stack<int> loopIndexStack = _this.PreviewFormatListDepth;
@@ -182,7 +182,7 @@ namespace Dynamics.AX.Application
 			/// Same dispatch for the language list.
 			/// </summary>
 			[System.Diagnostics.DebuggerHidden]
-			public static Array asy(LACCRMReportExecuteResponse _this, Array return_, bool end)
+			public static Array LanguageList(LACCRMReportExecuteResponse _this, Array return_, bool end)
 			{
 		
 			Stack<int> loopIndexStack = _this.LanguageListDepth;
@@ -231,7 +231,7 @@ namespace Dynamics.AX.Application
 			/// Same dispatch for the company id, with a string result in place of an array.
 			/// </summary>
 			[System.Diagnostics.DebuggerHidden]
-			public static string asz(LACCRMReportExecuteResponse _this, string return_, bool end)
+			public static string CompanyId(LACCRMReportExecuteResponse _this, string return_, bool end)
 			{
 		
 			Stack<int> loopIndexStack = _this.CompanyIdDepth;
@@ -280,7 +280,7 @@ namespace Dynamics.AX.Application
 			/// Same dispatch for the result list.
 			/// </summary>
 			[System.Diagnostics.DebuggerHidden]
-			public static Array ata(LACCRMReportExecuteResponse _this, Array return_, bool end)
+			public static Array ResultList(LACCRMReportExecuteResponse _this, Array return_, bool end)
 			{
 		
 			Stack<int> loopIndexStack = _this.ResultListDepth;

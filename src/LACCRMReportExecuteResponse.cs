@@ -704,11 +704,11 @@ namespace Dynamics.AX.Application
             public static LACCRMReportExecuteResponse loadFromParameters(LACCRMReportExecuteResponse _this, Newtonsoft.Json.Linq.JObject _parameters) => loadFromParametersCore(_parameters);
             public static void init(LACCRMReportExecuteResponse _this, bool _loadFromLastValue, LACCRMReportExecuteContract _contract, bool _dummy1, bool _dummy2) => _this.initCore(_loadFromLastValue, _contract, _dummy1, _dummy2);
             public static LACRunController getRunController(LACCRMReportExecuteResponse _this, LACReport _report, SrsPrintDestinationSettings _printSettings, bool _loadPrintSettings, bool _dummy1, bool _dummy2, bool _dummy3) => _this.getRunControllerCore(_report, _printSettings, _loadPrintSettings, _dummy1, _dummy2, _dummy3);
-            public static Microsoft.Dynamics.Ax.Xpp.Array aru(LACCRMReportExecuteResponse _this) => _this.initPrintersListCore();
-            public static Microsoft.Dynamics.Ax.Xpp.Array arv(LACCRMReportExecuteResponse _this) => _this.initOveralayListCore();
-            public static Microsoft.Dynamics.Ax.Xpp.Array arw(LACCRMReportExecuteResponse _this) => _this.initDocuTypeListCore();
-            public static Microsoft.Dynamics.Ax.Xpp.Array arx(LACCRMReportExecuteResponse _this) => _this.initPreviewFormatListCore();
-            public static Microsoft.Dynamics.Ax.Xpp.Array ary(LACCRMReportExecuteResponse _this) => _this.initLanguageListCore();
+            public static Microsoft.Dynamics.Ax.Xpp.Array initPrintersList(LACCRMReportExecuteResponse _this) => _this.initPrintersListCore();
+            public static Microsoft.Dynamics.Ax.Xpp.Array initOveralayList(LACCRMReportExecuteResponse _this) => _this.initOveralayListCore();
+            public static Microsoft.Dynamics.Ax.Xpp.Array initDocuTypeList(LACCRMReportExecuteResponse _this) => _this.initDocuTypeListCore();
+            public static Microsoft.Dynamics.Ax.Xpp.Array initPreviewFormatList(LACCRMReportExecuteResponse _this) => _this.initPreviewFormatListCore();
+            public static Microsoft.Dynamics.Ax.Xpp.Array initLanguageList(LACCRMReportExecuteResponse _this) => _this.initLanguageListCore();
 
             public static List<cb> initFromOrigParametersList; public static List<System.Type> initFromOrigParametersTypeList;
             public static List<cc> loadFromPrintSettingsList; public static List<System.Type> loadFromPrintSettingsTypeList;
