@@ -48,7 +48,7 @@ namespace Dynamics.AX.Application
 				// Reaching the end of the list without a match means no extension remains for this
 				// instance's type.
 				if (index < OverlayListList.Count){
-				            cx d = OverlayListList[index];
+				            OverlayListDelegate d = OverlayListList[index];
 				            LACCRMReportExecuteResponse a_this_cx = _this;
 				            Array  a_return_cx = return_;
 				            Stack<int> stack = loopIndexStack;
@@ -106,7 +106,7 @@ namespace Dynamics.AX.Application
 				}
 				
 				if (index < DocuTypeListList.Count){
-				            cy d = DocuTypeListList[index];
+				            DocuTypeListDelegate d = DocuTypeListList[index];
 				            LACCRMReportExecuteResponse a_this_cy = _this;
 				            Array  a_return_cy = return_;
 				            Stack<int> stack = loopIndexStack;
@@ -155,7 +155,7 @@ namespace Dynamics.AX.Application
 				}
 				
 				if (index < PreviewFormatListList.Count){
-				            cz d = PreviewFormatListList[index];
+				            PreviewFormatListDelegate d = PreviewFormatListList[index];
 				            LACCRMReportExecuteResponse a_this_cz = _this;
 				            Array  a_return_cz = return_;
 				            Stack<int> stack = loopIndexStack;
@@ -204,7 +204,7 @@ namespace Dynamics.AX.Application
 				}
 				
 				if (index < LanguageListList.Count){
-				            da d = LanguageListList[index];
+				            LanguageListDelegate d = LanguageListList[index];
 				            LACCRMReportExecuteResponse a_this_da = _this;
 				            Array  a_return_da = return_;
 				            Stack<int> stack = loopIndexStack;
@@ -253,7 +253,7 @@ namespace Dynamics.AX.Application
 				}
 				
 				if (index < CompanyIdList.Count){
-				            db d = CompanyIdList[index];
+				            CompanyIdDelegate d = CompanyIdList[index];
 				            LACCRMReportExecuteResponse a_this_db = _this;
 				            string  a_return_db = return_;
 				            Stack<int> stack = loopIndexStack;
@@ -302,7 +302,7 @@ namespace Dynamics.AX.Application
 				}
 				
 				if (index < ResultListList.Count){
-				            dc d = ResultListList[index];
+				            ResultListDelegate d = ResultListList[index];
 				            LACCRMReportExecuteResponse a_this_dc = _this;
 				            Array  a_return_dc = return_;
 				            Stack<int> stack = loopIndexStack;
@@ -331,48 +331,48 @@ namespace Dynamics.AX.Application
 		/// Delegate shapes for extensions. Those with a return_ parameter receive the value
 		/// produced so far in the chain and return the value to pass on.
 		/// </summary>
-		public delegate string db(LACCRMReportExecuteResponse _this, string return_);
-		public delegate LACDestinationSettings cu(LACCRMReportExecuteResponse _this, LACDestinationSettings return_);
-		public delegate Array cy(LACCRMReportExecuteResponse _this, Array return_);
-		public delegate string cr(LACCRMReportExecuteResponse _this, string return_);
-		public delegate string cn(LACCRMReportExecuteResponse _this, string return_);
-		public delegate Array da(LACCRMReportExecuteResponse _this, Array return_);
-		public delegate Array cx(LACCRMReportExecuteResponse _this, Array return_);
-		public delegate Array cz(LACCRMReportExecuteResponse _this, Array return_);
-		public delegate Array cw(LACCRMReportExecuteResponse _this, Array return_);
-		public delegate Array cv(LACCRMReportExecuteResponse _this, Array return_);
-		public delegate string ck(LACCRMReportExecuteResponse _this, string return_);
-		public delegate string cq(LACCRMReportExecuteResponse _this, string return_);
-		public delegate string co(LACCRMReportExecuteResponse _this, string return_);
-		public delegate string cp(LACCRMReportExecuteResponse _this, string return_);
-		public delegate bool ct(LACCRMReportExecuteResponse _this, bool return_);
-		public delegate Array dc(LACCRMReportExecuteResponse _this, Array return_);
-		public delegate bool ci(LACCRMReportExecuteResponse _this, bool return_);
-		public delegate bool cs(LACCRMReportExecuteResponse _this, bool return_);
-		public delegate string cj(LACCRMReportExecuteResponse _this, string return_);
-		public delegate void cl(LACCRMReportExecuteResponse _this, string _value);
-		public delegate int ch(LACCRMReportExecuteResponse _this, int return_);
-		public delegate bool cm(LACCRMReportExecuteResponse _this);
-		public delegate LACCRMEntityReport bo(LACCRMReportExecuteResponse _this, LACCRMEntityReport return_);
-		public delegate int cf(LACCRMReportExecuteResponse _this, int return_);
-		public delegate Map bp(LACCRMReportExecuteResponse _this, Map return_);
-		public delegate LACRunController bu(LACCRMReportExecuteResponse _this, LACReport _report, SrsPrintDestinationSettings _printSettings, bool _option);
-		public delegate void bt(LACCRMReportExecuteResponse _this, bool _option, LACCRMReportExecuteContract _contract);
-		public delegate Array bx(LACCRMReportExecuteResponse _this);
-		public delegate void cb(LACCRMReportExecuteResponse _this);
-		public delegate Array ca(LACCRMReportExecuteResponse _this);
-		public delegate Array bw(LACCRMReportExecuteResponse _this);
-		public delegate void bq(LACCRMReportExecuteResponse _this, string _name, object _value);
-		public delegate Array bz(LACCRMReportExecuteResponse _this);
-		public delegate Array bv(LACCRMReportExecuteResponse _this);
-		public delegate LACCRMReportExecuteResponse bs(Newtonsoft.Json.Linq.JObject _jObject);
-		public delegate void cc(LACCRMReportExecuteResponse _this, SrsPrintDestinationSettings _printSettings);
-		public delegate void cd(LACCRMReportExecuteResponse _this, SrsPrintDestinationSettings _printSettings);
-		public delegate LACCRMReportExecuteResponse br(Newtonsoft.Json.Linq.JObject _jObject);
-		public delegate Newtonsoft.Json.Linq.JObject bn(LACCRMReportExecuteResponse _this, Newtonsoft.Json.Linq.JObject _jObject);
-		public delegate bool ce(LACCRMReportExecuteResponse _this, bool return_);
-		public delegate Map bm(LACCRMReportExecuteResponse _this);
-		public delegate int cg(LACCRMReportExecuteResponse _this, int return_);
+		public delegate string CompanyIdDelegate(LACCRMReportExecuteResponse _this, string return_);
+		public delegate LACDestinationSettings DestinationSettingsDelegate(LACCRMReportExecuteResponse _this, LACDestinationSettings return_);
+		public delegate Array DocuTypeListDelegate(LACCRMReportExecuteResponse _this, Array return_);
+		public delegate string EntityNameDelegate(LACCRMReportExecuteResponse _this, string return_);
+		public delegate string ErrorLogDelegate(LACCRMReportExecuteResponse _this, string return_);
+		public delegate Array LanguageListDelegate(LACCRMReportExecuteResponse _this, Array return_);
+		public delegate Array OverlayListDelegate(LACCRMReportExecuteResponse _this, Array return_);
+		public delegate Array PreviewFormatListDelegate(LACCRMReportExecuteResponse _this, Array return_);
+		public delegate Array PrintersListDelegate(LACCRMReportExecuteResponse _this, Array return_);
+		public delegate Array RangesDelegate(LACCRMReportExecuteResponse _this, Array return_);
+		public delegate string ReportLanguageDelegate(LACCRMReportExecuteResponse _this, string return_);
+		public delegate string ReportMappingIdDelegate(LACCRMReportExecuteResponse _this, string return_);
+		public delegate string ReportNameDelegate(LACCRMReportExecuteResponse _this, string return_);
+		public delegate string ReportTitleDelegate(LACCRMReportExecuteResponse _this, string return_);
+		public delegate bool RequestFileDataDelegate(LACCRMReportExecuteResponse _this, bool return_);
+		public delegate Array ResultListDelegate(LACCRMReportExecuteResponse _this, Array return_);
+		public delegate bool SuccessDelegate(LACCRMReportExecuteResponse _this, bool return_);
+		public delegate bool ToScreenDelegate(LACCRMReportExecuteResponse _this, bool return_);
+		public delegate string UserLanguageDelegate(LACCRMReportExecuteResponse _this, string return_);
+		public delegate void AppendErrorLogDelegate(LACCRMReportExecuteResponse _this, string _value);
+		public delegate int CopiesDelegate(LACCRMReportExecuteResponse _this, int return_);
+		public delegate bool CrossCheckOrganisationsDelegate(LACCRMReportExecuteResponse _this);
+		public delegate LACCRMEntityReport EntityReportDelegate(LACCRMReportExecuteResponse _this, LACCRMEntityReport return_);
+		public delegate int FromPageDelegate(LACCRMReportExecuteResponse _this, int return_);
+		public delegate Map GenericParametersDelegate(LACCRMReportExecuteResponse _this, Map return_);
+		public delegate LACRunController GetRunControllerDelegate(LACCRMReportExecuteResponse _this, LACReport _report, SrsPrintDestinationSettings _printSettings, bool _option);
+		public delegate void InitDelegate(LACCRMReportExecuteResponse _this, bool _option, LACCRMReportExecuteContract _contract);
+		public delegate Array InitDocuTypeListDelegate(LACCRMReportExecuteResponse _this);
+		public delegate void InitFromOrigParametersDelegate(LACCRMReportExecuteResponse _this);
+		public delegate Array InitLanguageListDelegate(LACCRMReportExecuteResponse _this);
+		public delegate Array InitOveralayListDelegate(LACCRMReportExecuteResponse _this);
+		public delegate void InitParameterKeyDelegate(LACCRMReportExecuteResponse _this, string _name, object _value);
+		public delegate Array InitPreviewFormatListDelegate(LACCRMReportExecuteResponse _this);
+		public delegate Array InitPrintersListDelegate(LACCRMReportExecuteResponse _this);
+		public delegate LACCRMReportExecuteResponse LoadFromParametersDelegate(Newtonsoft.Json.Linq.JObject _jObject);
+		public delegate void LoadFromPrintSettingsDelegate(LACCRMReportExecuteResponse _this, SrsPrintDestinationSettings _printSettings);
+		public delegate void LoadToPrintSettingsDelegate(LACCRMReportExecuteResponse _this, SrsPrintDestinationSettings _printSettings);
+		public delegate LACCRMReportExecuteResponse NewFromParametersDelegate(Newtonsoft.Json.Linq.JObject _jObject);
+		public delegate Newtonsoft.Json.Linq.JObject OrigParametersDelegate(LACCRMReportExecuteResponse _this, Newtonsoft.Json.Linq.JObject _jObject);
+		public delegate bool PrintAllPagesDelegate(LACCRMReportExecuteResponse _this, bool return_);
+		public delegate Map ResponseMethodDictMapDelegate(LACCRMReportExecuteResponse _this);
+		public delegate int ToPageDelegate(LACCRMReportExecuteResponse _this, int return_);
 		#endregion
 
 	}
