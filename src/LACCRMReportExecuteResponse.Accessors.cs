@@ -14,7 +14,7 @@ namespace Dynamics.AX.Application
 		[OptionalParameterGeneratedMethod]
 		public int toPageCore(
 			[In] int _toPage, 
-			[In, DefaultParameterValue(true)] Boolean e
+			[In, DefaultParameterValue(true)] Boolean useDefault
 		)
 		{
 			XppPrePostArgs xCGPrePostArgs = null;
@@ -71,12 +71,12 @@ namespace Dynamics.AX.Application
 		[DataMember("Copies")]
 		public virtual int copies(
 			[In] int _copies, 
-			[In, DefaultParameterValue(true)] Boolean e
+			[In, DefaultParameterValue(true)] Boolean useDefault
 		)
 		{
-			// When e is true, the passed argument is ignored and the stored field is forwarded, so
-			// the call then behaves as a read of the current value.
-			if (e)
+			// When useDefault is true, the passed argument is ignored and the stored field is
+			// forwarded, so the call then behaves as a read of the current value.
+			if (useDefault)
 			{
 				_copies = this.numberOfCopies;
 			}
@@ -90,7 +90,7 @@ namespace Dynamics.AX.Application
 					this.copiesDepth = new Stack<Int32>();
 				}
 				this.copiesDepth.Push(0);
-				return (int)LACCRMReportExecuteResponse.LACCRMReportExecuteResponseCoCHelper.copies(this, _copies, e);
+				return (int)LACCRMReportExecuteResponse.LACCRMReportExecuteResponseCoCHelper.copies(this, _copies, useDefault);
 			}
 			finally
 			{
@@ -102,7 +102,7 @@ namespace Dynamics.AX.Application
 		[OptionalParameterGeneratedMethod]
 		public int copiesCore(
 			[In] int _copies, 
-			[In, DefaultParameterValue(true)] Boolean e
+			[In, DefaultParameterValue(true)] Boolean useDefault
 		)
 		{
 			XppPrePostArgs xCGPrePostArgs = null;
@@ -151,11 +151,12 @@ namespace Dynamics.AX.Application
 		[DataMember("Success")]
 		public virtual bool Success(
 			[In] bool _success, 
-			[In, DefaultParameterValue(true)] Boolean e
+			[In, DefaultParameterValue(true)] Boolean useDefault
 		)
 		{
-			// When e is true, the passed value is discarded and the current flag is forwarded.
-			if (e)
+			// When useDefault is true, the passed value is discarded and the current flag is
+			// forwarded.
+			if (useDefault)
 			{
 				_success = this.success;
 			}
@@ -168,7 +169,7 @@ namespace Dynamics.AX.Application
 					this.SuccessDepth = new Stack<Int32>();
 				}
 				this.SuccessDepth.Push(0);
-				return (bool)LACCRMReportExecuteResponse.LACCRMReportExecuteResponseCoCHelper.Success(this, _success, e);
+				return (bool)LACCRMReportExecuteResponse.LACCRMReportExecuteResponseCoCHelper.Success(this, _success, useDefault);
 			}
 			finally
 			{
@@ -180,7 +181,7 @@ namespace Dynamics.AX.Application
 		[OptionalParameterGeneratedMethod]
 		public bool SuccessCore(
 			[In] bool _success, 
-			[In, DefaultParameterValue(true)] Boolean e
+			[In, DefaultParameterValue(true)] Boolean useDefault
 		)
 		{
 			XppPrePostArgs xCGPrePostArgs = null;
@@ -227,11 +228,11 @@ namespace Dynamics.AX.Application
 		[DataMember("UserLanguageId")]
 		public virtual string UserLanguage(
 			[In] string _userLanguageId, 
-			[In, DefaultParameterValue(true)] Boolean e
+			[In, DefaultParameterValue(true)] Boolean useDefault
 		)
 		{
-			// When e is true, the stored user language replaces the argument.
-			if (e)
+			// When useDefault is true, the stored user language replaces the argument.
+			if (useDefault)
 			{
 				_userLanguageId = this.userLanguageId;
 			}
@@ -242,7 +243,7 @@ namespace Dynamics.AX.Application
 					this.UserLanguageDepth = new Stack<Int32>();
 				}
 				this.UserLanguageDepth.Push(0);
-				return (string)LACCRMReportExecuteResponse.LACCRMReportExecuteResponseCoCHelper.UserLanguage(this, _userLanguageId, e);
+				return (string)LACCRMReportExecuteResponse.LACCRMReportExecuteResponseCoCHelper.UserLanguage(this, _userLanguageId, useDefault);
 			}
 			finally
 			{
@@ -254,7 +255,7 @@ namespace Dynamics.AX.Application
 		[OptionalParameterGeneratedMethod]
 		public string UserLanguageCore(
 			[In] string _userLanguageId, 
-			[In, DefaultParameterValue(true)] Boolean e
+			[In, DefaultParameterValue(true)] Boolean useDefault
 		)
 		{
 			XppPrePostArgs xCGPrePostArgs = null;
@@ -305,11 +306,11 @@ namespace Dynamics.AX.Application
 		[DataMember("ReportLanguageId")]
 		public virtual string ReportLanguage(
 			[In] string _reportLanguageId, 
-			[In, DefaultParameterValue(true)] Boolean e
+			[In, DefaultParameterValue(true)] Boolean useDefault
 		)
 		{
-			// When e is true, the stored report language replaces the argument.
-			if (e)
+			// When useDefault is true, the stored report language replaces the argument.
+			if (useDefault)
 			{
 				_reportLanguageId = this.reportLanguageId;
 			}
@@ -320,7 +321,7 @@ namespace Dynamics.AX.Application
 					this.ReportLanguageDepth = new Stack<Int32>();
 				}
 				this.ReportLanguageDepth.Push(0);
-				return (string)LACCRMReportExecuteResponse.LACCRMReportExecuteResponseCoCHelper.ReportLanguage(this, _reportLanguageId, e);
+				return (string)LACCRMReportExecuteResponse.LACCRMReportExecuteResponseCoCHelper.ReportLanguage(this, _reportLanguageId, useDefault);
 			}
 			finally
 			{
@@ -332,7 +333,7 @@ namespace Dynamics.AX.Application
 		[OptionalParameterGeneratedMethod]
 		public string ReportLanguageCore(
 			[In] string _reportLanguageId, 
-			[In, DefaultParameterValue(true)] Boolean e
+			[In, DefaultParameterValue(true)] Boolean useDefault
 		)
 		{
 			XppPrePostArgs xCGPrePostArgs = null;
@@ -529,12 +530,12 @@ namespace Dynamics.AX.Application
 		[DataMember("ErrorLog")]
 		public virtual string ErrorLog(
 			[In] string _errorLog, 
-			[In, DefaultParameterValue(true)] Boolean e
+			[In, DefaultParameterValue(true)] Boolean useDefault
 		)
 		{
-			// When e is true, the stored log is forwarded instead of the argument, which is how
-			// the read-only calls in appendErrorLog get the current text.
-			if (e)
+			// When useDefault is true, the stored log is forwarded instead of the argument, which
+			// is how the read-only calls in appendErrorLog get the current text.
+			if (useDefault)
 			{
 				_errorLog = this.errorLog;
 			}
@@ -547,7 +548,7 @@ namespace Dynamics.AX.Application
 					this.ErrorLogDepth = new Stack<Int32>();
 				}
 				this.ErrorLogDepth.Push(0);
-				return (string)LACCRMReportExecuteResponse.LACCRMReportExecuteResponseCoCHelper.ErrorLog(this, _errorLog, e);
+				return (string)LACCRMReportExecuteResponse.LACCRMReportExecuteResponseCoCHelper.ErrorLog(this, _errorLog, useDefault);
 			}
 			finally
 			{
@@ -559,7 +560,7 @@ namespace Dynamics.AX.Application
 		[OptionalParameterGeneratedMethod]
 		public string ErrorLogCore(
 			[In] string _errorLog, 
-			[In, DefaultParameterValue(true)] Boolean e
+			[In, DefaultParameterValue(true)] Boolean useDefault
 		)
 		{
 			XppPrePostArgs xCGPrePostArgs = null;
@@ -607,11 +608,11 @@ namespace Dynamics.AX.Application
 		[DataMember("ReportName")]
 		public virtual string ReportName(
 			[In] string _reportName, 
-			[In, DefaultParameterValue(true)] Boolean e
+			[In, DefaultParameterValue(true)] Boolean useDefault
 		)
 		{
-			// When e is true, the stored report name replaces the argument.
-			if (e)
+			// When useDefault is true, the stored report name replaces the argument.
+			if (useDefault)
 			{
 				_reportName = this.reportName;
 			}
@@ -622,7 +623,7 @@ namespace Dynamics.AX.Application
 					this.ReportNameDepth = new Stack<Int32>();
 				}
 				this.ReportNameDepth.Push(0);
-				return (string)LACCRMReportExecuteResponse.LACCRMReportExecuteResponseCoCHelper.ReportName(this, _reportName, e);
+				return (string)LACCRMReportExecuteResponse.LACCRMReportExecuteResponseCoCHelper.ReportName(this, _reportName, useDefault);
 			}
 			finally
 			{
@@ -634,7 +635,7 @@ namespace Dynamics.AX.Application
 		[OptionalParameterGeneratedMethod]
 		public string ReportNameCore(
 			[In] string _reportName, 
-			[In, DefaultParameterValue(true)] Boolean e
+			[In, DefaultParameterValue(true)] Boolean useDefault
 		)
 		{
 			XppPrePostArgs xCGPrePostArgs = null;
@@ -683,11 +684,11 @@ namespace Dynamics.AX.Application
 		[DataMember("ReportTitle")]
 		public virtual string ReportTitle(
 			[In] string _reportTitle, 
-			[In, DefaultParameterValue(true)] Boolean e
+			[In, DefaultParameterValue(true)] Boolean useDefault
 		)
 		{
-			// When e is true, the stored title replaces the argument.
-			if (e)
+			// When useDefault is true, the stored title replaces the argument.
+			if (useDefault)
 			{
 				_reportTitle = this.reportTitle;
 			}
@@ -700,7 +701,7 @@ namespace Dynamics.AX.Application
 					this.ReportTitleDepth = new Stack<Int32>();
 				}
 				this.ReportTitleDepth.Push(0);
-				return (string)LACCRMReportExecuteResponse.LACCRMReportExecuteResponseCoCHelper.ReportTitle(this, _reportTitle, e);
+				return (string)LACCRMReportExecuteResponse.LACCRMReportExecuteResponseCoCHelper.ReportTitle(this, _reportTitle, useDefault);
 			}
 			finally
 			{
