@@ -152,10 +152,10 @@ namespace Dynamics.AX.Application
             }
             /// <summary>
             /// Getter/setter dispatch for printAllPages. The extensions receive only the value.
-            /// forceReload reaches only the standard method.
+            /// _isOptional reaches only the standard method.
             /// </summary>
             [DebuggerHidden]
-            public static bool printAllPages(LACCRMReportExecuteResponse instance, bool _isPrintAllPages, bool forceReload)
+            public static bool printAllPages(LACCRMReportExecuteResponse instance, bool _isPrintAllPages, bool _isOptional)
             {
                 Stack<int> loopIndexStack = instance.printAllPagesDepth;
                 if (loopIndexStack != null
@@ -184,15 +184,15 @@ namespace Dynamics.AX.Application
                         loopIndexStack.Push(index);
                     }
                 }
-                // Standard accessor. It receives both the value and forceReload.
-                return instance.printAllPagesCore(_isPrintAllPages, forceReload);
+                // Standard accessor. It receives both the value and _isOptional.
+                return instance.printAllPagesCore(_isPrintAllPages, _isOptional);
             }
             /// <summary>
             /// Dispatch for fromPage, the first page of the range. As with the other accessors,
-            /// forceReload is handed only to the standard method.
+            /// _isOptional is handed only to the standard method.
             /// </summary>
             [DebuggerHidden]
-            public static int fromPage(LACCRMReportExecuteResponse instance, int _fromPage, bool forceReload)
+            public static int fromPage(LACCRMReportExecuteResponse instance, int _fromPage, bool _isOptional)
             {
                 Stack<int> loopIndexStack = instance.fromPageDepth;
                 if (loopIndexStack != null
@@ -219,14 +219,14 @@ namespace Dynamics.AX.Application
                         loopIndexStack.Push(index);
                     }
                 }
-                return instance.fromPageCore(_fromPage, forceReload);
+                return instance.fromPageCore(_fromPage, _isOptional);
             }
             /// <summary>
             /// Dispatch for toPage, the last page of the range. It uses its own stack and lists,
             /// independent of fromPage.
             /// </summary>
             [DebuggerHidden]
-            public static int toPage(LACCRMReportExecuteResponse instance, int _toPage, bool forceReload)
+            public static int toPage(LACCRMReportExecuteResponse instance, int _toPage, bool _isOptional)
             {
                 Stack<int> loopIndexStack = instance.toPageDepth;
                 if (loopIndexStack != null
@@ -253,14 +253,14 @@ namespace Dynamics.AX.Application
                         loopIndexStack.Push(index);
                     }
                 }
-                return instance.toPageCore(_toPage, forceReload);
+                return instance.toPageCore(_toPage, _isOptional);
             }
             /// <summary>
             /// Dispatch for copies, the number of copies. Whatever value the chain returns is
             /// handed back unchanged.
             /// </summary>
             [DebuggerHidden]
-            public static int copies(LACCRMReportExecuteResponse instance, int _copies, bool forceReload)
+            public static int copies(LACCRMReportExecuteResponse instance, int _copies, bool _isOptional)
             {
                 Stack<int> loopIndexStack = instance.copiesDepth;
                 if (loopIndexStack != null
@@ -287,14 +287,14 @@ namespace Dynamics.AX.Application
                         loopIndexStack.Push(index);
                     }
                 }
-                return instance.copiesCore(_copies, forceReload);
+                return instance.copiesCore(_copies, _isOptional);
             }
             /// <summary>
             /// Dispatch for Success. The extensions and the standard method share the same value
             /// parameter.
             /// </summary>
             [DebuggerHidden]
-            public static bool Success(LACCRMReportExecuteResponse instance, bool _Success, bool forceReload)
+            public static bool Success(LACCRMReportExecuteResponse instance, bool _Success, bool _isOptional)
             {
                 Stack<int> loopIndexStack = instance.SuccessDepth;
                 if (loopIndexStack != null
@@ -321,13 +321,13 @@ namespace Dynamics.AX.Application
                         loopIndexStack.Push(index);
                     }
                 }
-                return instance.SuccessCore(_Success, forceReload);
+                return instance.SuccessCore(_Success, _isOptional);
             }
             /// <summary>
             /// Dispatch for UserLanguage.
             /// </summary>
             [DebuggerHidden]
-            public static string UserLanguage(LACCRMReportExecuteResponse instance, string _userLanguage, bool forceReload)
+            public static string UserLanguage(LACCRMReportExecuteResponse instance, string _userLanguage, bool _isOptional)
             {
                 Stack<int> loopIndexStack = instance.UserLanguageDepth;
                 if (loopIndexStack != null
@@ -354,13 +354,13 @@ namespace Dynamics.AX.Application
                         loopIndexStack.Push(index);
                     }
                 }
-                return instance.UserLanguageCore(_userLanguage, forceReload);
+                return instance.UserLanguageCore(_userLanguage, _isOptional);
             }
             /// <summary>
             /// Dispatch for ReportLanguage. It has its own chain, separate from UserLanguage.
             /// </summary>
             [DebuggerHidden]
-            public static string ReportLanguage(LACCRMReportExecuteResponse instance, string _reportLanguage, bool forceReload)
+            public static string ReportLanguage(LACCRMReportExecuteResponse instance, string _reportLanguage, bool _isOptional)
             {
                 Stack<int> loopIndexStack = instance.ReportLanguageDepth;
                 if (loopIndexStack != null
@@ -387,7 +387,7 @@ namespace Dynamics.AX.Application
                         loopIndexStack.Push(index);
                     }
                 }
-                return instance.ReportLanguageCore(_reportLanguage, forceReload);
+                return instance.ReportLanguageCore(_reportLanguage, _isOptional);
             }
             /// <summary>
             /// Dispatch for appendErrorLog. It returns nothing, so an extension that does not call
@@ -465,7 +465,7 @@ namespace Dynamics.AX.Application
             /// a separate chain.
             /// </summary>
             [DebuggerHidden]
-            public static string ErrorLog(LACCRMReportExecuteResponse instance, string _ErrorLog, bool forceReload)
+            public static string ErrorLog(LACCRMReportExecuteResponse instance, string _ErrorLog, bool _isOptional)
             {
                 Stack<int> loopIndexStack = instance.ErrorLogDepth;
                 if (loopIndexStack != null
@@ -492,13 +492,13 @@ namespace Dynamics.AX.Application
                         loopIndexStack.Push(index);
                     }
                 }
-                return instance.ErrorLogCore(_ErrorLog, forceReload);
+                return instance.ErrorLogCore(_ErrorLog, _isOptional);
             }
             /// <summary>
             /// Dispatch for ReportName.
             /// </summary>
             [DebuggerHidden]
-            public static string ReportName(LACCRMReportExecuteResponse instance, string _reportName, bool forceReload)
+            public static string ReportName(LACCRMReportExecuteResponse instance, string _reportName, bool _isOptional)
             {
                 Stack<int> loopIndexStack = instance.ReportNameDepth;
                 if (loopIndexStack != null
@@ -525,13 +525,13 @@ namespace Dynamics.AX.Application
                         loopIndexStack.Push(index);
                     }
                 }
-                return instance.ReportNameCore(_reportName, forceReload);
+                return instance.ReportNameCore(_reportName, _isOptional);
             }
             /// <summary>
             /// Dispatch for ReportTitle.
             /// </summary>
             [DebuggerHidden]
-            public static string ReportTitle(LACCRMReportExecuteResponse instance, string _reportTitle, bool forceReload)
+            public static string ReportTitle(LACCRMReportExecuteResponse instance, string _reportTitle, bool _isOptional)
             {
                 Stack<int> loopIndexStack = instance.ReportTitleDepth;
                 if (loopIndexStack != null
@@ -558,13 +558,13 @@ namespace Dynamics.AX.Application
                         loopIndexStack.Push(index);
                     }
                 }
-                return instance.ReportTitleCore(_reportTitle, forceReload);
+                return instance.ReportTitleCore(_reportTitle, _isOptional);
             }
             /// <summary>
             /// Dispatch for ReportMappingId.
             /// </summary>
             [DebuggerHidden]
-            public static string ReportMappingId(LACCRMReportExecuteResponse instance, string _reportMappingId, bool forceReload)
+            public static string ReportMappingId(LACCRMReportExecuteResponse instance, string _reportMappingId, bool _isOptional)
             {
                 Stack<int> loopIndexStack = instance.ReportMappingIdDepth;
                 if (loopIndexStack != null
@@ -591,13 +591,13 @@ namespace Dynamics.AX.Application
                         loopIndexStack.Push(index);
                     }
                 }
-                return instance.ReportMappingIdCore(_reportMappingId, forceReload);
+                return instance.ReportMappingIdCore(_reportMappingId, _isOptional);
             }
             /// <summary>
             /// Dispatch for EntityName.
             /// </summary>
             [DebuggerHidden]
-            public static string EntityName(LACCRMReportExecuteResponse instance, string entityName, bool forceReload)
+            public static string EntityName(LACCRMReportExecuteResponse instance, string entityName, bool _isOptional)
             {
                 Stack<int> loopIndexStack = instance.EntityNameDepth;
                 if (loopIndexStack != null
@@ -624,13 +624,13 @@ namespace Dynamics.AX.Application
                         loopIndexStack.Push(index);
                     }
                 }
-                return instance.EntityNameCore(entityName, forceReload);
+                return instance.EntityNameCore(entityName, _isOptional);
             }
             /// <summary>
             /// Dispatch for ToScreen, one of the screen-or-file output flags.
             /// </summary>
             [DebuggerHidden]
-            public static bool ToScreen(LACCRMReportExecuteResponse instance, bool _ToScreen, bool forceReload)
+            public static bool ToScreen(LACCRMReportExecuteResponse instance, bool _ToScreen, bool _isOptional)
             {
                 Stack<int> loopIndexStack = instance.ToScreenDepth;
                 if (loopIndexStack != null
@@ -657,14 +657,14 @@ namespace Dynamics.AX.Application
                         loopIndexStack.Push(index);
                     }
                 }
-                return instance.ToScreenCore(_ToScreen, forceReload);
+                return instance.ToScreenCore(_ToScreen, _isOptional);
             }
             /// <summary>
             /// Dispatch for RequestFileData, the other output flag. It has its own chain, separate
             /// from ToScreen.
             /// </summary>
             [DebuggerHidden]
-            public static bool RequestFileData(LACCRMReportExecuteResponse instance, bool _RequestFileData, bool forceReload)
+            public static bool RequestFileData(LACCRMReportExecuteResponse instance, bool _RequestFileData, bool _isOptional)
             {
                 Stack<int> loopIndexStack = instance.RequestFileDataDepth;
                 if (loopIndexStack != null
@@ -691,14 +691,14 @@ namespace Dynamics.AX.Application
                         loopIndexStack.Push(index);
                     }
                 }
-                return instance.RequestFileDataCore(_RequestFileData, forceReload);
+                return instance.RequestFileDataCore(_RequestFileData, _isOptional);
             }
             /// <summary>
             /// Dispatch for DestinationSettings. The settings object passes through as given, and
             /// the chain's result is returned as is.
             /// </summary>
             [DebuggerHidden]
-            public static LACDestinationSettings DestinationSettings(LACCRMReportExecuteResponse instance, LACDestinationSettings _DestinationSettings, bool forceReload)
+            public static LACDestinationSettings DestinationSettings(LACCRMReportExecuteResponse instance, LACDestinationSettings _DestinationSettings, bool _isOptional)
             {
                 Stack<int> loopIndexStack = instance.DestinationSettingsDepth;
                 if (loopIndexStack != null
@@ -725,14 +725,14 @@ namespace Dynamics.AX.Application
                         loopIndexStack.Push(index);
                     }
                 }
-                return instance.DestinationSettingsCore(_DestinationSettings, forceReload);
+                return instance.DestinationSettingsCore(_DestinationSettings, _isOptional);
             }
             /// <summary>
             /// Dispatch for Ranges. The array is passed through, and whatever array the chain
             /// returns goes back to the caller.
             /// </summary>
             [DebuggerHidden]
-            public static Array Ranges(LACCRMReportExecuteResponse instance, Array _Ranges, bool forceReload)
+            public static Array Ranges(LACCRMReportExecuteResponse instance, Array _Ranges, bool _isOptional)
             {
                 Stack<int> loopIndexStack = instance.RangesDepth;
                 if (loopIndexStack != null
@@ -759,14 +759,14 @@ namespace Dynamics.AX.Application
                         loopIndexStack.Push(index);
                     }
                 }
-                return instance.RangesCore(_Ranges, forceReload);
+                return instance.RangesCore(_Ranges, _isOptional);
             }
             /// <summary>
             /// Dispatch for PrintersList. It follows the same pattern as Ranges, with its own stack
             /// and lists.
             /// </summary>
             [DebuggerHidden]
-            public static Array PrintersList(LACCRMReportExecuteResponse instance, Array _PrintersList, bool forceReload)
+            public static Array PrintersList(LACCRMReportExecuteResponse instance, Array _PrintersList, bool _isOptional)
             {
                 // The lists for this member are named PrintersListList and PrintersListTypeList,
                 // because the member name already ends in List.
@@ -795,7 +795,7 @@ namespace Dynamics.AX.Application
                         loopIndexStack.Push(index);
                     }
                 }
-                return instance.PrintersListCore(_PrintersList, forceReload);
+                return instance.PrintersListCore(_PrintersList, _isOptional);
             }
         }
     }

@@ -15,7 +15,7 @@ namespace Dynamics.AX.Application
 			/// base implementation once no extension is left to run.
 			/// </summary>
 			[System.Diagnostics.DebuggerHidden]
-			public static Array OverlayList(LACCRMReportExecuteResponse _this, Array return_, bool end)
+			public static Array OverlayList(LACCRMReportExecuteResponse _this, Array return_, bool _isOptional)
 			{
 		
 			// The top of this per-instance stack is the position of the next extension to try in
@@ -73,7 +73,7 @@ namespace Dynamics.AX.Application
 			    }
 			}
 			// Base implementation; reached on every path that does not hand off to an extension.
-			return _this.OverlayListCore(return_, end);
+			return _this.OverlayListCore(return_, _isOptional);
 			}
 			#endregion
 			
@@ -83,7 +83,7 @@ namespace Dynamics.AX.Application
 			/// so chains for different members do not disturb each other.
 			/// </summary>
 			[System.Diagnostics.DebuggerHidden]
-			public static Array DocuTypeList(LACCRMReportExecuteResponse _this, Array return_, bool end)
+			public static Array DocuTypeList(LACCRMReportExecuteResponse _this, Array return_, bool _isOptional)
 			{
 		
 			Stack<int> loopIndexStack = _this.DocuTypeListDepth;
@@ -124,7 +124,7 @@ namespace Dynamics.AX.Application
 				}
 			    }
 			}
-			return _this.DocuTypeListCore(return_, end);
+			return _this.DocuTypeListCore(return_, _isOptional);
 			}
 			#endregion
 			
@@ -133,7 +133,7 @@ namespace Dynamics.AX.Application
 			/// Same dispatch for the preview format list.
 			/// </summary>
 			[System.Diagnostics.DebuggerHidden]
-			public static Array PreviewFormatList(LACCRMReportExecuteResponse _this, Array return_, bool end)
+			public static Array PreviewFormatList(LACCRMReportExecuteResponse _this, Array return_, bool _isOptional)
 			{
 		
 			Stack<int> loopIndexStack = _this.PreviewFormatListDepth;
@@ -173,7 +173,7 @@ namespace Dynamics.AX.Application
 				}
 			    }
 			}
-			return _this.PreviewFormatListCore(return_, end);
+			return _this.PreviewFormatListCore(return_, _isOptional);
 			}
 			#endregion
 			
@@ -182,7 +182,7 @@ namespace Dynamics.AX.Application
 			/// Same dispatch for the language list.
 			/// </summary>
 			[System.Diagnostics.DebuggerHidden]
-			public static Array LanguageList(LACCRMReportExecuteResponse _this, Array return_, bool end)
+			public static Array LanguageList(LACCRMReportExecuteResponse _this, Array return_, bool _isOptional)
 			{
 		
 			Stack<int> loopIndexStack = _this.LanguageListDepth;
@@ -222,7 +222,7 @@ namespace Dynamics.AX.Application
 				}
 			    }
 			}
-			return _this.LanguageListCore(return_, end);
+			return _this.LanguageListCore(return_, _isOptional);
 			}
 			#endregion
 			
@@ -231,7 +231,7 @@ namespace Dynamics.AX.Application
 			/// Same dispatch for the company id, with a string result in place of an array.
 			/// </summary>
 			[System.Diagnostics.DebuggerHidden]
-			public static string CompanyId(LACCRMReportExecuteResponse _this, string return_, bool end)
+			public static string CompanyId(LACCRMReportExecuteResponse _this, string return_, bool _isOptional)
 			{
 		
 			Stack<int> loopIndexStack = _this.CompanyIdDepth;
@@ -271,7 +271,7 @@ namespace Dynamics.AX.Application
 				}
 			    }
 			}
-			return _this.CompanyIdCore(return_, end);
+			return _this.CompanyIdCore(return_, _isOptional);
 			}
 			#endregion
 			
@@ -280,7 +280,7 @@ namespace Dynamics.AX.Application
 			/// Same dispatch for the result list.
 			/// </summary>
 			[System.Diagnostics.DebuggerHidden]
-			public static Array ResultList(LACCRMReportExecuteResponse _this, Array return_, bool end)
+			public static Array ResultList(LACCRMReportExecuteResponse _this, Array return_, bool _isOptional)
 			{
 		
 			Stack<int> loopIndexStack = _this.ResultListDepth;
@@ -320,7 +320,7 @@ namespace Dynamics.AX.Application
 				}
 			    }
 			}
-			return _this.ResultListCore(return_, end);
+			return _this.ResultListCore(return_, _isOptional);
 			}
 			#endregion
 		}
