@@ -48,19 +48,16 @@ namespace Dynamics.AX.Application
 				// Reaching the end of the list without a match means no extension remains for this
 				// instance's type.
 				if (index < OverlayListList.Count){
-				            OverlayListDelegate d = OverlayListList[index];
-				            LACCRMReportExecuteResponse a_this_cx = _this;
-				            Array  a_return_cx = return_;
-				            Stack<int> stack = loopIndexStack;
+				            OverlayListDelegate method = OverlayListList[index];
 				            // Replacing the top with index + 1 before invoking the delegate lets
 				            // the extension's own call back into this helper resume after it,
 				            // instead of running it again. Example: a match at 2 leaves 3 on the
 				            // stack.
-				            stack.Pop();
-				            stack.Push(index + 1);
+				            loopIndexStack.Pop();
+				            loopIndexStack.Push(index + 1);
 				            // The extension's result is returned as is; the base implementation
 				            // runs only if the extension's chain call reaches it.
-				            return d(a_this_cx,a_return_cx);
+				            return method(_this, return_);
 				            #pragma warning restore 252
 				        }
 				  else {
@@ -106,15 +103,12 @@ namespace Dynamics.AX.Application
 				}
 				
 				if (index < DocuTypeListList.Count){
-				            DocuTypeListDelegate d = DocuTypeListList[index];
-				            LACCRMReportExecuteResponse a_this_cy = _this;
-				            Array  a_return_cy = return_;
-				            Stack<int> stack = loopIndexStack;
+				            DocuTypeListDelegate method = DocuTypeListList[index];
 				            // The position is advanced before the call so re-entry continues with
 				            // the next extension.
-				            stack.Pop();
-				            stack.Push(index + 1);
-				            return d(a_this_cy,a_return_cy);
+				            loopIndexStack.Pop();
+				            loopIndexStack.Push(index + 1);
+				            return method(_this, return_);
 				            #pragma warning restore 252
 				        }
 				  else {
@@ -155,15 +149,12 @@ namespace Dynamics.AX.Application
 				}
 				
 				if (index < PreviewFormatListList.Count){
-				            PreviewFormatListDelegate d = PreviewFormatListList[index];
-				            LACCRMReportExecuteResponse a_this_cz = _this;
-				            Array  a_return_cz = return_;
-				            Stack<int> stack = loopIndexStack;
+				            PreviewFormatListDelegate method = PreviewFormatListList[index];
 				            // The position is advanced before invoking, for the same re-entry
 				            // reason.
-				            stack.Pop();
-				            stack.Push(index + 1);
-				            return d(a_this_cz,a_return_cz);
+				            loopIndexStack.Pop();
+				            loopIndexStack.Push(index + 1);
+				            return method(_this, return_);
 				            #pragma warning restore 252
 				        }
 				  else {
@@ -204,15 +195,12 @@ namespace Dynamics.AX.Application
 				}
 				
 				if (index < LanguageListList.Count){
-				            LanguageListDelegate d = LanguageListList[index];
-				            LACCRMReportExecuteResponse a_this_da = _this;
-				            Array  a_return_da = return_;
-				            Stack<int> stack = loopIndexStack;
+				            LanguageListDelegate method = LanguageListList[index];
 				            // The position is advanced before invoking, so a nested call picks up
 				            // after this extension.
-				            stack.Pop();
-				            stack.Push(index + 1);
-				            return d(a_this_da,a_return_da);
+				            loopIndexStack.Pop();
+				            loopIndexStack.Push(index + 1);
+				            return method(_this, return_);
 				            #pragma warning restore 252
 				        }
 				  else {
@@ -253,15 +241,12 @@ namespace Dynamics.AX.Application
 				}
 				
 				if (index < CompanyIdList.Count){
-				            CompanyIdDelegate d = CompanyIdList[index];
-				            LACCRMReportExecuteResponse a_this_db = _this;
-				            string  a_return_db = return_;
-				            Stack<int> stack = loopIndexStack;
+				            CompanyIdDelegate method = CompanyIdList[index];
 				            // The position is advanced before invoking, so a nested call picks up
 				            // after this extension.
-				            stack.Pop();
-				            stack.Push(index + 1);
-				            return d(a_this_db,a_return_db);
+				            loopIndexStack.Pop();
+				            loopIndexStack.Push(index + 1);
+				            return method(_this, return_);
 				            #pragma warning restore 252
 				        }
 				  else {
@@ -302,15 +287,12 @@ namespace Dynamics.AX.Application
 				}
 				
 				if (index < ResultListList.Count){
-				            ResultListDelegate d = ResultListList[index];
-				            LACCRMReportExecuteResponse a_this_dc = _this;
-				            Array  a_return_dc = return_;
-				            Stack<int> stack = loopIndexStack;
+				            ResultListDelegate method = ResultListList[index];
 				            // The position is advanced before invoking, so a nested call picks up
 				            // after this extension.
-				            stack.Pop();
-				            stack.Push(index + 1);
-				            return d(a_this_dc,a_return_dc);
+				            loopIndexStack.Pop();
+				            loopIndexStack.Push(index + 1);
+				            return method(_this, return_);
 				            #pragma warning restore 252
 				        }
 				  else {
