@@ -32,11 +32,11 @@ namespace Dynamics.AX.Application
 					xCGPrePostArgs = new XppPrePostArgs(this);
 					if (LACCRMReportExecuteResponse.toPagePreHandler != null)
 					{
-						xCGPrePostArgs.addArg("_toPage", (object) _toPage);
+						xCGPrePostArgs.addArg("_toPage", _toPage);
 						LACCRMReportExecuteResponse.toPagePreHandler(xCGPrePostArgs);
 						// A pre handler may change the argument, so the value is read back before
 						// it is stored.
-						_toPage = (int)CastHelper.ObjectToInt(xCGPrePostArgs.getArg("_toPage"));
+						_toPage = CastHelper.ObjectToInt(xCGPrePostArgs.getArg("_toPage"));
 					}
 				}
 				// The field keeps the value seen after the pre handler. A later change to the
@@ -45,14 +45,14 @@ namespace Dynamics.AX.Application
 				gResult = this.toPageNumber;
 				if (LACCRMReportExecuteResponse.toPagePostHandler != null)
 				{
-					xCGPrePostArgs.setArg("_toPage", (object) _toPage);
+					xCGPrePostArgs.setArg("_toPage", _toPage);
 					xCGPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
 					xCGPrePostArgs.setReturnValue(gResult);
 					LACCRMReportExecuteResponse.toPagePostHandler(xCGPrePostArgs);
-					_toPage = (int)CastHelper.ObjectToInt(xCGPrePostArgs.getArg("_toPage"));
+					_toPage = CastHelper.ObjectToInt(xCGPrePostArgs.getArg("_toPage"));
 					// The post handler may replace the return value, so callers can get a value
 					// that differs from the stored field.
-					gResult = (int)CastHelper.ObjectToInt(xCGPrePostArgs.getReturnValue());
+					gResult = CastHelper.ObjectToInt(xCGPrePostArgs.getReturnValue());
 				}
 			}
 			finally
@@ -90,7 +90,7 @@ namespace Dynamics.AX.Application
 					this.copiesDepth = new Stack<Int32>();
 				}
 				this.copiesDepth.Push(0);
-				return (int)LACCRMReportExecuteResponse.LACCRMReportExecuteResponseCoCHelper.copies(this, _copies, useDefault);
+				return LACCRMReportExecuteResponse.LACCRMReportExecuteResponseCoCHelper.copies(this, _copies, useDefault);
 			}
 			finally
 			{
@@ -115,9 +115,9 @@ namespace Dynamics.AX.Application
 					xCGPrePostArgs = new XppPrePostArgs(this);
 					if (LACCRMReportExecuteResponse.copiesPreHandler != null)
 					{
-						xCGPrePostArgs.addArg("_copies", (object) _copies);
+						xCGPrePostArgs.addArg("_copies", _copies);
 						LACCRMReportExecuteResponse.copiesPreHandler(xCGPrePostArgs);
-						_copies = (int)CastHelper.ObjectToInt(xCGPrePostArgs.getArg("_copies"));
+						_copies = CastHelper.ObjectToInt(xCGPrePostArgs.getArg("_copies"));
 					}
 				}
 				// The field keeps the value seen after the pre handler. The post handler can
@@ -126,14 +126,14 @@ namespace Dynamics.AX.Application
 				gResult = this.numberOfCopies;
 				if (LACCRMReportExecuteResponse.copiesPostHandler != null)
 				{
-					xCGPrePostArgs.setArg("_copies", (object) _copies);
+					xCGPrePostArgs.setArg("_copies", _copies);
 					xCGPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
 					xCGPrePostArgs.setReturnValue(gResult);
 					LACCRMReportExecuteResponse.copiesPostHandler(xCGPrePostArgs);
-					_copies = (int)CastHelper.ObjectToInt(xCGPrePostArgs.getArg("_copies"));
+					_copies = CastHelper.ObjectToInt(xCGPrePostArgs.getArg("_copies"));
 					// The value returned to the caller can differ from the stored copies count if
 					// the post handler overrides it.
-					gResult = (int)CastHelper.ObjectToInt(xCGPrePostArgs.getReturnValue());
+					gResult = CastHelper.ObjectToInt(xCGPrePostArgs.getReturnValue());
 				}
 			}
 			finally
@@ -169,7 +169,7 @@ namespace Dynamics.AX.Application
 					this.SuccessDepth = new Stack<Int32>();
 				}
 				this.SuccessDepth.Push(0);
-				return (bool)LACCRMReportExecuteResponse.LACCRMReportExecuteResponseCoCHelper.Success(this, _success, useDefault);
+				return LACCRMReportExecuteResponse.LACCRMReportExecuteResponseCoCHelper.Success(this, _success, useDefault);
 			}
 			finally
 			{
@@ -194,7 +194,7 @@ namespace Dynamics.AX.Application
 					xCGPrePostArgs = new XppPrePostArgs(this);
 					if (LACCRMReportExecuteResponse.SuccessPreHandler != null)
 					{
-						xCGPrePostArgs.addArg("_success", (object) _success);
+						xCGPrePostArgs.addArg("_success", _success);
 						LACCRMReportExecuteResponse.SuccessPreHandler(xCGPrePostArgs);
 						_success = CastHelper.ToBoolean(xCGPrePostArgs.getArg("_success"));
 					}
@@ -205,7 +205,7 @@ namespace Dynamics.AX.Application
 				gResult = this.success;
 				if (LACCRMReportExecuteResponse.SuccessPostHandler != null)
 				{
-					xCGPrePostArgs.setArg("_success", (object) _success);
+					xCGPrePostArgs.setArg("_success", _success);
 					xCGPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
 					xCGPrePostArgs.setReturnValue(gResult);
 					LACCRMReportExecuteResponse.SuccessPostHandler(xCGPrePostArgs);
@@ -243,7 +243,7 @@ namespace Dynamics.AX.Application
 					this.UserLanguageDepth = new Stack<Int32>();
 				}
 				this.UserLanguageDepth.Push(0);
-				return (string)LACCRMReportExecuteResponse.LACCRMReportExecuteResponseCoCHelper.UserLanguage(this, _userLanguageId, useDefault);
+				return LACCRMReportExecuteResponse.LACCRMReportExecuteResponseCoCHelper.UserLanguage(this, _userLanguageId, useDefault);
 			}
 			finally
 			{
@@ -270,25 +270,25 @@ namespace Dynamics.AX.Application
 					{
 						// The pre handler sees the value already cut to the LanguageId length, not
 						// the raw input.
-						xCGPrePostArgs.addArg("_userLanguageId", (object) EdtHelper.GetEdtStringTruncated(_userLanguageId, (string) "LanguageId"));
+						xCGPrePostArgs.addArg("_userLanguageId", EdtHelper.GetEdtStringTruncated(_userLanguageId, "LanguageId"));
 						LACCRMReportExecuteResponse.UserLanguagePreHandler(xCGPrePostArgs);
-						_userLanguageId = (string)CastHelper.ObjectToString(xCGPrePostArgs.getArg("_userLanguageId"));
+						_userLanguageId = CastHelper.ObjectToString(xCGPrePostArgs.getArg("_userLanguageId"));
 					}
 				}
 				// The value is truncated again after the pre handler, because the handler can
 				// return a longer string than the LanguageId type allows. The stored field and the
 				// value passed to the post handler are therefore always within that length.
-				_userLanguageId = (string) EdtHelper.GetEdtStringTruncated(_userLanguageId, (string) "LanguageId");
-				this.userLanguageId = (string) EdtHelper.GetEdtStringTruncated(_userLanguageId, (string) "LanguageId");
+				_userLanguageId = EdtHelper.GetEdtStringTruncated(_userLanguageId, "LanguageId");
+				this.userLanguageId = EdtHelper.GetEdtStringTruncated(_userLanguageId, "LanguageId");
 				gResult = this.userLanguageId;
 				if (LACCRMReportExecuteResponse.UserLanguagePostHandler != null)
 				{
-					xCGPrePostArgs.setArg("_userLanguageId", (object) _userLanguageId);
+					xCGPrePostArgs.setArg("_userLanguageId", _userLanguageId);
 					xCGPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
 					xCGPrePostArgs.setReturnValue(gResult);
 					LACCRMReportExecuteResponse.UserLanguagePostHandler(xCGPrePostArgs);
-					_userLanguageId = (string)CastHelper.ObjectToString(xCGPrePostArgs.getArg("_userLanguageId"));
-					gResult = (string)CastHelper.ObjectToString(xCGPrePostArgs.getReturnValue());
+					_userLanguageId = CastHelper.ObjectToString(xCGPrePostArgs.getArg("_userLanguageId"));
+					gResult = CastHelper.ObjectToString(xCGPrePostArgs.getReturnValue());
 				}
 			}
 			finally
@@ -321,7 +321,7 @@ namespace Dynamics.AX.Application
 					this.ReportLanguageDepth = new Stack<Int32>();
 				}
 				this.ReportLanguageDepth.Push(0);
-				return (string)LACCRMReportExecuteResponse.LACCRMReportExecuteResponseCoCHelper.ReportLanguage(this, _reportLanguageId, useDefault);
+				return LACCRMReportExecuteResponse.LACCRMReportExecuteResponseCoCHelper.ReportLanguage(this, _reportLanguageId, useDefault);
 			}
 			finally
 			{
@@ -346,24 +346,24 @@ namespace Dynamics.AX.Application
 					xCGPrePostArgs = new XppPrePostArgs(this);
 					if (LACCRMReportExecuteResponse.ReportLanguagePreHandler != null)
 					{
-						xCGPrePostArgs.addArg("_reportLanguageId", (object) EdtHelper.GetEdtStringTruncated(_reportLanguageId, (string) "LanguageId"));
+						xCGPrePostArgs.addArg("_reportLanguageId", EdtHelper.GetEdtStringTruncated(_reportLanguageId, "LanguageId"));
 						LACCRMReportExecuteResponse.ReportLanguagePreHandler(xCGPrePostArgs);
-						_reportLanguageId = (string)CastHelper.ObjectToString(xCGPrePostArgs.getArg("_reportLanguageId"));
+						_reportLanguageId = CastHelper.ObjectToString(xCGPrePostArgs.getArg("_reportLanguageId"));
 					}
 				}
 				// The value is truncated again after the pre handler, for the same reason as the
 				// user language, so the stored value always fits LanguageId.
-				_reportLanguageId = (string) EdtHelper.GetEdtStringTruncated(_reportLanguageId, (string) "LanguageId");
-				this.reportLanguageId = (string) EdtHelper.GetEdtStringTruncated(_reportLanguageId, (string) "LanguageId");
+				_reportLanguageId = EdtHelper.GetEdtStringTruncated(_reportLanguageId, "LanguageId");
+				this.reportLanguageId = EdtHelper.GetEdtStringTruncated(_reportLanguageId, "LanguageId");
 				gResult = this.reportLanguageId;
 				if (LACCRMReportExecuteResponse.ReportLanguagePostHandler != null)
 				{
-					xCGPrePostArgs.setArg("_reportLanguageId", (object) _reportLanguageId);
+					xCGPrePostArgs.setArg("_reportLanguageId", _reportLanguageId);
 					xCGPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
 					xCGPrePostArgs.setReturnValue(gResult);
 					LACCRMReportExecuteResponse.ReportLanguagePostHandler(xCGPrePostArgs);
-					_reportLanguageId = (string)CastHelper.ObjectToString(xCGPrePostArgs.getArg("_reportLanguageId"));
-					gResult = (string)CastHelper.ObjectToString(xCGPrePostArgs.getReturnValue());
+					_reportLanguageId = CastHelper.ObjectToString(xCGPrePostArgs.getArg("_reportLanguageId"));
+					gResult = CastHelper.ObjectToString(xCGPrePostArgs.getReturnValue());
 				}
 			}
 			finally
@@ -410,10 +410,10 @@ namespace Dynamics.AX.Application
 					xCGPrePostArgs = new XppPrePostArgs(this);
 					if (LACCRMReportExecuteResponse.appendErrorLogPreHandler != null)
 					{
-						xCGPrePostArgs.addArg("_messageToAppend", (object) _messageToAppend);
+						xCGPrePostArgs.addArg("_messageToAppend", _messageToAppend);
 						LACCRMReportExecuteResponse.appendErrorLogPreHandler(xCGPrePostArgs);
 						// A pre handler can replace the message before it is appended.
-						_messageToAppend = (string)CastHelper.ObjectToString(xCGPrePostArgs.getArg("_messageToAppend"));
+						_messageToAppend = CastHelper.ObjectToString(xCGPrePostArgs.getArg("_messageToAppend"));
 					}
 				}
 				// Adds a separator only when the log already has text and its last character is
@@ -421,21 +421,21 @@ namespace Dynamics.AX.Application
 				// character, because X++ strings are 1-based. For example, "Timeout" plus "Retry"
 				// gives "Timeout. Retry", "Done." plus "Retry" gives "Done.Retry", and an empty
 				// log plus "Retry" gives "Retry".
-				if (!string.IsNullOrEmpty((string) this.ErrorLog()) && EqualHelper.Equal(PredefinedFunctions.Substr((string) this.ErrorLog(), PredefinedFunctions.Strlen((string) this.ErrorLog()), 1), (object) ".") == false && EqualHelper.Equal(PredefinedFunctions.Substr((string) this.ErrorLog(), PredefinedFunctions.Strlen((string) this.ErrorLog()), 1), (object) " ") == false)
+				if (!string.IsNullOrEmpty(this.ErrorLog()) && EqualHelper.Equal(PredefinedFunctions.Substr(this.ErrorLog(), PredefinedFunctions.Strlen(this.ErrorLog()), 1), ".") == false && EqualHelper.Equal(PredefinedFunctions.Substr(this.ErrorLog(), PredefinedFunctions.Strlen(this.ErrorLog()), 1), " ") == false)
 				{
 					// Reads and writes go through the ErrorLog accessor, not the field, so
 					// handlers on ErrorLog run on every read and on both writes.
-					this.ErrorLog(PlusHelper.Plus((string) this.ErrorLog(), (object) ". "));
+					this.ErrorLog(PlusHelper.Plus(this.ErrorLog(), (object) ". "));
 				}
 				// The message is appended unchanged, including an empty or null one. A pre handler
 				// may already have replaced it.
-				this.ErrorLog(PlusHelper.Plus((string) this.ErrorLog(), (object) _messageToAppend));
+				this.ErrorLog(PlusHelper.Plus(this.ErrorLog(), (object) _messageToAppend));
 				if (LACCRMReportExecuteResponse.appendErrorLogPostHandler != null)
 				{
-					xCGPrePostArgs.setArg("_messageToAppend", (object) _messageToAppend);
+					xCGPrePostArgs.setArg("_messageToAppend", _messageToAppend);
 					xCGPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
 					LACCRMReportExecuteResponse.appendErrorLogPostHandler(xCGPrePostArgs);
-					_messageToAppend = (string)CastHelper.ObjectToString(xCGPrePostArgs.getArg("_messageToAppend"));
+					_messageToAppend = CastHelper.ObjectToString(xCGPrePostArgs.getArg("_messageToAppend"));
 				}
 			}
 			finally
@@ -456,7 +456,7 @@ namespace Dynamics.AX.Application
 					this.crossCheckOrganisationsDepth = new Stack<Int32>();
 				}
 				this.crossCheckOrganisationsDepth.Push(0);
-				return (bool)LACCRMReportExecuteResponse.LACCRMReportExecuteResponseCoCHelper.crossCheckOrganisations(this);
+				return LACCRMReportExecuteResponse.LACCRMReportExecuteResponseCoCHelper.crossCheckOrganisations(this);
 			}
 			finally
 			{
@@ -482,12 +482,12 @@ namespace Dynamics.AX.Application
 				// Without the OrgName parameter, or with no entityReport record, the result is
 				// false and nothing is written to the error log, so a false result here does not
 				// always come with a message.
-				if (this.genericParametersMap.exists( LACCRMSymbols.Parameter_OrgName) && TrueFalseHelper.TrueFalse((Common)this.entityReport()))
+				if (this.genericParametersMap.exists( LACCRMSymbols.Parameter_OrgName) && TrueFalseHelper.TrueFalse(this.entityReport()))
 				{
 					// validateConnections reports a failed check as a non-empty string. An empty
 					// result is the only case that counts as a pass.
-					string crossCheckResult = (string)this.entityReport().validateConnections((string) CastHelper.ObjectToString(this.genericParametersMap.lookup( LACCRMSymbols.Parameter_OrgName)));
-					if (!string.IsNullOrEmpty((string) crossCheckResult))
+					string crossCheckResult = this.entityReport().validateConnections(CastHelper.ObjectToString(this.genericParametersMap.lookup( LACCRMSymbols.Parameter_OrgName)));
+					if (!string.IsNullOrEmpty(crossCheckResult))
 					{
 						// Goes through appendErrorLog, not through the field, so the separator
 						// rule and any handlers on appendErrorLog and ErrorLog also run for this
@@ -548,7 +548,7 @@ namespace Dynamics.AX.Application
 					this.ErrorLogDepth = new Stack<Int32>();
 				}
 				this.ErrorLogDepth.Push(0);
-				return (string)LACCRMReportExecuteResponse.LACCRMReportExecuteResponseCoCHelper.ErrorLog(this, _errorLog, useDefault);
+				return LACCRMReportExecuteResponse.LACCRMReportExecuteResponseCoCHelper.ErrorLog(this, _errorLog, useDefault);
 			}
 			finally
 			{
@@ -573,9 +573,9 @@ namespace Dynamics.AX.Application
 					xCGPrePostArgs = new XppPrePostArgs(this);
 					if (LACCRMReportExecuteResponse.ErrorLogPreHandler != null)
 					{
-						xCGPrePostArgs.addArg("_errorLog", (object) _errorLog);
+						xCGPrePostArgs.addArg("_errorLog", _errorLog);
 						LACCRMReportExecuteResponse.ErrorLogPreHandler(xCGPrePostArgs);
-						_errorLog = (string)CastHelper.ObjectToString(xCGPrePostArgs.getArg("_errorLog"));
+						_errorLog = CastHelper.ObjectToString(xCGPrePostArgs.getArg("_errorLog"));
 					}
 				}
 				// The log is stored as given, with no truncation, after any pre handler change.
@@ -583,14 +583,14 @@ namespace Dynamics.AX.Application
 				gResult = this.errorLog;
 				if (LACCRMReportExecuteResponse.ErrorLogPostHandler != null)
 				{
-					xCGPrePostArgs.setArg("_errorLog", (object) _errorLog);
+					xCGPrePostArgs.setArg("_errorLog", _errorLog);
 					xCGPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
 					xCGPrePostArgs.setReturnValue(gResult);
 					LACCRMReportExecuteResponse.ErrorLogPostHandler(xCGPrePostArgs);
-					_errorLog = (string)CastHelper.ObjectToString(xCGPrePostArgs.getArg("_errorLog"));
+					_errorLog = CastHelper.ObjectToString(xCGPrePostArgs.getArg("_errorLog"));
 					// A post handler override changes only what this call returns, not the stored
 					// log.
-					gResult = (string)CastHelper.ObjectToString(xCGPrePostArgs.getReturnValue());
+					gResult = CastHelper.ObjectToString(xCGPrePostArgs.getReturnValue());
 				}
 			}
 			finally
@@ -623,7 +623,7 @@ namespace Dynamics.AX.Application
 					this.ReportNameDepth = new Stack<Int32>();
 				}
 				this.ReportNameDepth.Push(0);
-				return (string)LACCRMReportExecuteResponse.LACCRMReportExecuteResponseCoCHelper.ReportName(this, _reportName, useDefault);
+				return LACCRMReportExecuteResponse.LACCRMReportExecuteResponseCoCHelper.ReportName(this, _reportName, useDefault);
 			}
 			finally
 			{
@@ -649,24 +649,24 @@ namespace Dynamics.AX.Application
 					if (LACCRMReportExecuteResponse.ReportNamePreHandler != null)
 					{
 						// The pre handler sees the name already cut to the LACReportName length.
-						xCGPrePostArgs.addArg("_reportName", (object) EdtHelper.GetEdtStringTruncated(_reportName, (string) "LACReportName"));
+						xCGPrePostArgs.addArg("_reportName", EdtHelper.GetEdtStringTruncated(_reportName, "LACReportName"));
 						LACCRMReportExecuteResponse.ReportNamePreHandler(xCGPrePostArgs);
-						_reportName = (string)CastHelper.ObjectToString(xCGPrePostArgs.getArg("_reportName"));
+						_reportName = CastHelper.ObjectToString(xCGPrePostArgs.getArg("_reportName"));
 					}
 				}
 				// The value is truncated again after the pre handler, so the stored name always
 				// fits the LACReportName type even if a handler lengthened it.
-				_reportName = (string) EdtHelper.GetEdtStringTruncated(_reportName, (string) "LACReportName");
-				this.reportName = (string) EdtHelper.GetEdtStringTruncated(_reportName, (string) "LACReportName");
+				_reportName = EdtHelper.GetEdtStringTruncated(_reportName, "LACReportName");
+				this.reportName = EdtHelper.GetEdtStringTruncated(_reportName, "LACReportName");
 				gResult = this.reportName;
 				if (LACCRMReportExecuteResponse.ReportNamePostHandler != null)
 				{
-					xCGPrePostArgs.setArg("_reportName", (object) _reportName);
+					xCGPrePostArgs.setArg("_reportName", _reportName);
 					xCGPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
 					xCGPrePostArgs.setReturnValue(gResult);
 					LACCRMReportExecuteResponse.ReportNamePostHandler(xCGPrePostArgs);
-					_reportName = (string)CastHelper.ObjectToString(xCGPrePostArgs.getArg("_reportName"));
-					gResult = (string)CastHelper.ObjectToString(xCGPrePostArgs.getReturnValue());
+					_reportName = CastHelper.ObjectToString(xCGPrePostArgs.getArg("_reportName"));
+					gResult = CastHelper.ObjectToString(xCGPrePostArgs.getReturnValue());
 				}
 			}
 			finally
@@ -701,7 +701,7 @@ namespace Dynamics.AX.Application
 					this.ReportTitleDepth = new Stack<Int32>();
 				}
 				this.ReportTitleDepth.Push(0);
-				return (string)LACCRMReportExecuteResponse.LACCRMReportExecuteResponseCoCHelper.ReportTitle(this, _reportTitle, useDefault);
+				return LACCRMReportExecuteResponse.LACCRMReportExecuteResponseCoCHelper.ReportTitle(this, _reportTitle, useDefault);
 			}
 			finally
 			{
