@@ -65,7 +65,7 @@ namespace Dynamics.AX.Application
         [OptionalParameterGeneratedMethodAttribute]
         [DebuggerHidden]
         [Dynamics.AX.Application.Attributes.DataMemberAttribute(@"PreviewFormatList")]
-        [DataCollectionAttribute((Types)10, "LACCRMList")]
+        [DataCollectionAttribute(Types.Class, "LACCRMList")]
         public virtual global::Microsoft.Dynamics.Ax.Xpp.Array PreviewFormatList([In] global::Microsoft.Dynamics.Ax.Xpp.Array _previewFormatList, [In][DefaultParameterValue(true)]bool useFieldValue)
         {
             // With useFieldValue true, the default, the passed argument is thrown away and the
@@ -144,7 +144,7 @@ namespace Dynamics.AX.Application
         [OptionalParameterGeneratedMethodAttribute]
         [DebuggerHidden]
         [Dynamics.AX.Application.Attributes.DataMemberAttribute(@"LanguageList")]
-        [DataCollectionAttribute((Types)10, "LACCRMList")]
+        [DataCollectionAttribute(Types.Class, "LACCRMList")]
         public virtual global::Microsoft.Dynamics.Ax.Xpp.Array LanguageList([In] global::Microsoft.Dynamics.Ax.Xpp.Array _languageList, [In][DefaultParameterValue(true)]bool useFieldValue)
         {
             // A call with useFieldValue true leaves languageList as it is; only a call with
@@ -298,7 +298,7 @@ namespace Dynamics.AX.Application
         [OptionalParameterGeneratedMethodAttribute]
         [DebuggerHidden]
         [Dynamics.AX.Application.Attributes.DataMemberAttribute(@"ResultList")]
-        [DataCollectionAttribute((Types)10, "LACCRMAttachmentFileResult")]
+        [DataCollectionAttribute(Types.Class, "LACCRMAttachmentFileResult")]
         public virtual global::Microsoft.Dynamics.Ax.Xpp.Array ResultList([In] global::Microsoft.Dynamics.Ax.Xpp.Array _resultList, [In][DefaultParameterValue(true)]bool useFieldValue)
         {
             // As with the other lists, the argument only counts when useFieldValue is false.
@@ -639,9 +639,9 @@ namespace Dynamics.AX.Application
             }               
             set 
             {
-                // Incoming lists are turned back into an Xpp Array of element type 12 before being
-                // stored.
-                this.Ranges(global::Microsoft.Dynamics.Ax.Xpp.Array.DotNetCollectionToXppCollection(value, (Microsoft.Dynamics.Ax.Xpp.Types)12));
+                // Incoming lists are turned back into an Xpp Array of element type AnyType before
+                // being stored.
+                this.Ranges(global::Microsoft.Dynamics.Ax.Xpp.Array.DotNetCollectionToXppCollection(value, Types.AnyType));
             } 
         }
 
@@ -655,7 +655,7 @@ namespace Dynamics.AX.Application
             }               
             set 
             {
-                this.PrintersList(global::Microsoft.Dynamics.Ax.Xpp.Array.DotNetCollectionToXppCollection(value, (Microsoft.Dynamics.Ax.Xpp.Types)12));
+                this.PrintersList(global::Microsoft.Dynamics.Ax.Xpp.Array.DotNetCollectionToXppCollection(value, Types.AnyType));
             } 
         }
 
@@ -669,7 +669,7 @@ namespace Dynamics.AX.Application
             }               
             set 
             {
-                this.OverlayList(global::Microsoft.Dynamics.Ax.Xpp.Array.DotNetCollectionToXppCollection(value, (Microsoft.Dynamics.Ax.Xpp.Types)12));
+                this.OverlayList(global::Microsoft.Dynamics.Ax.Xpp.Array.DotNetCollectionToXppCollection(value, Types.AnyType));
             } 
         }
 
@@ -685,7 +685,7 @@ namespace Dynamics.AX.Application
             }               
             set 
             {
-                this.DocuTypeList(global::Microsoft.Dynamics.Ax.Xpp.Array.DotNetCollectionToXppCollection(value, (Microsoft.Dynamics.Ax.Xpp.Types)12));
+                this.DocuTypeList(global::Microsoft.Dynamics.Ax.Xpp.Array.DotNetCollectionToXppCollection(value, Types.AnyType));
             } 
         }
 
@@ -699,7 +699,7 @@ namespace Dynamics.AX.Application
             }               
             set 
             {
-                this.PreviewFormatList(global::Microsoft.Dynamics.Ax.Xpp.Array.DotNetCollectionToXppCollection(value, (Microsoft.Dynamics.Ax.Xpp.Types)12));
+                this.PreviewFormatList(global::Microsoft.Dynamics.Ax.Xpp.Array.DotNetCollectionToXppCollection(value, Types.AnyType));
             } 
         }
 
@@ -713,7 +713,7 @@ namespace Dynamics.AX.Application
             }               
             set 
             {
-                this.LanguageList(global::Microsoft.Dynamics.Ax.Xpp.Array.DotNetCollectionToXppCollection(value, (Microsoft.Dynamics.Ax.Xpp.Types)12));
+                this.LanguageList(global::Microsoft.Dynamics.Ax.Xpp.Array.DotNetCollectionToXppCollection(value, Types.AnyType));
             } 
         }
 
@@ -742,7 +742,7 @@ namespace Dynamics.AX.Application
             }               
             set 
             {
-                this.ResultList(global::Microsoft.Dynamics.Ax.Xpp.Array.DotNetCollectionToXppCollection(value, (Microsoft.Dynamics.Ax.Xpp.Types)12));
+                this.ResultList(global::Microsoft.Dynamics.Ax.Xpp.Array.DotNetCollectionToXppCollection(value, Types.AnyType));
             } 
         }    
     }
