@@ -260,16 +260,16 @@ namespace Dynamics.AX.Application
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethod]
 		[DebuggerHidden]
-		public virtual void init([In] bool loadFromLastValue, [In] LACCRMReportExecuteContract contract, [In] [DefaultParameterValue(true)] bool _dummy1, [In] [DefaultParameterValue(true)] bool _dummy2)
+		public virtual void init([In] bool loadFromLastValue, [In] LACCRMReportExecuteContract contract, [In] [DefaultParameterValue(true)] bool loadFromLastValue_IsOptional, [In] [DefaultParameterValue(true)] bool contract_IsOptional)
 		{
-			// A true dummy flag marks the argument as omitted and replaces it with its default:
-			// false for loadFromLastValue and null for contract.
-			if (_dummy1)
+			// A true _IsOptional flag marks the argument as omitted and replaces it with its
+			// default: false for loadFromLastValue and null for contract.
+			if (loadFromLastValue_IsOptional)
 			{
 				loadFromLastValue = false;
 			}
 
-			if (_dummy2)
+			if (contract_IsOptional)
 			{
 				contract = null;
 			}
@@ -282,7 +282,7 @@ namespace Dynamics.AX.Application
 				}
 
 				initDepth.Push(0);
-				LACCRMReportExecuteResponseCoCHelper.init(this, loadFromLastValue, contract, _dummy1, _dummy2);
+				LACCRMReportExecuteResponseCoCHelper.init(this, loadFromLastValue, contract, loadFromLastValue_IsOptional, contract_IsOptional);
 			}
 			finally
 			{
@@ -292,7 +292,7 @@ namespace Dynamics.AX.Application
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethod]
-		public void initCore([In] bool loadFromLastValue, [In] LACCRMReportExecuteContract contract, [In] [DefaultParameterValue(true)] bool _dummy1, [In] [DefaultParameterValue(true)] bool _dummy2)
+		public void initCore([In] bool loadFromLastValue, [In] LACCRMReportExecuteContract contract, [In] [DefaultParameterValue(true)] bool loadFromLastValue_IsOptional, [In] [DefaultParameterValue(true)] bool contract_IsOptional)
 		{
 			XppPrePostArgs xppPrePostArgs = null;
 			try
@@ -464,19 +464,19 @@ namespace Dynamics.AX.Application
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethod]
 		[DebuggerHidden]
-		public virtual LACRunController getRunController([In] LACReport report, [In] SrsPrintDestinationSettings printSettings, [In] bool loadPrintSettings, [In] [DefaultParameterValue(true)] bool _dummy1, [In] [DefaultParameterValue(true)] bool _dummy2, [In] [DefaultParameterValue(true)] bool _dummy3)
+		public virtual LACRunController getRunController([In] LACReport report, [In] SrsPrintDestinationSettings printSettings, [In] bool loadPrintSettings, [In] [DefaultParameterValue(true)] bool report_IsOptional, [In] [DefaultParameterValue(true)] bool printSettings_IsOptional, [In] [DefaultParameterValue(true)] bool loadPrintSettings_IsOptional)
 		{
-			if (_dummy1)
+			if (report_IsOptional)
 			{
 				report = LACReport.find(ReportName());
 			}
 
-			if (_dummy2)
+			if (printSettings_IsOptional)
 			{
 				printSettings = null;
 			}
 
-			if (_dummy3)
+			if (loadPrintSettings_IsOptional)
 			{
 				loadPrintSettings = false;
 			}
@@ -489,7 +489,7 @@ namespace Dynamics.AX.Application
 				}
 
 				getRunControllerDepth.Push(0);
-				return LACCRMReportExecuteResponseCoCHelper.getRunController(this, report, printSettings, loadPrintSettings, _dummy1, _dummy2, _dummy3);
+				return LACCRMReportExecuteResponseCoCHelper.getRunController(this, report, printSettings, loadPrintSettings, report_IsOptional, printSettings_IsOptional, loadPrintSettings_IsOptional);
 			}
 			finally
 			{
@@ -499,7 +499,7 @@ namespace Dynamics.AX.Application
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethod]
-		public LACRunController getRunControllerCore([In] LACReport report, [In] SrsPrintDestinationSettings printSettings, [In] bool loadPrintSettings, [In] [DefaultParameterValue(true)] bool _dummy1, [In] [DefaultParameterValue(true)] bool _dummy2, [In] [DefaultParameterValue(true)] bool _dummy3)
+		public LACRunController getRunControllerCore([In] LACReport report, [In] SrsPrintDestinationSettings printSettings, [In] bool loadPrintSettings, [In] [DefaultParameterValue(true)] bool report_IsOptional, [In] [DefaultParameterValue(true)] bool printSettings_IsOptional, [In] [DefaultParameterValue(true)] bool loadPrintSettings_IsOptional)
 		{
 			XppPrePostArgs xppPrePostArgs = null;
 			LACRunController _result;
