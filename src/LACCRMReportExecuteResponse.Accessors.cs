@@ -17,8 +17,8 @@ namespace Dynamics.AX.Application
 			[In, DefaultParameterValue(true)] Boolean useDefault
 		)
 		{
-			XppPrePostArgs xCGPrePostArgs = null;
-			int gResult;
+			XppPrePostArgs xppPrePostArgs = null;
+			int result;
 			try
 			{
 				// The enter trace is paired with an exit trace in the finally block, so the exit
@@ -29,30 +29,30 @@ namespace Dynamics.AX.Application
 				// post step.
 				if (LACCRMReportExecuteResponse.toPagePreHandler != null || LACCRMReportExecuteResponse.toPagePostHandler != null)
 				{
-					xCGPrePostArgs = new XppPrePostArgs(this);
+					xppPrePostArgs = new XppPrePostArgs(this);
 					if (LACCRMReportExecuteResponse.toPagePreHandler != null)
 					{
-						xCGPrePostArgs.addArg("_toPage", _toPage);
-						LACCRMReportExecuteResponse.toPagePreHandler(xCGPrePostArgs);
+						xppPrePostArgs.addArg("_toPage", _toPage);
+						LACCRMReportExecuteResponse.toPagePreHandler(xppPrePostArgs);
 						// A pre handler may change the argument, so the value is read back before
 						// it is stored.
-						_toPage = CastHelper.ObjectToInt(xCGPrePostArgs.getArg("_toPage"));
+						_toPage = CastHelper.ObjectToInt(xppPrePostArgs.getArg("_toPage"));
 					}
 				}
 				// The field keeps the value seen after the pre handler. A later change to the
 				// return value by the post handler does not reach the field.
 				this.toPageNumber = _toPage;
-				gResult = this.toPageNumber;
+				result = this.toPageNumber;
 				if (LACCRMReportExecuteResponse.toPagePostHandler != null)
 				{
-					xCGPrePostArgs.setArg("_toPage", _toPage);
-					xCGPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-					xCGPrePostArgs.setReturnValue(gResult);
-					LACCRMReportExecuteResponse.toPagePostHandler(xCGPrePostArgs);
-					_toPage = CastHelper.ObjectToInt(xCGPrePostArgs.getArg("_toPage"));
+					xppPrePostArgs.setArg("_toPage", _toPage);
+					xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
+					xppPrePostArgs.setReturnValue(result);
+					LACCRMReportExecuteResponse.toPagePostHandler(xppPrePostArgs);
+					_toPage = CastHelper.ObjectToInt(xppPrePostArgs.getArg("_toPage"));
 					// The post handler may replace the return value, so callers can get a value
 					// that differs from the stored field.
-					gResult = CastHelper.ObjectToInt(xCGPrePostArgs.getReturnValue());
+					result = CastHelper.ObjectToInt(xppPrePostArgs.getReturnValue());
 				}
 			}
 			finally
@@ -61,7 +61,7 @@ namespace Dynamics.AX.Application
 			}
 
 			// The result may be the post handler's override, not the stored page value.
-			return gResult;
+			return result;
 
 		}
 
@@ -105,35 +105,35 @@ namespace Dynamics.AX.Application
 			[In, DefaultParameterValue(true)] Boolean useDefault
 		)
 		{
-			XppPrePostArgs xCGPrePostArgs = null;
-			int gResult;
+			XppPrePostArgs xppPrePostArgs = null;
+			int result;
 			try
 			{
 				Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/LACCE\\AxClass_LACCRMReportExecuteResponse.xpp", "Dynamics.AX.Application.LACCRMReportExecuteResponse::copies", 511u);
 				if (LACCRMReportExecuteResponse.copiesPreHandler != null || LACCRMReportExecuteResponse.copiesPostHandler != null)
 				{
-					xCGPrePostArgs = new XppPrePostArgs(this);
+					xppPrePostArgs = new XppPrePostArgs(this);
 					if (LACCRMReportExecuteResponse.copiesPreHandler != null)
 					{
-						xCGPrePostArgs.addArg("_copies", _copies);
-						LACCRMReportExecuteResponse.copiesPreHandler(xCGPrePostArgs);
-						_copies = CastHelper.ObjectToInt(xCGPrePostArgs.getArg("_copies"));
+						xppPrePostArgs.addArg("_copies", _copies);
+						LACCRMReportExecuteResponse.copiesPreHandler(xppPrePostArgs);
+						_copies = CastHelper.ObjectToInt(xppPrePostArgs.getArg("_copies"));
 					}
 				}
 				// The field keeps the value seen after the pre handler. The post handler can
 				// change only what is returned, not what is stored.
 				this.numberOfCopies = _copies;
-				gResult = this.numberOfCopies;
+				result = this.numberOfCopies;
 				if (LACCRMReportExecuteResponse.copiesPostHandler != null)
 				{
-					xCGPrePostArgs.setArg("_copies", _copies);
-					xCGPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-					xCGPrePostArgs.setReturnValue(gResult);
-					LACCRMReportExecuteResponse.copiesPostHandler(xCGPrePostArgs);
-					_copies = CastHelper.ObjectToInt(xCGPrePostArgs.getArg("_copies"));
+					xppPrePostArgs.setArg("_copies", _copies);
+					xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
+					xppPrePostArgs.setReturnValue(result);
+					LACCRMReportExecuteResponse.copiesPostHandler(xppPrePostArgs);
+					_copies = CastHelper.ObjectToInt(xppPrePostArgs.getArg("_copies"));
 					// The value returned to the caller can differ from the stored copies count if
 					// the post handler overrides it.
-					gResult = CastHelper.ObjectToInt(xCGPrePostArgs.getReturnValue());
+					result = CastHelper.ObjectToInt(xppPrePostArgs.getReturnValue());
 				}
 			}
 			finally
@@ -141,7 +141,7 @@ namespace Dynamics.AX.Application
 				Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/LACCE\\AxClass_LACCRMReportExecuteResponse.xpp", "Dynamics.AX.Application.LACCRMReportExecuteResponse::copies", 511u);
 			}
 
-			return gResult;
+			return result;
 
 		}
 
@@ -184,33 +184,33 @@ namespace Dynamics.AX.Application
 			[In, DefaultParameterValue(true)] Boolean useDefault
 		)
 		{
-			XppPrePostArgs xCGPrePostArgs = null;
-			bool gResult;
+			XppPrePostArgs xppPrePostArgs = null;
+			bool result;
 			try
 			{
 				Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/LACCE\\AxClass_LACCRMReportExecuteResponse.xpp", "Dynamics.AX.Application.LACCRMReportExecuteResponse::Success", 521u);
 				if (LACCRMReportExecuteResponse.SuccessPreHandler != null || LACCRMReportExecuteResponse.SuccessPostHandler != null)
 				{
-					xCGPrePostArgs = new XppPrePostArgs(this);
+					xppPrePostArgs = new XppPrePostArgs(this);
 					if (LACCRMReportExecuteResponse.SuccessPreHandler != null)
 					{
-						xCGPrePostArgs.addArg("_success", _success);
-						LACCRMReportExecuteResponse.SuccessPreHandler(xCGPrePostArgs);
-						_success = CastHelper.ToBoolean(xCGPrePostArgs.getArg("_success"));
+						xppPrePostArgs.addArg("_success", _success);
+						LACCRMReportExecuteResponse.SuccessPreHandler(xppPrePostArgs);
+						_success = CastHelper.ToBoolean(xppPrePostArgs.getArg("_success"));
 					}
 				}
 				// The stored flag is the value after the pre handler. The post handler can change
 				// only the returned value.
 				this.success = _success;
-				gResult = this.success;
+				result = this.success;
 				if (LACCRMReportExecuteResponse.SuccessPostHandler != null)
 				{
-					xCGPrePostArgs.setArg("_success", _success);
-					xCGPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-					xCGPrePostArgs.setReturnValue(gResult);
-					LACCRMReportExecuteResponse.SuccessPostHandler(xCGPrePostArgs);
-					_success = CastHelper.ToBoolean(xCGPrePostArgs.getArg("_success"));
-					gResult = CastHelper.ToBoolean(xCGPrePostArgs.getReturnValue());
+					xppPrePostArgs.setArg("_success", _success);
+					xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
+					xppPrePostArgs.setReturnValue(result);
+					LACCRMReportExecuteResponse.SuccessPostHandler(xppPrePostArgs);
+					_success = CastHelper.ToBoolean(xppPrePostArgs.getArg("_success"));
+					result = CastHelper.ToBoolean(xppPrePostArgs.getReturnValue());
 				}
 			}
 			finally
@@ -218,7 +218,7 @@ namespace Dynamics.AX.Application
 				Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/LACCE\\AxClass_LACCRMReportExecuteResponse.xpp", "Dynamics.AX.Application.LACCRMReportExecuteResponse::Success", 521u);
 			}
 
-			return gResult;
+			return result;
 
 		}
 
@@ -258,21 +258,21 @@ namespace Dynamics.AX.Application
 			[In, DefaultParameterValue(true)] Boolean useDefault
 		)
 		{
-			XppPrePostArgs xCGPrePostArgs = null;
-			string gResult;
+			XppPrePostArgs xppPrePostArgs = null;
+			string result;
 			try
 			{
 				Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/LACCE\\AxClass_LACCRMReportExecuteResponse.xpp", "Dynamics.AX.Application.LACCRMReportExecuteResponse::UserLanguage", 531u);
 				if (LACCRMReportExecuteResponse.UserLanguagePreHandler != null || LACCRMReportExecuteResponse.UserLanguagePostHandler != null)
 				{
-					xCGPrePostArgs = new XppPrePostArgs(this);
+					xppPrePostArgs = new XppPrePostArgs(this);
 					if (LACCRMReportExecuteResponse.UserLanguagePreHandler != null)
 					{
 						// The pre handler sees the value already cut to the LanguageId length, not
 						// the raw input.
-						xCGPrePostArgs.addArg("_userLanguageId", EdtHelper.GetEdtStringTruncated(_userLanguageId, "LanguageId"));
-						LACCRMReportExecuteResponse.UserLanguagePreHandler(xCGPrePostArgs);
-						_userLanguageId = CastHelper.ObjectToString(xCGPrePostArgs.getArg("_userLanguageId"));
+						xppPrePostArgs.addArg("_userLanguageId", EdtHelper.GetEdtStringTruncated(_userLanguageId, "LanguageId"));
+						LACCRMReportExecuteResponse.UserLanguagePreHandler(xppPrePostArgs);
+						_userLanguageId = CastHelper.ObjectToString(xppPrePostArgs.getArg("_userLanguageId"));
 					}
 				}
 				// The value is truncated again after the pre handler, because the handler can
@@ -280,15 +280,15 @@ namespace Dynamics.AX.Application
 				// value passed to the post handler are therefore always within that length.
 				_userLanguageId = EdtHelper.GetEdtStringTruncated(_userLanguageId, "LanguageId");
 				this.userLanguageId = EdtHelper.GetEdtStringTruncated(_userLanguageId, "LanguageId");
-				gResult = this.userLanguageId;
+				result = this.userLanguageId;
 				if (LACCRMReportExecuteResponse.UserLanguagePostHandler != null)
 				{
-					xCGPrePostArgs.setArg("_userLanguageId", _userLanguageId);
-					xCGPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-					xCGPrePostArgs.setReturnValue(gResult);
-					LACCRMReportExecuteResponse.UserLanguagePostHandler(xCGPrePostArgs);
-					_userLanguageId = CastHelper.ObjectToString(xCGPrePostArgs.getArg("_userLanguageId"));
-					gResult = CastHelper.ObjectToString(xCGPrePostArgs.getReturnValue());
+					xppPrePostArgs.setArg("_userLanguageId", _userLanguageId);
+					xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
+					xppPrePostArgs.setReturnValue(result);
+					LACCRMReportExecuteResponse.UserLanguagePostHandler(xppPrePostArgs);
+					_userLanguageId = CastHelper.ObjectToString(xppPrePostArgs.getArg("_userLanguageId"));
+					result = CastHelper.ObjectToString(xppPrePostArgs.getReturnValue());
 				}
 			}
 			finally
@@ -296,7 +296,7 @@ namespace Dynamics.AX.Application
 				Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/LACCE\\AxClass_LACCRMReportExecuteResponse.xpp", "Dynamics.AX.Application.LACCRMReportExecuteResponse::UserLanguage", 531u);
 			}
 
-			return gResult;
+			return result;
 
 		}
 
@@ -336,34 +336,34 @@ namespace Dynamics.AX.Application
 			[In, DefaultParameterValue(true)] Boolean useDefault
 		)
 		{
-			XppPrePostArgs xCGPrePostArgs = null;
-			string gResult;
+			XppPrePostArgs xppPrePostArgs = null;
+			string result;
 			try
 			{
 				Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/LACCE\\AxClass_LACCRMReportExecuteResponse.xpp", "Dynamics.AX.Application.LACCRMReportExecuteResponse::ReportLanguage", 541u);
 				if (LACCRMReportExecuteResponse.ReportLanguagePreHandler != null || LACCRMReportExecuteResponse.ReportLanguagePostHandler != null)
 				{
-					xCGPrePostArgs = new XppPrePostArgs(this);
+					xppPrePostArgs = new XppPrePostArgs(this);
 					if (LACCRMReportExecuteResponse.ReportLanguagePreHandler != null)
 					{
-						xCGPrePostArgs.addArg("_reportLanguageId", EdtHelper.GetEdtStringTruncated(_reportLanguageId, "LanguageId"));
-						LACCRMReportExecuteResponse.ReportLanguagePreHandler(xCGPrePostArgs);
-						_reportLanguageId = CastHelper.ObjectToString(xCGPrePostArgs.getArg("_reportLanguageId"));
+						xppPrePostArgs.addArg("_reportLanguageId", EdtHelper.GetEdtStringTruncated(_reportLanguageId, "LanguageId"));
+						LACCRMReportExecuteResponse.ReportLanguagePreHandler(xppPrePostArgs);
+						_reportLanguageId = CastHelper.ObjectToString(xppPrePostArgs.getArg("_reportLanguageId"));
 					}
 				}
 				// The value is truncated again after the pre handler, for the same reason as the
 				// user language, so the stored value always fits LanguageId.
 				_reportLanguageId = EdtHelper.GetEdtStringTruncated(_reportLanguageId, "LanguageId");
 				this.reportLanguageId = EdtHelper.GetEdtStringTruncated(_reportLanguageId, "LanguageId");
-				gResult = this.reportLanguageId;
+				result = this.reportLanguageId;
 				if (LACCRMReportExecuteResponse.ReportLanguagePostHandler != null)
 				{
-					xCGPrePostArgs.setArg("_reportLanguageId", _reportLanguageId);
-					xCGPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-					xCGPrePostArgs.setReturnValue(gResult);
-					LACCRMReportExecuteResponse.ReportLanguagePostHandler(xCGPrePostArgs);
-					_reportLanguageId = CastHelper.ObjectToString(xCGPrePostArgs.getArg("_reportLanguageId"));
-					gResult = CastHelper.ObjectToString(xCGPrePostArgs.getReturnValue());
+					xppPrePostArgs.setArg("_reportLanguageId", _reportLanguageId);
+					xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
+					xppPrePostArgs.setReturnValue(result);
+					LACCRMReportExecuteResponse.ReportLanguagePostHandler(xppPrePostArgs);
+					_reportLanguageId = CastHelper.ObjectToString(xppPrePostArgs.getArg("_reportLanguageId"));
+					result = CastHelper.ObjectToString(xppPrePostArgs.getReturnValue());
 				}
 			}
 			finally
@@ -371,7 +371,7 @@ namespace Dynamics.AX.Application
 				Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/LACCE\\AxClass_LACCRMReportExecuteResponse.xpp", "Dynamics.AX.Application.LACCRMReportExecuteResponse::ReportLanguage", 541u);
 			}
 
-			return gResult;
+			return result;
 
 		}
 
@@ -401,19 +401,19 @@ namespace Dynamics.AX.Application
 			[In] string _messageToAppend
 		)
 		{
-			XppPrePostArgs xCGPrePostArgs = null;
+			XppPrePostArgs xppPrePostArgs = null;
 			try
 			{
 				Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/LACCE\\AxClass_LACCRMReportExecuteResponse.xpp", "Dynamics.AX.Application.LACCRMReportExecuteResponse::appendErrorLog", 552u);
 				if (LACCRMReportExecuteResponse.appendErrorLogPreHandler != null || LACCRMReportExecuteResponse.appendErrorLogPostHandler != null)
 				{
-					xCGPrePostArgs = new XppPrePostArgs(this);
+					xppPrePostArgs = new XppPrePostArgs(this);
 					if (LACCRMReportExecuteResponse.appendErrorLogPreHandler != null)
 					{
-						xCGPrePostArgs.addArg("_messageToAppend", _messageToAppend);
-						LACCRMReportExecuteResponse.appendErrorLogPreHandler(xCGPrePostArgs);
+						xppPrePostArgs.addArg("_messageToAppend", _messageToAppend);
+						LACCRMReportExecuteResponse.appendErrorLogPreHandler(xppPrePostArgs);
 						// A pre handler can replace the message before it is appended.
-						_messageToAppend = CastHelper.ObjectToString(xCGPrePostArgs.getArg("_messageToAppend"));
+						_messageToAppend = CastHelper.ObjectToString(xppPrePostArgs.getArg("_messageToAppend"));
 					}
 				}
 				// Adds a separator only when the log already has text and its last character is
@@ -432,10 +432,10 @@ namespace Dynamics.AX.Application
 				this.ErrorLog(PlusHelper.Plus(this.ErrorLog(), (object) _messageToAppend));
 				if (LACCRMReportExecuteResponse.appendErrorLogPostHandler != null)
 				{
-					xCGPrePostArgs.setArg("_messageToAppend", _messageToAppend);
-					xCGPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-					LACCRMReportExecuteResponse.appendErrorLogPostHandler(xCGPrePostArgs);
-					_messageToAppend = CastHelper.ObjectToString(xCGPrePostArgs.getArg("_messageToAppend"));
+					xppPrePostArgs.setArg("_messageToAppend", _messageToAppend);
+					xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
+					LACCRMReportExecuteResponse.appendErrorLogPostHandler(xppPrePostArgs);
+					_messageToAppend = CastHelper.ObjectToString(xppPrePostArgs.getArg("_messageToAppend"));
 				}
 			}
 			finally
@@ -466,17 +466,17 @@ namespace Dynamics.AX.Application
 
 		public bool crossCheckOrganisationsCore()
 		{
-			XppPrePostArgs xCGPrePostArgs = null;
-			bool gResult;
+			XppPrePostArgs xppPrePostArgs = null;
+			bool result;
 			try
 			{
 				Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/LACCE\\AxClass_LACCRMReportExecuteResponse.xpp", "Dynamics.AX.Application.LACCRMReportExecuteResponse::crossCheckOrganisations", 574u);
 				if (LACCRMReportExecuteResponse.crossCheckOrganisationsPreHandler != null || LACCRMReportExecuteResponse.crossCheckOrganisationsPostHandler != null)
 				{
-					xCGPrePostArgs = new XppPrePostArgs(this);
+					xppPrePostArgs = new XppPrePostArgs(this);
 					if (LACCRMReportExecuteResponse.crossCheckOrganisationsPreHandler != null)
 					{
-						LACCRMReportExecuteResponse.crossCheckOrganisationsPreHandler(xCGPrePostArgs);
+						LACCRMReportExecuteResponse.crossCheckOrganisationsPreHandler(xppPrePostArgs);
 					}
 				}
 				// Without the OrgName parameter, or with no entityReport record, the result is
@@ -493,26 +493,26 @@ namespace Dynamics.AX.Application
 						// rule and any handlers on appendErrorLog and ErrorLog also run for this
 						// message.
 						this.appendErrorLog(crossCheckResult);
-						gResult = false;
+						result = false;
 					}
 					else
 					{
-						gResult = true;
+						result = true;
 					}
 				}
 				else
 				{
 					// Missing input counts as a failed check, not as a pass.
-					gResult = false;
+					result = false;
 				}
 				if (LACCRMReportExecuteResponse.crossCheckOrganisationsPostHandler != null)
 				{
-					xCGPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-					xCGPrePostArgs.setReturnValue(gResult);
-					LACCRMReportExecuteResponse.crossCheckOrganisationsPostHandler(xCGPrePostArgs);
+					xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
+					xppPrePostArgs.setReturnValue(result);
+					LACCRMReportExecuteResponse.crossCheckOrganisationsPostHandler(xppPrePostArgs);
 					// The post handler has the final say, and its return value replaces the
 					// computed result.
-					gResult = CastHelper.ToBoolean(xCGPrePostArgs.getReturnValue());
+					result = CastHelper.ToBoolean(xppPrePostArgs.getReturnValue());
 				}
 			}
 			finally
@@ -520,7 +520,7 @@ namespace Dynamics.AX.Application
 				Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/LACCE\\AxClass_LACCRMReportExecuteResponse.xpp", "Dynamics.AX.Application.LACCRMReportExecuteResponse::crossCheckOrganisations", 574u);
 			}
 
-			return gResult;
+			return result;
 
 		}
 
@@ -563,34 +563,34 @@ namespace Dynamics.AX.Application
 			[In, DefaultParameterValue(true)] Boolean useDefault
 		)
 		{
-			XppPrePostArgs xCGPrePostArgs = null;
-			string gResult;
+			XppPrePostArgs xppPrePostArgs = null;
+			string result;
 			try
 			{
 				Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/LACCE\\AxClass_LACCRMReportExecuteResponse.xpp", "Dynamics.AX.Application.LACCRMReportExecuteResponse::ErrorLog", 584u);
 				if (LACCRMReportExecuteResponse.ErrorLogPreHandler != null || LACCRMReportExecuteResponse.ErrorLogPostHandler != null)
 				{
-					xCGPrePostArgs = new XppPrePostArgs(this);
+					xppPrePostArgs = new XppPrePostArgs(this);
 					if (LACCRMReportExecuteResponse.ErrorLogPreHandler != null)
 					{
-						xCGPrePostArgs.addArg("_errorLog", _errorLog);
-						LACCRMReportExecuteResponse.ErrorLogPreHandler(xCGPrePostArgs);
-						_errorLog = CastHelper.ObjectToString(xCGPrePostArgs.getArg("_errorLog"));
+						xppPrePostArgs.addArg("_errorLog", _errorLog);
+						LACCRMReportExecuteResponse.ErrorLogPreHandler(xppPrePostArgs);
+						_errorLog = CastHelper.ObjectToString(xppPrePostArgs.getArg("_errorLog"));
 					}
 				}
 				// The log is stored as given, with no truncation, after any pre handler change.
 				this.errorLog = _errorLog;
-				gResult = this.errorLog;
+				result = this.errorLog;
 				if (LACCRMReportExecuteResponse.ErrorLogPostHandler != null)
 				{
-					xCGPrePostArgs.setArg("_errorLog", _errorLog);
-					xCGPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-					xCGPrePostArgs.setReturnValue(gResult);
-					LACCRMReportExecuteResponse.ErrorLogPostHandler(xCGPrePostArgs);
-					_errorLog = CastHelper.ObjectToString(xCGPrePostArgs.getArg("_errorLog"));
+					xppPrePostArgs.setArg("_errorLog", _errorLog);
+					xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
+					xppPrePostArgs.setReturnValue(result);
+					LACCRMReportExecuteResponse.ErrorLogPostHandler(xppPrePostArgs);
+					_errorLog = CastHelper.ObjectToString(xppPrePostArgs.getArg("_errorLog"));
 					// A post handler override changes only what this call returns, not the stored
 					// log.
-					gResult = CastHelper.ObjectToString(xCGPrePostArgs.getReturnValue());
+					result = CastHelper.ObjectToString(xppPrePostArgs.getReturnValue());
 				}
 			}
 			finally
@@ -598,7 +598,7 @@ namespace Dynamics.AX.Application
 				Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/LACCE\\AxClass_LACCRMReportExecuteResponse.xpp", "Dynamics.AX.Application.LACCRMReportExecuteResponse::ErrorLog", 584u);
 			}
 
-			return gResult;
+			return result;
 
 		}
 
@@ -638,35 +638,35 @@ namespace Dynamics.AX.Application
 			[In, DefaultParameterValue(true)] Boolean useDefault
 		)
 		{
-			XppPrePostArgs xCGPrePostArgs = null;
-			string gResult;
+			XppPrePostArgs xppPrePostArgs = null;
+			string result;
 			try
 			{
 				Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/LACCE\\AxClass_LACCRMReportExecuteResponse.xpp", "Dynamics.AX.Application.LACCRMReportExecuteResponse::ReportName", 594u);
 				if (LACCRMReportExecuteResponse.ReportNamePreHandler != null || LACCRMReportExecuteResponse.ReportNamePostHandler != null)
 				{
-					xCGPrePostArgs = new XppPrePostArgs(this);
+					xppPrePostArgs = new XppPrePostArgs(this);
 					if (LACCRMReportExecuteResponse.ReportNamePreHandler != null)
 					{
 						// The pre handler sees the name already cut to the LACReportName length.
-						xCGPrePostArgs.addArg("_reportName", EdtHelper.GetEdtStringTruncated(_reportName, "LACReportName"));
-						LACCRMReportExecuteResponse.ReportNamePreHandler(xCGPrePostArgs);
-						_reportName = CastHelper.ObjectToString(xCGPrePostArgs.getArg("_reportName"));
+						xppPrePostArgs.addArg("_reportName", EdtHelper.GetEdtStringTruncated(_reportName, "LACReportName"));
+						LACCRMReportExecuteResponse.ReportNamePreHandler(xppPrePostArgs);
+						_reportName = CastHelper.ObjectToString(xppPrePostArgs.getArg("_reportName"));
 					}
 				}
 				// The value is truncated again after the pre handler, so the stored name always
 				// fits the LACReportName type even if a handler lengthened it.
 				_reportName = EdtHelper.GetEdtStringTruncated(_reportName, "LACReportName");
 				this.reportName = EdtHelper.GetEdtStringTruncated(_reportName, "LACReportName");
-				gResult = this.reportName;
+				result = this.reportName;
 				if (LACCRMReportExecuteResponse.ReportNamePostHandler != null)
 				{
-					xCGPrePostArgs.setArg("_reportName", _reportName);
-					xCGPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-					xCGPrePostArgs.setReturnValue(gResult);
-					LACCRMReportExecuteResponse.ReportNamePostHandler(xCGPrePostArgs);
-					_reportName = CastHelper.ObjectToString(xCGPrePostArgs.getArg("_reportName"));
-					gResult = CastHelper.ObjectToString(xCGPrePostArgs.getReturnValue());
+					xppPrePostArgs.setArg("_reportName", _reportName);
+					xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
+					xppPrePostArgs.setReturnValue(result);
+					LACCRMReportExecuteResponse.ReportNamePostHandler(xppPrePostArgs);
+					_reportName = CastHelper.ObjectToString(xppPrePostArgs.getArg("_reportName"));
+					result = CastHelper.ObjectToString(xppPrePostArgs.getReturnValue());
 				}
 			}
 			finally
@@ -674,7 +674,7 @@ namespace Dynamics.AX.Application
 				Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/LACCE\\AxClass_LACCRMReportExecuteResponse.xpp", "Dynamics.AX.Application.LACCRMReportExecuteResponse::ReportName", 594u);
 			}
 
-			return gResult;
+			return result;
 
 		}
 
