@@ -321,26 +321,20 @@ namespace Dynamics.AX.Application
                     {
                         parameter = parametersEnumerator.Current;
                         value = PredefinedFunctions.GetNullString();
-                        object keySource = parameter;
-                        object[] keyArgs = new object[0];
-                        key = Global.clr2XppStr(CastHelper.ObjectToString(Microsoft.Dynamics.Ax.Xpp.CLRInterop.MakeReflectionCall(keySource, "get_Key", keyArgs)));
+                        key = Global.clr2XppStr(CastHelper.ObjectToString(Microsoft.Dynamics.Ax.Xpp.CLRInterop.MakeReflectionCall(parameter, "get_Key", new object[0])));
                         // Keys already present in the response method map are skipped, so a
                         // request cannot feed those names through initParameterKey.
                         if (responseMethodDictMap().exists(key))
                         {
                             continue;
                         }
-                        object valueSource = parameter;
-                        object[] valueArgs = new object[0];
                         // An array parameter is read item by item into an X++ string array,
                         // which initParameterKey takes whole.
-                        if (Microsoft.Dynamics.Ax.Xpp.CLRInterop.MakeReflectionCall(valueSource, "get_Value", valueArgs) is JArray)
+                        if (Microsoft.Dynamics.Ax.Xpp.CLRInterop.MakeReflectionCall(parameter, "get_Value", new object[0]) is JArray)
                         {
                             Microsoft.Dynamics.Ax.Xpp.Array values = new Microsoft.Dynamics.Ax.Xpp.Array(Types.String);
-                            object arraySource = parameter;
                             JArray jsonArray;
-                            object[] arrayArgs = new object[0];
-                            jsonArray = (JArray)Microsoft.Dynamics.Ax.Xpp.CLRInterop.MakeReflectionCall(arraySource, "get_Value", arrayArgs);
+                            jsonArray = (JArray)Microsoft.Dynamics.Ax.Xpp.CLRInterop.MakeReflectionCall(parameter, "get_Value", new object[0]);
                             valuesEnumerator = jsonArray.GetEnumerator();
                             while (TrueFalseHelper.TrueFalse(valuesEnumerator.MoveNext()))
                             {
@@ -365,15 +359,11 @@ namespace Dynamics.AX.Application
                         }
                         else
                         {
-                            object singleValueSource = parameter;
-                            object[] singleValueCheckArgs = new object[0];
                             // A value that is neither a JArray nor a JValue, such as a nested
                             // JObject, falls through here and leaves value empty.
-                            if (Microsoft.Dynamics.Ax.Xpp.CLRInterop.MakeReflectionCall(singleValueSource, "get_Value", singleValueCheckArgs) is JValue)
+                            if (Microsoft.Dynamics.Ax.Xpp.CLRInterop.MakeReflectionCall(parameter, "get_Value", new object[0]) is JValue)
                             {
-                                object singleValueTarget = parameter;
-                                object[] singleValueArgs = new object[0];
-                                jsonValue = (JValue)Microsoft.Dynamics.Ax.Xpp.CLRInterop.MakeReflectionCall(singleValueTarget, "get_Value", singleValueArgs);
+                                jsonValue = (JValue)Microsoft.Dynamics.Ax.Xpp.CLRInterop.MakeReflectionCall(parameter, "get_Value", new object[0]);
                                 object singleItem = jsonValue.Value;
                                 if (singleItem is DateTime)
                                 {
@@ -446,15 +436,13 @@ namespace Dynamics.AX.Application
                 // Screen output is detected only by the LACScreen print medium. Any other medium
                 // sets ToScreen to false.
                 ToScreen(printSettings.printMediumType() == SRSPrintMediumType_LACExtension_Values.LACScreen);
-                LACCRMReportExecuteResponse response = this;
-                SrsPrintDestinationSettings settings = printSettings;
                 if (printSettings == null)
                 {
                 	throw new NullReferenceException();
                 }
                 // Destination settings are taken from the extension on the same settings object.
                 // The response then holds what that extension returns.
-                response.DestinationSettings(LACSrsPrintDestinationSettings_Extension.lacDestinationSettings(settings));
+                DestinationSettings(LACSrsPrintDestinationSettings_Extension.lacDestinationSettings(printSettings));
                 if (loadFromPrintSettingsPostHandler != null)
                 {
                     prePostArgs.setArg("printSettings", printSettings);
@@ -509,12 +497,11 @@ namespace Dynamics.AX.Application
                 printSettings.fromPage(fromPage());
                 printSettings.toPage(toPage());
                 printSettings.printAllPages(printAllPages());
-                SrsPrintDestinationSettings settings = printSettings;
                 if (printSettings == null)
                 {
                 	throw new NullReferenceException();
                 }
-                LACSrsPrintDestinationSettings_Extension.lacDestinationSettings(settings, DestinationSettings());
+                LACSrsPrintDestinationSettings_Extension.lacDestinationSettings(printSettings, DestinationSettings());
                 // Screen output overrides the destination type. If ToScreen is false, the medium
                 // is derived from destTypes4Print instead.
                 printSettings.printMediumType(!ToScreen() ? LACDestinationSettings.LACDest4Print2SRSPrintMediumType(DestinationSettings().destTypes4Print()) : SRSPrintMediumType_LACExtension_Values.LACScreen);
