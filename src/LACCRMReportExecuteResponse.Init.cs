@@ -51,7 +51,7 @@ namespace Dynamics.AX.Application
 						// turns it into the culture id. A value that is not a known culture id
 						// makes the CultureInfo constructor throw.
 						CultureInfo orgCulture = new CultureInfo(PredefinedFunctions.str2int(CastHelper.ObjectToString(value)));
-						if (TrueFalseHelper.TrueFalse((object) orgCulture) && TrueFalseHelper.TrueFalse(orgCulture.Name))
+						if (TrueFalseHelper.TrueFalse(orgCulture) && TrueFalseHelper.TrueFalse(orgCulture.Name))
 						{
 							// The culture name, for example "en-US", is cut to the length of the
 							// LanguageId type.
@@ -64,7 +64,7 @@ namespace Dynamics.AX.Application
 					if (PredefinedFunctions.Typeof(value) == Types.String)
 					{
 						CultureInfo usrCulture = new CultureInfo(PredefinedFunctions.str2int(CastHelper.ObjectToString(value)));
-						if (TrueFalseHelper.TrueFalse((object) usrCulture) && TrueFalseHelper.TrueFalse(usrCulture.Name))
+						if (TrueFalseHelper.TrueFalse(usrCulture) && TrueFalseHelper.TrueFalse(usrCulture.Name))
 						{
 							usrLang = EdtHelper.GetEdtStringTruncated(usrCulture.Name, @"LanguageId");
 						}
@@ -137,7 +137,7 @@ namespace Dynamics.AX.Application
 				Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/LACCE\AxClass_LACCRMReportExecuteResponse.xpp", "Dynamics.AX.Application.LACCRMReportExecuteResponse::newFromParameters", 141u);
 				if (newFromParametersPreHandler != null || newFromParametersPostHandler != null)
 				{
-					xppPrePostArgs = new XppPrePostArgs((object) null);
+					xppPrePostArgs = new XppPrePostArgs(null);
 					if (newFromParametersPreHandler != null)
 					{
 						xppPrePostArgs.addArg("_parameters", _parameters);
@@ -203,7 +203,7 @@ namespace Dynamics.AX.Application
 				Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/LACCE\AxClass_LACCRMReportExecuteResponse.xpp", "Dynamics.AX.Application.LACCRMReportExecuteResponse::loadFromParameters", 162u);
 				if (loadFromParametersPreHandler != null || loadFromParametersPostHandler != null)
 				{
-					xppPrePostArgs = new XppPrePostArgs((object) null);
+					xppPrePostArgs = new XppPrePostArgs(null);
 					if (loadFromParametersPreHandler != null)
 					{
 						xppPrePostArgs.addArg("_parameters", _parameters);
@@ -217,7 +217,7 @@ namespace Dynamics.AX.Application
 				// object. If it is missing, the result is a fresh response with Success false and
 				// nothing else loaded.
 				JObject _requestParameters = ((JObject) (_parameters.GetValue("LACCRMReportExecuteResponse")));
-				if (!TrueFalseHelper.TrueFalse((object) _requestParameters))
+				if (!TrueFalseHelper.TrueFalse(_requestParameters))
 				{
 					_response.Success(false);
 					_response.appendErrorLog(PredefinedFunctions.strfmt("Missing parameter %1", "LACCRMReportExecuteResponse"));
@@ -358,7 +358,7 @@ namespace Dynamics.AX.Application
 					{
 						ReportName(_reportName);
 						LACReport _report = LACReport.find(_reportName);
-						if (!TrueFalseHelper.TrueFalse(((Common) (_report))))
+						if (!TrueFalseHelper.TrueFalse(_report))
 						{
 							Success(false);
 							appendErrorLog(PredefinedFunctions.strfmt(LabelHelper.GetLabel(@"LAC", @"@LAC560"), _reportName));

@@ -44,8 +44,8 @@ namespace Dynamics.AX.Application
                 // the table has no rows, an empty array is returned.
                 Microsoft.Dynamics.Ax.Xpp.Array printersList = new Microsoft.Dynamics.Ax.Xpp.Array(Types.Class);
                 LACPrinters printers = new LACPrinters();
-                ((Microsoft.Dynamics.Ax.Xpp.Common)printers).Search(printers.__tablehandle());
-                while (((Microsoft.Dynamics.Ax.Xpp.Common)printers).NextRec())
+                printers.Search(printers.__tablehandle());
+                while (printers.NextRec())
                 {
                     LACCRMListWithList printerEntry = new LACCRMListWithList();
                     printerEntry.Name(printers.PrinterName);
@@ -60,15 +60,15 @@ namespace Dynamics.AX.Application
                     if (printers.PrinterType == LACPrinterType.Zebra)
                     {
                         Microsoft.Dynamics.Ax.Xpp.Array profilesList = new Microsoft.Dynamics.Ax.Xpp.Array(Types.Class);
-                        ((Microsoft.Dynamics.Ax.Xpp.Common)profiles).Search(profiles.__tablehandle());
+                        profiles.Search(profiles.__tablehandle());
                         // The alias is the same buffer as profiles. The where clause therefore
                         // restricts the profile search to rows whose PrinterName equals the
                         // current printer's name.
                         LACPrinterProfiles profilesAlias = profiles;
                         // Operator code 18 is passed to newBinNode as the comparison between the
                         // field and the printer name.
-                        PredefinedFunctions.Where(PredefinedFunctions.newBinNode((PredefinedFunctions.newFieldExpr((Microsoft.Dynamics.Ax.Xpp.Common)profilesAlias, LACPrinterProfiles.__k_PrinterName_ID)), new valueNode(printers.PrinterName), 18), (Microsoft.Dynamics.Ax.Xpp.Common)profiles);
-                        while (((Microsoft.Dynamics.Ax.Xpp.Common)profiles).NextRec())
+                        PredefinedFunctions.Where(PredefinedFunctions.newBinNode((PredefinedFunctions.newFieldExpr(profilesAlias, LACPrinterProfiles.__k_PrinterName_ID)), new valueNode(printers.PrinterName), 18), profiles);
+                        while (profiles.NextRec())
                         {
                             LACCRMListWithList profileEntry = new LACCRMListWithList();
                             profileEntry.Name(profiles.Profile);
@@ -117,8 +117,8 @@ namespace Dynamics.AX.Application
                 // description. No filter is applied, so every row in the table is listed.
                 Microsoft.Dynamics.Ax.Xpp.Array overlayList = new Microsoft.Dynamics.Ax.Xpp.Array(Types.Class);
                 LACOverlayTable overlays = new LACOverlayTable();
-                ((Microsoft.Dynamics.Ax.Xpp.Common)overlays).Search(overlays.__tablehandle());
-                while (((Microsoft.Dynamics.Ax.Xpp.Common)overlays).NextRec())
+                overlays.Search(overlays.__tablehandle());
+                while (overlays.NextRec())
                 {
                     LACCRMList entry = new LACCRMList();
                     entry.Name(overlays.OverlayId);
@@ -162,8 +162,8 @@ namespace Dynamics.AX.Application
                 // description.
                 Microsoft.Dynamics.Ax.Xpp.Array docuTypeList = new Microsoft.Dynamics.Ax.Xpp.Array(Types.Class);
                 DocuType docuTypes = new DocuType();
-                ((Microsoft.Dynamics.Ax.Xpp.Common)docuTypes).Search(docuTypes.__tablehandle());
-                while (((Microsoft.Dynamics.Ax.Xpp.Common)docuTypes).NextRec())
+                docuTypes.Search(docuTypes.__tablehandle());
+                while (docuTypes.NextRec())
                 {
                     LACCRMList entry = new LACCRMList();
                     entry.Name(docuTypes.TypeId);
@@ -207,8 +207,8 @@ namespace Dynamics.AX.Application
                 // description.
                 Microsoft.Dynamics.Ax.Xpp.Array formatList = new Microsoft.Dynamics.Ax.Xpp.Array(Types.Class);
                 LACFileFormats fileFormats = new LACFileFormats();
-                ((Microsoft.Dynamics.Ax.Xpp.Common)fileFormats).Search(fileFormats.__tablehandle());
-                while (((Microsoft.Dynamics.Ax.Xpp.Common)fileFormats).NextRec())
+                fileFormats.Search(fileFormats.__tablehandle());
+                while (fileFormats.NextRec())
                 {
                     LACCRMList entry = new LACCRMList();
                     entry.Name(fileFormats.FileFormat);
@@ -249,8 +249,8 @@ namespace Dynamics.AX.Application
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/LACCE\\AxClass_LACCRMReportExecuteResponse.xpp", "Dynamics.AX.Application.LACCRMReportExecuteResponse::initLanguageList", 392U);
                 Microsoft.Dynamics.Ax.Xpp.Array languageList = new Microsoft.Dynamics.Ax.Xpp.Array(Types.Class);
                 LanguageTable languages = new LanguageTable();
-                ((Microsoft.Dynamics.Ax.Xpp.Common)languages).Search(languages.__tablehandle());
-                while (((Microsoft.Dynamics.Ax.Xpp.Common)languages).NextRec())
+                languages.Search(languages.__tablehandle());
+                while (languages.NextRec())
                 {
                     LACCRMList entry = new LACCRMList();
                     entry.Name(languages.LanguageId);

@@ -601,7 +601,7 @@ namespace Dynamics.AX.Application
                     genericParametersMap = _genericParameters;
                     if(genericParametersMap.exists(LACCRMSymbols.Parameter_PrimaryItemIds))
                     {
-                        genericParametersMap.insert(LACCRMSymbols.Parameter_PrimaryItemIdsStripped, ((string)(PredefinedFunctions.@remove(CastHelper.ObjectToString(genericParametersMap.lookup(LACCRMSymbols.Parameter_PrimaryItemIds)), "-"))));
+                        genericParametersMap.insert(LACCRMSymbols.Parameter_PrimaryItemIdsStripped, PredefinedFunctions.@remove(CastHelper.ObjectToString(genericParametersMap.lookup(LACCRMSymbols.Parameter_PrimaryItemIds)), "-"));
                     }
                 }
                 Map genericParameters_RetValue = genericParametersMap;
