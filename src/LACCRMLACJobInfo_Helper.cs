@@ -191,31 +191,26 @@ namespace Dynamics.AX.Application
             public static List<global::Dynamics.AX.Application.LACCRMLACJobInfo_Helper.PostProcessingHandler> LACJobInfo_Post_createJobInfoFromPostProcessingList = new List<global::Dynamics.AX.Application.LACCRMLACJobInfo_Helper.PostProcessingHandler>();
             
             [DebuggerHidden()]
-            public static void callNextHandler(global::Dynamics.AX.Application.LACCRMLACJobInfo_Helper instance, XppPrePostArgs arg0)
+            public static void callNextHandler(global::Dynamics.AX.Application.LACCRMLACJobInfo_Helper instance, XppPrePostArgs args)
             {
                 System.Collections.Generic.Stack<int> handlerListStack = global::Dynamics.AX.Application.LACCRMLACJobInfo_Helper.handlerIndexStack;
-                System.Collections.Generic.Stack<int> __PeekedStack = handlerListStack;
                 int currentIndex;
                 
                 if (((handlerListStack != null) 
                             && ((LACJobInfo_Post_createJobInfoFromPostProcessingList != null) 
-                            && (__PeekedStack.Count != 0))))
+                            && (handlerListStack.Count != 0))))
                 {
-                    currentIndex = __PeekedStack.Peek();
+                    currentIndex = handlerListStack.Peek();
                     if ((currentIndex < LACJobInfo_Post_createJobInfoFromPostProcessingList.Count))
                     {
                         global::Dynamics.AX.Application.LACCRMLACJobInfo_Helper.PostProcessingHandler nextDelegate = LACJobInfo_Post_createJobInfoFromPostProcessingList[currentIndex];
-                        Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs arg0_0 = arg0;
-                        {
-                            System.Collections.Generic.Stack<int> handlerListStack_1_local = __PeekedStack;
-                            handlerListStack_1_local.Pop();
-                            handlerListStack_1_local.Push((currentIndex + 1));
-                            nextDelegate(arg0_0);
-                            return;
-                        }
+                        handlerListStack.Pop();
+                        handlerListStack.Push((currentIndex + 1));
+                        nextDelegate(args);
+                        return;
                     }
                 }
-                global::Dynamics.AX.Application.LACCRMLACJobInfo_Helper.createJobInfoFromPostProcessingCore(arg0);
+                global::Dynamics.AX.Application.LACCRMLACJobInfo_Helper.createJobInfoFromPostProcessingCore(args);
             }
         }
         
