@@ -1830,20 +1830,20 @@ namespace Dynamics.AX.Application
             }
         }
 
-        public delegate string FileIdHandler(LACCRMAttachmentFileResult p0, string p1);
-        public delegate string FileMimeTypeHandler(LACCRMAttachmentFileResult p0, string p1);
-        public delegate string FileOriginalNameHandler(LACCRMAttachmentFileResult p0, string p1);
-        public delegate string FilePathHandler(LACCRMAttachmentFileResult p0, string p1);
-        public delegate string FileStorageHandler(LACCRMAttachmentFileResult p0, string p1);
-        public delegate string FileStorageCategoryHandler(LACCRMAttachmentFileResult p0, string p1);
-        public delegate string Base64DataHandler(LACCRMAttachmentFileResult p0, string p1);
-        public delegate LACCRMCommand CommandHandler(LACCRMAttachmentFileResult p0, LACCRMCommand p1);
+        public delegate string FileIdHandler(LACCRMAttachmentFileResult instance, string _FileId);
+        public delegate string FileMimeTypeHandler(LACCRMAttachmentFileResult instance, string _FileMimeType);
+        public delegate string FileOriginalNameHandler(LACCRMAttachmentFileResult instance, string _fileOriginalName);
+        public delegate string FilePathHandler(LACCRMAttachmentFileResult instance, string _FilePath);
+        public delegate string FileStorageHandler(LACCRMAttachmentFileResult instance, string _FileStorage);
+        public delegate string FileStorageCategoryHandler(LACCRMAttachmentFileResult instance, string _FileStorageCategory);
+        public delegate string Base64DataHandler(LACCRMAttachmentFileResult instance, string _base64Data);
+        public delegate LACCRMCommand CommandHandler(LACCRMAttachmentFileResult instance, LACCRMCommand _command);
         public delegate LACCRMAttachmentFileResult ConstructHandler();
-        public delegate LACDestinationSettings DestinationSettingsHandler(LACCRMAttachmentFileResult p0, LACDestinationSettings p1);
-        public delegate string FileTypeHandler(LACCRMAttachmentFileResult p0, string p1);
-        public delegate string MessageHandler(LACCRMAttachmentFileResult p0, string p1);
-        public delegate LACCRMAttachmentFileResult NewFromAttachmentFileHandler(LACAttachmentFile p0, bool p1);
-        public delegate bool ToScreenHandler(LACCRMAttachmentFileResult p0, bool p1);
-        public delegate string UrlHandler(LACCRMAttachmentFileResult p0, string p1);
+        public delegate LACDestinationSettings DestinationSettingsHandler(LACCRMAttachmentFileResult instance, LACDestinationSettings _destinationSettings);
+        public delegate string FileTypeHandler(LACCRMAttachmentFileResult instance, string _fileType);
+        public delegate string MessageHandler(LACCRMAttachmentFileResult instance, string _message);
+        public delegate LACCRMAttachmentFileResult NewFromAttachmentFileHandler(LACAttachmentFile attachmentFile, bool requestData);
+        public delegate bool ToScreenHandler(LACCRMAttachmentFileResult instance, bool _toScreen);
+        public delegate string UrlHandler(LACCRMAttachmentFileResult instance, string _url);
     }
 }

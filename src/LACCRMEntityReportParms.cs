@@ -736,7 +736,7 @@ namespace Dynamics.AX.Application
         
         public delegate void DeleteDelegate(LACCRMEntityReportParms _instance);
         
-        public delegate bool ExistDelegate(System.Guid _arg0, string _arg1);
+        public delegate bool ExistDelegate(System.Guid reportId, string name);
         
         public delegate LACReportParameter FindCreateReportParameterDelegate(LACCRMEntityReportParms _instance);
         

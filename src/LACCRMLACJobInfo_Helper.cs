@@ -214,6 +214,6 @@ namespace Dynamics.AX.Application
             }
         }
         
-        public delegate void PostProcessingHandler(XppPrePostArgs p0);
+        public delegate void PostProcessingHandler(XppPrePostArgs args);
     }
 }

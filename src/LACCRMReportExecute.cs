@@ -493,15 +493,15 @@ namespace Dynamics.AX.Application
 		{
 		}
 
-		public delegate Map GetContextMapDelegate(string p0);
+		public delegate Map GetContextMapDelegate(string recordContext);
 
-		public delegate void InitContractFromParametersDelegate(LACRunQueryDataContract p0, Map p1);
+		public delegate void InitContractFromParametersDelegate(LACRunQueryDataContract dataContract, Map parameters);
 
-		public delegate bool ExecuteReportDelegate(Map p0);
+		public delegate bool ExecuteReportDelegate(Map parameters);
 
-		public delegate LACReport FindReportFromParametersDelegate(Map p0);
+		public delegate LACReport FindReportFromParametersDelegate(Map parameters);
 
-		public delegate void MainDelegate(Args p0);
+		public delegate void MainDelegate(Args args);
 
 		[DebuggerHidden]
 		public static Map getContextMap([In] string recordContext)

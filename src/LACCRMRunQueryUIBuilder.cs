@@ -160,6 +160,6 @@ namespace Dynamics.AX.Application
             }
         }
 
-        public delegate void BuildDelegate(LACCRMRunQueryUIBuilder p0);
+        public delegate void BuildDelegate(LACCRMRunQueryUIBuilder instance);
     }
 }

@@ -125,7 +125,7 @@ namespace Dynamics.AX.Application
 				@new(_buildControl, _formRun);
 			}
 		}
-		public delegate void ApplyBuildDelegate(LACResizeDialogControl p0);
+		public delegate void ApplyBuildDelegate(LACResizeDialogControl instance);
 		public class LACResizeDialogControlCoCHelper
 		{
 			public static List<LACResizeDialogControl.ApplyBuildDelegate> applyBuildList = new List<LACResizeDialogControl.ApplyBuildDelegate>();
