@@ -38,8 +38,8 @@ namespace Dynamics.AX.Application
         {
             return __k_LACBuildResizeDialogControlId;
         }
-        public LACBuildResizeDialogControl(FormContainer e)
-        : base(e)
+        public LACBuildResizeDialogControl(FormContainer _container)
+        : base(_container)
         {
         }
         public class LACBuildResizeDialogControlCoCHelper

@@ -75,8 +75,8 @@ namespace Dynamics.AX.Application
         {
         }
 
-        public LACCRMEntityReport(int _Id) : 
-                base(_Id)
+        public LACCRMEntityReport(int _tableId) : 
+                base(_tableId)
         {
         }
 
