@@ -1430,7 +1430,7 @@ namespace Dynamics.AX.Application
             public static List<NewFromAttachmentFileHandler> newFromAttachmentFileList = new List<NewFromAttachmentFileHandler>();
 
             [DebuggerHidden]
-            public static LACCRMCommand callCommand(LACCRMAttachmentFileResult instance, LACCRMCommand arg0, bool parameterOmitted)
+            public static LACCRMCommand callCommand(LACCRMAttachmentFileResult instance, LACCRMCommand _command, bool parameterOmitted)
             {
                 Stack<int> stack = instance.commandCallStack;
                 if (stack != null && commandList != null && stack.Count != 0)
@@ -1448,17 +1448,17 @@ namespace Dynamics.AX.Application
                             CommandHandler handler = commandList[i];
                             stack.Pop();
                             stack.Push(i + 1);
-                            return handler(instance, arg0);
+                            return handler(instance, _command);
                         }
                         stack.Pop();
                         stack.Push(i);
                     }
                 }
-                return instance.commandImpl(arg0, parameterOmitted);
+                return instance.commandImpl(_command, parameterOmitted);
             }
 
             [DebuggerHidden]
-            public static string callMessage(LACCRMAttachmentFileResult instance, string arg0, bool parameterOmitted)
+            public static string callMessage(LACCRMAttachmentFileResult instance, string _message, bool parameterOmitted)
             {
                 Stack<int> stack = instance.messageCallStack;
                 if (stack != null && messageList != null && stack.Count != 0)
@@ -1476,17 +1476,17 @@ namespace Dynamics.AX.Application
                             MessageHandler handler = messageList[i];
                             stack.Pop();
                             stack.Push(i + 1);
-                            return handler(instance, arg0);
+                            return handler(instance, _message);
                         }
                         stack.Pop();
                         stack.Push(i);
                     }
                 }
-                return instance.messageImpl(arg0, parameterOmitted);
+                return instance.messageImpl(_message, parameterOmitted);
             }
 
             [DebuggerHidden]
-            public static string callFileType(LACCRMAttachmentFileResult instance, string arg0, bool parameterOmitted)
+            public static string callFileType(LACCRMAttachmentFileResult instance, string _fileType, bool parameterOmitted)
             {
                 Stack<int> stack = instance.fileTypeCallStack;
                 if (stack != null && fileTypeList != null && stack.Count != 0)
@@ -1504,17 +1504,17 @@ namespace Dynamics.AX.Application
                             FileTypeHandler handler = fileTypeList[i];
                             stack.Pop();
                             stack.Push(i + 1);
-                            return handler(instance, arg0);
+                            return handler(instance, _fileType);
                         }
                         stack.Pop();
                         stack.Push(i);
                     }
                 }
-                return instance.fileTypeImpl(arg0, parameterOmitted);
+                return instance.fileTypeImpl(_fileType, parameterOmitted);
             }
 
             [DebuggerHidden]
-            public static LACDestinationSettings callDestinationSettings(LACCRMAttachmentFileResult instance, LACDestinationSettings arg0, bool parameterOmitted)
+            public static LACDestinationSettings callDestinationSettings(LACCRMAttachmentFileResult instance, LACDestinationSettings _destinationSettings, bool parameterOmitted)
             {
                 Stack<int> stack = instance.destinationSettingsCallStack;
                 if (stack != null && destinationSettingsList != null && stack.Count != 0)
@@ -1532,17 +1532,17 @@ namespace Dynamics.AX.Application
                             DestinationSettingsHandler handler = destinationSettingsList[i];
                             stack.Pop();
                             stack.Push(i + 1);
-                            return handler(instance, arg0);
+                            return handler(instance, _destinationSettings);
                         }
                         stack.Pop();
                         stack.Push(i);
                     }
                 }
-                return instance.destinationSettingsImpl(arg0, parameterOmitted);
+                return instance.destinationSettingsImpl(_destinationSettings, parameterOmitted);
             }
 
             [DebuggerHidden]
-            public static bool callToScreen(LACCRMAttachmentFileResult instance, bool arg0, bool parameterOmitted)
+            public static bool callToScreen(LACCRMAttachmentFileResult instance, bool _toScreen, bool parameterOmitted)
             {
                 Stack<int> stack = instance.toScreenCallStack;
                 if (stack != null && toScreenList != null && stack.Count != 0)
@@ -1560,17 +1560,17 @@ namespace Dynamics.AX.Application
                             ToScreenHandler handler = toScreenList[i];
                             stack.Pop();
                             stack.Push(i + 1);
-                            return handler(instance, arg0);
+                            return handler(instance, _toScreen);
                         }
                         stack.Pop();
                         stack.Push(i);
                     }
                 }
-                return instance.toScreenImpl(arg0, parameterOmitted);
+                return instance.toScreenImpl(_toScreen, parameterOmitted);
             }
 
             [DebuggerHidden]
-            public static string callUrl(LACCRMAttachmentFileResult instance, string arg0, bool parameterOmitted)
+            public static string callUrl(LACCRMAttachmentFileResult instance, string _url, bool parameterOmitted)
             {
                 Stack<int> stack = instance.urlCallStack;
                 if (stack != null && urlList != null && stack.Count != 0)
@@ -1588,17 +1588,17 @@ namespace Dynamics.AX.Application
                             UrlHandler handler = urlList[i];
                             stack.Pop();
                             stack.Push(i + 1);
-                            return handler(instance, arg0);
+                            return handler(instance, _url);
                         }
                         stack.Pop();
                         stack.Push(i);
                     }
                 }
-                return instance.urlImpl(arg0, parameterOmitted);
+                return instance.urlImpl(_url, parameterOmitted);
             }
 
             [DebuggerHidden]
-            public static string callFileStorageCategory(LACCRMAttachmentFileResult instance, string arg0, bool parameterOmitted)
+            public static string callFileStorageCategory(LACCRMAttachmentFileResult instance, string _FileStorageCategory, bool parameterOmitted)
             {
                 Stack<int> stack = instance.fileStorageCategoryCallStack;
                 if (stack != null && FileStorageCategoryList != null && stack.Count != 0)
@@ -1616,17 +1616,17 @@ namespace Dynamics.AX.Application
                             FileStorageCategoryHandler handler = FileStorageCategoryList[i];
                             stack.Pop();
                             stack.Push(i + 1);
-                            return handler(instance, arg0);
+                            return handler(instance, _FileStorageCategory);
                         }
                         stack.Pop();
                         stack.Push(i);
                     }
                 }
-                return instance.fileStorageCategoryImpl(arg0, parameterOmitted);
+                return instance.fileStorageCategoryImpl(_FileStorageCategory, parameterOmitted);
             }
 
             [DebuggerHidden]
-            public static string callFileMimeType(LACCRMAttachmentFileResult instance, string arg0, bool parameterOmitted)
+            public static string callFileMimeType(LACCRMAttachmentFileResult instance, string _FileMimeType, bool parameterOmitted)
             {
                 Stack<int> stack = instance.fileMimeTypeCallStack;
                 if (stack != null && FileMimeTypeList != null && stack.Count != 0)
@@ -1644,17 +1644,17 @@ namespace Dynamics.AX.Application
                             FileMimeTypeHandler handler = FileMimeTypeList[i];
                             stack.Pop();
                             stack.Push(i + 1);
-                            return handler(instance, arg0);
+                            return handler(instance, _FileMimeType);
                         }
                         stack.Pop();
                         stack.Push(i);
                     }
                 }
-                return instance.fileMimeTypeImpl(arg0, parameterOmitted);
+                return instance.fileMimeTypeImpl(_FileMimeType, parameterOmitted);
             }
 
             [DebuggerHidden]
-            public static string callFileId(LACCRMAttachmentFileResult instance, string arg0, bool parameterOmitted)
+            public static string callFileId(LACCRMAttachmentFileResult instance, string _FileId, bool parameterOmitted)
             {
                 Stack<int> stack = instance.fileIdCallStack;
                 if (stack != null && FileIdList != null && stack.Count != 0)
@@ -1672,17 +1672,17 @@ namespace Dynamics.AX.Application
                             FileIdHandler handler = FileIdList[i];
                             stack.Pop();
                             stack.Push(i + 1);
-                            return handler(instance, arg0);
+                            return handler(instance, _FileId);
                         }
                         stack.Pop();
                         stack.Push(i);
                     }
                 }
-                return instance.fileIdImpl(arg0, parameterOmitted);
+                return instance.fileIdImpl(_FileId, parameterOmitted);
             }
 
             [DebuggerHidden]
-            public static string callFileOriginalName(LACCRMAttachmentFileResult instance, string arg0, bool parameterOmitted)
+            public static string callFileOriginalName(LACCRMAttachmentFileResult instance, string _fileOriginalName, bool parameterOmitted)
             {
                 Stack<int> stack = instance.fileOriginalNameCallStack;
                 if (stack != null && FileOriginalNameList != null && stack.Count != 0)
@@ -1700,17 +1700,17 @@ namespace Dynamics.AX.Application
                             FileOriginalNameHandler handler = FileOriginalNameList[i];
                             stack.Pop();
                             stack.Push(i + 1);
-                            return handler(instance, arg0);
+                            return handler(instance, _fileOriginalName);
                         }
                         stack.Pop();
                         stack.Push(i);
                     }
                 }
-                return instance.fileOriginalNameImpl(arg0, parameterOmitted);
+                return instance.fileOriginalNameImpl(_fileOriginalName, parameterOmitted);
             }
 
             [DebuggerHidden]
-            public static string callFileStorage(LACCRMAttachmentFileResult instance, string arg0, bool parameterOmitted)
+            public static string callFileStorage(LACCRMAttachmentFileResult instance, string _FileStorage, bool parameterOmitted)
             {
                 Stack<int> stack = instance.fileStorageCallStack;
                 if (stack != null && FileStorageList != null && stack.Count != 0)
@@ -1728,17 +1728,17 @@ namespace Dynamics.AX.Application
                             FileStorageHandler handler = FileStorageList[i];
                             stack.Pop();
                             stack.Push(i + 1);
-                            return handler(instance, arg0);
+                            return handler(instance, _FileStorage);
                         }
                         stack.Pop();
                         stack.Push(i);
                     }
                 }
-                return instance.fileStorageImpl(arg0, parameterOmitted);
+                return instance.fileStorageImpl(_FileStorage, parameterOmitted);
             }
 
             [DebuggerHidden]
-            public static string callFilePath(LACCRMAttachmentFileResult instance, string arg0, bool parameterOmitted)
+            public static string callFilePath(LACCRMAttachmentFileResult instance, string _FilePath, bool parameterOmitted)
             {
                 Stack<int> stack = instance.filePathCallStack;
                 if (stack != null && FilePathList != null && stack.Count != 0)
@@ -1756,17 +1756,17 @@ namespace Dynamics.AX.Application
                             FilePathHandler handler = FilePathList[i];
                             stack.Pop();
                             stack.Push(i + 1);
-                            return handler(instance, arg0);
+                            return handler(instance, _FilePath);
                         }
                         stack.Pop();
                         stack.Push(i);
                     }
                 }
-                return instance.filePathImpl(arg0, parameterOmitted);
+                return instance.filePathImpl(_FilePath, parameterOmitted);
             }
 
             [DebuggerHidden]
-            public static string callBase64Data(LACCRMAttachmentFileResult instance, string arg0, bool parameterOmitted)
+            public static string callBase64Data(LACCRMAttachmentFileResult instance, string _base64Data, bool parameterOmitted)
             {
                 Stack<int> stack = instance.base64DataCallStack;
                 if (stack != null && base64DataList != null && stack.Count != 0)
@@ -1784,13 +1784,13 @@ namespace Dynamics.AX.Application
                             Base64DataHandler handler = base64DataList[i];
                             stack.Pop();
                             stack.Push(i + 1);
-                            return handler(instance, arg0);
+                            return handler(instance, _base64Data);
                         }
                         stack.Pop();
                         stack.Push(i);
                     }
                 }
-                return instance.base64DataImpl(arg0, parameterOmitted);
+                return instance.base64DataImpl(_base64Data, parameterOmitted);
             }
 
             [DebuggerHidden]
@@ -1812,7 +1812,7 @@ namespace Dynamics.AX.Application
             }
 
             [DebuggerHidden]
-            public static LACCRMAttachmentFileResult callNewFromAttachmentFile(LACCRMAttachmentFileResult instance, LACAttachmentFile arg0, bool arg1)
+            public static LACCRMAttachmentFileResult callNewFromAttachmentFile(LACCRMAttachmentFileResult instance, LACAttachmentFile attachmentFile, bool requestData)
             {
                 Stack<int> stack = LACCRMAttachmentFileResult.newFromAttachmentFileCallStack;
                 if (stack != null && newFromAttachmentFileList != null && stack.Count != 0)
@@ -1823,10 +1823,10 @@ namespace Dynamics.AX.Application
                         NewFromAttachmentFileHandler handler = newFromAttachmentFileList[i];
                         stack.Pop();
                         stack.Push(i + 1);
-                        return handler(arg0, arg1);
+                        return handler(attachmentFile, requestData);
                     }
                 }
-                return LACCRMAttachmentFileResult.newFromAttachmentFileImpl(arg0, arg1);
+                return LACCRMAttachmentFileResult.newFromAttachmentFileImpl(attachmentFile, requestData);
             }
         }
 
