@@ -606,7 +606,7 @@ namespace Dynamics.AX.Application
 			public static List<LACCRMReportExecute.MainDelegate> mainList = new List<LACCRMReportExecute.MainDelegate>();
 
 			[DebuggerHidden]
-			public static Map invokeGetContextMap(LACCRMReportExecute instance, string arg0)
+			public static Map invokeGetContextMap(LACCRMReportExecute instance, string recordContext)
 			{
 				Stack<int> stack = LACCRMReportExecute.getContextMapCallStack;
 				if (stack != null && getContextMapList != null && stack.Count != 0)
@@ -617,14 +617,14 @@ namespace Dynamics.AX.Application
 						LACCRMReportExecute.GetContextMapDelegate next = getContextMapList[index];
 						stack.Pop();
 						stack.Push(index + 1);
-						return next(arg0);
+						return next(recordContext);
 					}
 				}
-				return LACCRMReportExecute.getContextMapCore(arg0);
+				return LACCRMReportExecute.getContextMapCore(recordContext);
 			}
 
 			[DebuggerHidden]
-			public static void invokeInitContractFromParameters(LACCRMReportExecute instance, LACRunQueryDataContract arg0, Map arg1)
+			public static void invokeInitContractFromParameters(LACCRMReportExecute instance, LACRunQueryDataContract dataContract, Map parameters)
 			{
 				Stack<int> stack = LACCRMReportExecute.initContractFromParametersCallStack;
 				if (stack != null && initContractFromParametersList != null && stack.Count != 0)
@@ -635,15 +635,15 @@ namespace Dynamics.AX.Application
 						LACCRMReportExecute.InitContractFromParametersDelegate next = initContractFromParametersList[index];
 						stack.Pop();
 						stack.Push(index + 1);
-						next(arg0, arg1);
+						next(dataContract, parameters);
 						return;
 					}
 				}
-				LACCRMReportExecute.initContractFromParametersCore(arg0, arg1);
+				LACCRMReportExecute.initContractFromParametersCore(dataContract, parameters);
 			}
 
 			[DebuggerHidden]
-			public static bool invokeExecuteReport(LACCRMReportExecute instance, Map arg0)
+			public static bool invokeExecuteReport(LACCRMReportExecute instance, Map parameters)
 			{
 				Stack<int> stack = LACCRMReportExecute.executeReportCallStack;
 				if (stack != null && executeReportList != null && stack.Count != 0)
@@ -654,14 +654,14 @@ namespace Dynamics.AX.Application
 						LACCRMReportExecute.ExecuteReportDelegate next = executeReportList[index];
 						stack.Pop();
 						stack.Push(index + 1);
-						return next(arg0);
+						return next(parameters);
 					}
 				}
-				return LACCRMReportExecute.executeReportCore(arg0);
+				return LACCRMReportExecute.executeReportCore(parameters);
 			}
 
 			[DebuggerHidden]
-			public static LACReport invokeFindReportFromParameters(LACCRMReportExecute instance, Map arg0)
+			public static LACReport invokeFindReportFromParameters(LACCRMReportExecute instance, Map parameters)
 			{
 				Stack<int> stack = LACCRMReportExecute.findReportFromParametersCallStack;
 				if (stack != null && findReportFromParametersList != null && stack.Count != 0)
@@ -672,14 +672,14 @@ namespace Dynamics.AX.Application
 						LACCRMReportExecute.FindReportFromParametersDelegate next = findReportFromParametersList[index];
 						stack.Pop();
 						stack.Push(index + 1);
-						return next(arg0);
+						return next(parameters);
 					}
 				}
-				return LACCRMReportExecute.findReportFromParametersCore(arg0);
+				return LACCRMReportExecute.findReportFromParametersCore(parameters);
 			}
 
 			[DebuggerHidden]
-			public static void invokeMain(LACCRMReportExecute instance, Args arg0)
+			public static void invokeMain(LACCRMReportExecute instance, Args args)
 			{
 				Stack<int> stack = LACCRMReportExecute.mainCallStack;
 				if (stack != null && mainList != null && stack.Count != 0)
@@ -690,11 +690,11 @@ namespace Dynamics.AX.Application
 						LACCRMReportExecute.MainDelegate next = mainList[index];
 						stack.Pop();
 						stack.Push(index + 1);
-						next(arg0);
+						next(args);
 						return;
 					}
 				}
-				LACCRMReportExecute.mainCore(arg0);
+				LACCRMReportExecute.mainCore(args);
 			}
 		}
 	}
