@@ -1599,7 +1599,7 @@ namespace Dynamics.AX.Application
             public static System.Collections.Generic.List<find_Delegate> findList = new System.Collections.Generic.List<find_Delegate>();
 
             [System.Diagnostics.DebuggerHidden()]
-            public static Dynamics.AX.Application.LACCRMEntityReport chainFind(Dynamics.AX.Application.LACCRMEntityReport instance, System.Guid arg0, bool arg1, bool _useDefaultReportId, bool _useDefaultForUpdate)
+            public static Dynamics.AX.Application.LACCRMEntityReport chainFind(Dynamics.AX.Application.LACCRMEntityReport instance, System.Guid reportId, bool _forUpdate, bool _useDefaultReportId, bool _useDefaultForUpdate)
             {
                 System.Collections.Generic.Stack<int> stack = LACCRMEntityReport.findStack;
                 System.Collections.Generic.Stack<int> locStack = stack;
@@ -1611,21 +1611,19 @@ namespace Dynamics.AX.Application
                     if ((i = locStack.Peek()) < LACCRMEntityReportCoCHelper.findList.Count)
                     {
                         find_Delegate p = LACCRMEntityReportCoCHelper.findList[i];
-                        System.Guid reportId = arg0;
-                        bool _forUpdate = arg1;
                         System.Collections.Generic.Stack<int> __locStack = locStack;
                         __locStack.Pop();
                         __locStack.Push(i + 1);
                         return p(reportId, _forUpdate);
                     }
                 }
-                return LACCRMEntityReport.findCore(arg0, arg1, _useDefaultReportId, _useDefaultForUpdate);
+                return LACCRMEntityReport.findCore(reportId, _forUpdate, _useDefaultReportId, _useDefaultForUpdate);
             }
 
             public static System.Collections.Generic.List<findAllSetupsWithoutParameter_Delegate> findAllSetupsWithoutParameterList = new System.Collections.Generic.List<findAllSetupsWithoutParameter_Delegate>();
 
             [System.Diagnostics.DebuggerHidden()]
-            public static void chainFindAllSetupsWithoutParameter(Dynamics.AX.Application.LACCRMEntityReport instance, Microsoft.Dynamics.Ax.Xpp.Set arg0, string arg1)
+            public static void chainFindAllSetupsWithoutParameter(Dynamics.AX.Application.LACCRMEntityReport instance, Microsoft.Dynamics.Ax.Xpp.Set matchingReports, string parmName)
             {
                 System.Collections.Generic.Stack<int> stack = LACCRMEntityReport.findAllSetupsWithoutParameterStack;
                 System.Collections.Generic.Stack<int> locStack = stack;
@@ -1635,8 +1633,6 @@ namespace Dynamics.AX.Application
                     if ((i = locStack.Peek()) < LACCRMEntityReportCoCHelper.findAllSetupsWithoutParameterList.Count)
                     {
                         findAllSetupsWithoutParameter_Delegate p = LACCRMEntityReportCoCHelper.findAllSetupsWithoutParameterList[i];
-                        Microsoft.Dynamics.Ax.Xpp.Set matchingReports = arg0;
-                        string parmName = arg1;
                         System.Collections.Generic.Stack<int> __locStack = locStack;
                         __locStack.Pop();
                         __locStack.Push(i + 1);
@@ -1644,13 +1640,13 @@ namespace Dynamics.AX.Application
                         return;
                     }
                 }
-                LACCRMEntityReport.findAllSetupsWithoutParameterCore(arg0, arg1);
+                LACCRMEntityReport.findAllSetupsWithoutParameterCore(matchingReports, parmName);
             }
 
             public static System.Collections.Generic.List<findMachingParameterValues_Delegate> findMachingParameterValuesList = new System.Collections.Generic.List<findMachingParameterValues_Delegate>();
 
             [System.Diagnostics.DebuggerHidden()]
-            public static void chainFindMachingParameterValues(Dynamics.AX.Application.LACCRMEntityReport instance, Microsoft.Dynamics.Ax.Xpp.Set arg0, string arg1, string arg2)
+            public static void chainFindMachingParameterValues(Dynamics.AX.Application.LACCRMEntityReport instance, Microsoft.Dynamics.Ax.Xpp.Set matchingReports, string parmName, string range)
             {
                 System.Collections.Generic.Stack<int> stack = LACCRMEntityReport.findMachingParameterValuesStack;
                 System.Collections.Generic.Stack<int> locStack = stack;
@@ -1660,9 +1656,6 @@ namespace Dynamics.AX.Application
                     if ((i = locStack.Peek()) < LACCRMEntityReportCoCHelper.findMachingParameterValuesList.Count)
                     {
                         findMachingParameterValues_Delegate p = LACCRMEntityReportCoCHelper.findMachingParameterValuesList[i];
-                        Microsoft.Dynamics.Ax.Xpp.Set matchingReports = arg0;
-                        string parmName = arg1;
-                        string range = arg2;
                         System.Collections.Generic.Stack<int> __locStack = locStack;
                         __locStack.Pop();
                         __locStack.Push(i + 1);
@@ -1670,13 +1663,13 @@ namespace Dynamics.AX.Application
                         return;
                     }
                 }
-                LACCRMEntityReport.findMachingParameterValuesCore(arg0, arg1, arg2);
+                LACCRMEntityReport.findMachingParameterValuesCore(matchingReports, parmName, range);
             }
 
             public static System.Collections.Generic.List<findReport_Delegate> findReportList = new System.Collections.Generic.List<findReport_Delegate>();
 
             [System.Diagnostics.DebuggerHidden()]
-            public static object[] chainFindReport(Dynamics.AX.Application.LACCRMEntityReport instance, Microsoft.Dynamics.Ax.Xpp.Map arg0)
+            public static object[] chainFindReport(Dynamics.AX.Application.LACCRMEntityReport instance, Microsoft.Dynamics.Ax.Xpp.Map genericParameters)
             {
                 System.Collections.Generic.Stack<int> stack = LACCRMEntityReport.findReportStack;
                 System.Collections.Generic.Stack<int> locStack = stack;
@@ -1686,14 +1679,13 @@ namespace Dynamics.AX.Application
                     if ((i = locStack.Peek()) < LACCRMEntityReportCoCHelper.findReportList.Count)
                     {
                         findReport_Delegate p = LACCRMEntityReportCoCHelper.findReportList[i];
-                        Microsoft.Dynamics.Ax.Xpp.Map genericParameters = arg0;
                         System.Collections.Generic.Stack<int> __locStack = locStack;
                         __locStack.Pop();
                         __locStack.Push(i + 1);
                         return p(genericParameters);
                     }
                 }
-                return LACCRMEntityReport.findReportCore(arg0);
+                return LACCRMEntityReport.findReportCore(genericParameters);
             }
 
             public static System.Collections.Generic.List<insert_Delegate> insertList = new System.Collections.Generic.List<insert_Delegate>();
@@ -1824,7 +1816,7 @@ namespace Dynamics.AX.Application
             public static System.Collections.Generic.List<System.Type> createParameterTypeList = new System.Collections.Generic.List<System.Type>();
 
             [System.Diagnostics.DebuggerHidden()]
-            public static void chainCreateParameter(Dynamics.AX.Application.LACCRMEntityReport instance, string arg0, string arg1)
+            public static void chainCreateParameter(Dynamics.AX.Application.LACCRMEntityReport instance, string parmName, string value)
             {
                 System.Collections.Generic.Stack<int> stack = instance.createParameterStack;
                 System.Collections.Generic.Stack<int> locStack = stack;
@@ -1846,8 +1838,6 @@ namespace Dynamics.AX.Application
                         {
                             createParameter_Delegate p = LACCRMEntityReportCoCHelper.createParameterList[i];
                             Dynamics.AX.Application.LACCRMEntityReport __this = instance;
-                            string parmName = arg0;
-                            string value = arg1;
                             System.Collections.Generic.Stack<int> __locStack = locStack;
                             __locStack.Pop();
                             __locStack.Push(i + 1);
@@ -1858,7 +1848,7 @@ namespace Dynamics.AX.Application
                         locStack.Push(i);
                     }
                 }
-                instance.createParameterCore(arg0, arg1);
+                instance.createParameterCore(parmName, value);
             }
 
             public static System.Collections.Generic.List<buildRecordedParameters_Delegate> buildRecordedParametersList = new System.Collections.Generic.List<buildRecordedParameters_Delegate>();
@@ -1866,7 +1856,7 @@ namespace Dynamics.AX.Application
             public static System.Collections.Generic.List<System.Type> buildRecordedParametersTypeList = new System.Collections.Generic.List<System.Type>();
 
             [System.Diagnostics.DebuggerHidden()]
-            public static void chainBuildRecordedParameters(Dynamics.AX.Application.LACCRMEntityReport instance, Microsoft.Dynamics.Ax.Xpp.Map arg0)
+            public static void chainBuildRecordedParameters(Dynamics.AX.Application.LACCRMEntityReport instance, Microsoft.Dynamics.Ax.Xpp.Map genericParameters)
             {
                 System.Collections.Generic.Stack<int> stack = instance.buildRecordedParametersStack;
                 System.Collections.Generic.Stack<int> locStack = stack;
@@ -1888,7 +1878,6 @@ namespace Dynamics.AX.Application
                         {
                             buildRecordedParameters_Delegate p = LACCRMEntityReportCoCHelper.buildRecordedParametersList[i];
                             Dynamics.AX.Application.LACCRMEntityReport __this = instance;
-                            Microsoft.Dynamics.Ax.Xpp.Map genericParameters = arg0;
                             System.Collections.Generic.Stack<int> __locStack = locStack;
                             __locStack.Pop();
                             __locStack.Push(i + 1);
@@ -1899,7 +1888,7 @@ namespace Dynamics.AX.Application
                         locStack.Push(i);
                     }
                 }
-                instance.buildRecordedParametersCore(arg0);
+                instance.buildRecordedParametersCore(genericParameters);
             }
 
             public static System.Collections.Generic.List<LACReport_Delegate> LACReportList = new System.Collections.Generic.List<LACReport_Delegate>();
@@ -1907,7 +1896,7 @@ namespace Dynamics.AX.Application
             public static System.Collections.Generic.List<System.Type> LACReportTypeList = new System.Collections.Generic.List<System.Type>();
 
             [System.Diagnostics.DebuggerHidden()]
-            public static LACReport chainLACReport(Dynamics.AX.Application.LACCRMEntityReport instance, bool arg0, bool _useDefaultForUpdate)
+            public static LACReport chainLACReport(Dynamics.AX.Application.LACCRMEntityReport instance, bool _forupdate, bool _useDefaultForUpdate)
             {
                 System.Collections.Generic.Stack<int> stack = instance.LACReportStack;
                 System.Collections.Generic.Stack<int> locStack = stack;
@@ -1929,7 +1918,6 @@ namespace Dynamics.AX.Application
                         {
                             LACReport_Delegate p = LACCRMEntityReportCoCHelper.LACReportList[i];
                             Dynamics.AX.Application.LACCRMEntityReport __this = instance;
-                            bool _forupdate = arg0;
                             System.Collections.Generic.Stack<int> __locStack = locStack;
                             __locStack.Pop();
                             __locStack.Push(i + 1);
@@ -1939,7 +1927,7 @@ namespace Dynamics.AX.Application
                         locStack.Push(i);
                     }
                 }
-                return instance.LACReportCore(arg0, _useDefaultForUpdate);
+                return instance.LACReportCore(_forupdate, _useDefaultForUpdate);
             }
 
             public static System.Collections.Generic.List<fieldExpression_Delegate> fieldExpressionList = new System.Collections.Generic.List<fieldExpression_Delegate>();
@@ -1986,7 +1974,7 @@ namespace Dynamics.AX.Application
             public static System.Collections.Generic.List<System.Type> validateConnectionsTypeList = new System.Collections.Generic.List<System.Type>();
 
             [System.Diagnostics.DebuggerHidden()]
-            public static string chainValidateConnections(Dynamics.AX.Application.LACCRMEntityReport instance, string arg0)
+            public static string chainValidateConnections(Dynamics.AX.Application.LACCRMEntityReport instance, string uniqueCRMName)
             {
                 System.Collections.Generic.Stack<int> stack = instance.validateConnectionsStack;
                 System.Collections.Generic.Stack<int> locStack = stack;
@@ -2008,7 +1996,6 @@ namespace Dynamics.AX.Application
                         {
                             validateConnections_Delegate p = LACCRMEntityReportCoCHelper.validateConnectionsList[i];
                             Dynamics.AX.Application.LACCRMEntityReport __this = instance;
-                            string uniqueCRMName = arg0;
                             System.Collections.Generic.Stack<int> __locStack = locStack;
                             __locStack.Pop();
                             __locStack.Push(i + 1);
@@ -2018,7 +2005,7 @@ namespace Dynamics.AX.Application
                         locStack.Push(i);
                     }
                 }
-                return instance.validateConnectionsCore(arg0);
+                return instance.validateConnectionsCore(uniqueCRMName);
             }
 
             public static System.Collections.Generic.List<findCRMUniqueName_Delegate> findCRMUniqueNameList = new System.Collections.Generic.List<findCRMUniqueName_Delegate>();
@@ -2026,7 +2013,7 @@ namespace Dynamics.AX.Application
             public static System.Collections.Generic.List<System.Type> findCRMUniqueNameTypeList = new System.Collections.Generic.List<System.Type>();
 
             [System.Diagnostics.DebuggerHidden()]
-            public static string chainFindCRMUniqueName(Dynamics.AX.Application.LACCRMEntityReport instance, string arg0)
+            public static string chainFindCRMUniqueName(Dynamics.AX.Application.LACCRMEntityReport instance, string connectionId)
             {
                 System.Collections.Generic.Stack<int> stack = instance.findCRMUniqueNameStack;
                 System.Collections.Generic.Stack<int> locStack = stack;
@@ -2048,7 +2035,6 @@ namespace Dynamics.AX.Application
                         {
                             findCRMUniqueName_Delegate p = LACCRMEntityReportCoCHelper.findCRMUniqueNameList[i];
                             Dynamics.AX.Application.LACCRMEntityReport __this = instance;
-                            string connectionId = arg0;
                             System.Collections.Generic.Stack<int> __locStack = locStack;
                             __locStack.Pop();
                             __locStack.Push(i + 1);
@@ -2058,7 +2044,7 @@ namespace Dynamics.AX.Application
                         locStack.Push(i);
                     }
                 }
-                return instance.findCRMUniqueNameCore(arg0);
+                return instance.findCRMUniqueNameCore(connectionId);
             }
 
         }
