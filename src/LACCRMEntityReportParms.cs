@@ -496,9 +496,8 @@ namespace Dynamics.AX.Application
             [DebuggerHidden()]
             public static void nextDelete(LACCRMEntityReportParms instance)
             {
-                System.Collections.Generic.Stack<int> count = instance.deleteChainPosition;
-                System.Collections.Generic.Stack<int> chain = count;
-                if (((count != null) 
+                System.Collections.Generic.Stack<int> chain = instance.deleteChainPosition;
+                if (((chain != null) 
                             && ((LACCRMEntityReportParms.LACCRMEntityReportParmsCoCHelper.deleteList != null) 
                             && (chain.Count > 0))))
                 {
@@ -522,10 +521,9 @@ namespace Dynamics.AX.Application
                         else
                         {
                             DeleteDelegate delegateInstance = LACCRMEntityReportParmsCoCHelper.deleteList[index];
-                            LACCRMEntityReportParms arg1 = instance;
                             chain.Pop();
                             chain.Push(index + 1);
-                            delegateInstance(arg1);
+                            delegateInstance(instance);
                             return;
                         }
                     }
@@ -536,9 +534,8 @@ namespace Dynamics.AX.Application
             [DebuggerHidden()]
             public static LACReportParameter nextFindCreateReportParameter(LACCRMEntityReportParms instance)
             {
-                System.Collections.Generic.Stack<int> count = instance.findCreateReportParameterChainPosition;
-                System.Collections.Generic.Stack<int> chain = count;
-                if (((count != null) 
+                System.Collections.Generic.Stack<int> chain = instance.findCreateReportParameterChainPosition;
+                if (((chain != null) 
                             && ((LACCRMEntityReportParms.LACCRMEntityReportParmsCoCHelper.findCreateReportParameterList != null) 
                             && (chain.Count > 0))))
                 {
@@ -562,10 +559,9 @@ namespace Dynamics.AX.Application
                         else
                         {
                             FindCreateReportParameterDelegate delegateInstance = LACCRMEntityReportParmsCoCHelper.findCreateReportParameterList[index];
-                            LACCRMEntityReportParms arg1 = instance;
                             chain.Pop();
                             chain.Push(index + 1);
-                            return delegateInstance(arg1);
+                            return delegateInstance(instance);
                         }
                     }
                 }
@@ -575,9 +571,8 @@ namespace Dynamics.AX.Application
             [DebuggerHidden()]
             public static void nextInsert(LACCRMEntityReportParms instance)
             {
-                System.Collections.Generic.Stack<int> count = instance.insertChainPosition;
-                System.Collections.Generic.Stack<int> chain = count;
-                if (((count != null) 
+                System.Collections.Generic.Stack<int> chain = instance.insertChainPosition;
+                if (((chain != null) 
                             && ((LACCRMEntityReportParms.LACCRMEntityReportParmsCoCHelper.insertList != null) 
                             && (chain.Count > 0))))
                 {
@@ -601,10 +596,9 @@ namespace Dynamics.AX.Application
                         else
                         {
                             InsertDelegate delegateInstance = LACCRMEntityReportParmsCoCHelper.insertList[index];
-                            LACCRMEntityReportParms arg1 = instance;
                             chain.Pop();
                             chain.Push(index + 1);
-                            delegateInstance(arg1);
+                            delegateInstance(instance);
                             return;
                         }
                     }
@@ -613,11 +607,10 @@ namespace Dynamics.AX.Application
             }
 
             [DebuggerHidden()]
-            public static bool nextExist(LACCRMEntityReportParms instance, System.Guid arg0, string arg1)
+            public static bool nextExist(LACCRMEntityReportParms instance, System.Guid reportId, string name)
             {
-                System.Collections.Generic.Stack<int> count = LACCRMEntityReportParms.existChainPosition;
-                System.Collections.Generic.Stack<int> chain = count;
-                if (((count != null) 
+                System.Collections.Generic.Stack<int> chain = LACCRMEntityReportParms.existChainPosition;
+                if (((chain != null) 
                             && ((LACCRMEntityReportParms.LACCRMEntityReportParmsCoCHelper.existList != null) 
                             && (chain.Count > 0))))
                 {
@@ -625,14 +618,12 @@ namespace Dynamics.AX.Application
                     if ((index = chain.Peek()) < (LACCRMEntityReportParmsCoCHelper.existList.Count))
                     {
                         ExistDelegate delegateInstance = LACCRMEntityReportParmsCoCHelper.existList[index];
-                        System.Guid _arg0 = arg0;
-                        string _arg1 = arg1;
                         chain.Pop();
                         chain.Push(index + 1);
-                        return delegateInstance(_arg0, _arg1);
+                        return delegateInstance(reportId, name);
                     }
                 }
-                return LACCRMEntityReportParms.doExist(arg0, arg1);
+                return LACCRMEntityReportParms.doExist(reportId, name);
             }
         }
         
