@@ -87,7 +87,7 @@ namespace Dynamics.AX.Application
         
         public static void createJobInfoFromPostProcessingCore([In] XppPrePostArgs args)
         {
-            XppPrePostArgs args0 = default(XppPrePostArgs);
+            XppPrePostArgs prePostArgs = default(XppPrePostArgs);
             __InitStaticFields();
             try
             {
@@ -95,12 +95,12 @@ namespace Dynamics.AX.Application
                 if (((LACCRMLACJobInfo_Helper.LACJobInfo_Pre_createJobInfoFromPostProcessingEventHandler_3438850 != null) 
                             || (LACCRMLACJobInfo_Helper.LACJobInfo_Post_createJobInfoFromPostProcessingEventHandler_3438850 != null)))
                 {
-                    args0 = new XppPrePostArgs(null);
+                    prePostArgs = new XppPrePostArgs(null);
                     if ((LACCRMLACJobInfo_Helper.LACJobInfo_Pre_createJobInfoFromPostProcessingEventHandler_3438850 != null))
                     {
-                        args0.addArg("args", (object)(args));
-                        LACCRMLACJobInfo_Helper.LACJobInfo_Pre_createJobInfoFromPostProcessingEventHandler_3438850(args0);
-                        args = ((XppPrePostArgs)(args0.getArg("args")));
+                        prePostArgs.addArg("args", (object)(args));
+                        LACCRMLACJobInfo_Helper.LACJobInfo_Pre_createJobInfoFromPostProcessingEventHandler_3438850(prePostArgs);
+                        args = ((XppPrePostArgs)(prePostArgs.getArg("args")));
                     }
                 }
                 LACJobInfo _this = ((LACJobInfo)(args.getThis()));
@@ -134,11 +134,11 @@ namespace Dynamics.AX.Application
                                 _this.addValue(LACCRMSymbols.JobInfo_CRMRegardingPropertyName, _regardingPropertyName);
                                 _this.addValue(LACCRMSymbols.JobInfo_CRMRegardingPropertyValue, _regardingPropertyValue);
                             }
-                            XmlNode outputNode;
+                            XmlNode deleteAfterSendingNode;
                             if ((_currentDestination.srsPrintDestinationSettings().printMediumType() == ExtensibleEnumValues.SRSPrintMediumType_LACExtension_Values.LACScreen))
                             {
-                                outputNode = _this.findOrCreateNode((LACJobInfoSymbols.JobInfo_OutputPrefix + LACJobInfoSymbols.JobInfo_DeleteAfterSending));
-                                outputNode.text(((string)(Global.enum2Symbol(Global.enumName2Id("NoYes"), 0))));
+                                deleteAfterSendingNode = _this.findOrCreateNode((LACJobInfoSymbols.JobInfo_OutputPrefix + LACJobInfoSymbols.JobInfo_DeleteAfterSending));
+                                deleteAfterSendingNode.text(((string)(Global.enum2Symbol(Global.enumName2Id("NoYes"), 0))));
                             }
                             LACAttachmentFile _outputFile = _currentDestination.outputFile(LACFileType.LACPdf);
                             XmlNode _outputNode = _this.findOrCreateNode(LACJobInfoSymbols.JobInfo_OutputPrefix);
@@ -149,10 +149,10 @@ namespace Dynamics.AX.Application
                 }
                 if ((LACCRMLACJobInfo_Helper.LACJobInfo_Post_createJobInfoFromPostProcessingEventHandler_3438850 != null))
                 {
-                    args0.setArg("args", (object)(args));
-                    args0.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    LACCRMLACJobInfo_Helper.LACJobInfo_Post_createJobInfoFromPostProcessingEventHandler_3438850(args0);
-                    args = ((XppPrePostArgs)(args0.getArg("args")));
+                    prePostArgs.setArg("args", (object)(args));
+                    prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
+                    LACCRMLACJobInfo_Helper.LACJobInfo_Post_createJobInfoFromPostProcessingEventHandler_3438850(prePostArgs);
+                    args = ((XppPrePostArgs)(prePostArgs.getArg("args")));
                 }
             }
             finally
