@@ -1610,11 +1610,11 @@ namespace Dynamics.AX.Application
                     int i;
                     if ((i = locStack.Peek()) < LACCRMEntityReportCoCHelper.findList.Count)
                     {
-                        find_Delegate p = LACCRMEntityReportCoCHelper.findList[i];
+                        find_Delegate next = LACCRMEntityReportCoCHelper.findList[i];
                         System.Collections.Generic.Stack<int> __locStack = locStack;
                         __locStack.Pop();
                         __locStack.Push(i + 1);
-                        return p(reportId, _forUpdate);
+                        return next(reportId, _forUpdate);
                     }
                 }
                 return LACCRMEntityReport.findCore(reportId, _forUpdate, _useDefaultReportId, _useDefaultForUpdate);
@@ -1632,11 +1632,11 @@ namespace Dynamics.AX.Application
                     int i;
                     if ((i = locStack.Peek()) < LACCRMEntityReportCoCHelper.findAllSetupsWithoutParameterList.Count)
                     {
-                        findAllSetupsWithoutParameter_Delegate p = LACCRMEntityReportCoCHelper.findAllSetupsWithoutParameterList[i];
+                        findAllSetupsWithoutParameter_Delegate next = LACCRMEntityReportCoCHelper.findAllSetupsWithoutParameterList[i];
                         System.Collections.Generic.Stack<int> __locStack = locStack;
                         __locStack.Pop();
                         __locStack.Push(i + 1);
-                        p(matchingReports, parmName);
+                        next(matchingReports, parmName);
                         return;
                     }
                 }
@@ -1655,11 +1655,11 @@ namespace Dynamics.AX.Application
                     int i;
                     if ((i = locStack.Peek()) < LACCRMEntityReportCoCHelper.findMachingParameterValuesList.Count)
                     {
-                        findMachingParameterValues_Delegate p = LACCRMEntityReportCoCHelper.findMachingParameterValuesList[i];
+                        findMachingParameterValues_Delegate next = LACCRMEntityReportCoCHelper.findMachingParameterValuesList[i];
                         System.Collections.Generic.Stack<int> __locStack = locStack;
                         __locStack.Pop();
                         __locStack.Push(i + 1);
-                        p(matchingReports, parmName, range);
+                        next(matchingReports, parmName, range);
                         return;
                     }
                 }
@@ -1678,11 +1678,11 @@ namespace Dynamics.AX.Application
                     int i;
                     if ((i = locStack.Peek()) < LACCRMEntityReportCoCHelper.findReportList.Count)
                     {
-                        findReport_Delegate p = LACCRMEntityReportCoCHelper.findReportList[i];
+                        findReport_Delegate next = LACCRMEntityReportCoCHelper.findReportList[i];
                         System.Collections.Generic.Stack<int> __locStack = locStack;
                         __locStack.Pop();
                         __locStack.Push(i + 1);
-                        return p(genericParameters);
+                        return next(genericParameters);
                     }
                 }
                 return LACCRMEntityReport.findReportCore(genericParameters);
@@ -1716,12 +1716,12 @@ namespace Dynamics.AX.Application
                         }
                         if (i < LACCRMEntityReportCoCHelper.insertList.Count)
                         {
-                            insert_Delegate p = LACCRMEntityReportCoCHelper.insertList[i];
+                            insert_Delegate next = LACCRMEntityReportCoCHelper.insertList[i];
                             Dynamics.AX.Application.LACCRMEntityReport __this = instance;
                             System.Collections.Generic.Stack<int> __locStack = locStack;
                             __locStack.Pop();
                             __locStack.Push(i + 1);
-                            p(__this);
+                            next(__this);
                             return;
                         }
                         // No handler is left that applies to this type. The advanced position is
@@ -1758,12 +1758,12 @@ namespace Dynamics.AX.Application
                         }
                         if (i < LACCRMEntityReportCoCHelper.buildLACArchiveFormList.Count)
                         {
-                            buildLACArchiveForm_Delegate p = LACCRMEntityReportCoCHelper.buildLACArchiveFormList[i];
+                            buildLACArchiveForm_Delegate next = LACCRMEntityReportCoCHelper.buildLACArchiveFormList[i];
                             Dynamics.AX.Application.LACCRMEntityReport __this = instance;
                             System.Collections.Generic.Stack<int> __locStack = locStack;
                             __locStack.Pop();
                             __locStack.Push(i + 1);
-                            return p(__this);
+                            return next(__this);
                         }
                         locStack.Pop();
                         locStack.Push(i);
@@ -1797,12 +1797,12 @@ namespace Dynamics.AX.Application
                         }
                         if (i < LACCRMEntityReportCoCHelper.findCreateArchiveFormList.Count)
                         {
-                            findCreateArchiveForm_Delegate p = LACCRMEntityReportCoCHelper.findCreateArchiveFormList[i];
+                            findCreateArchiveForm_Delegate next = LACCRMEntityReportCoCHelper.findCreateArchiveFormList[i];
                             Dynamics.AX.Application.LACCRMEntityReport __this = instance;
                             System.Collections.Generic.Stack<int> __locStack = locStack;
                             __locStack.Pop();
                             __locStack.Push(i + 1);
-                            return p(__this);
+                            return next(__this);
                         }
                         locStack.Pop();
                         locStack.Push(i);
@@ -1836,12 +1836,12 @@ namespace Dynamics.AX.Application
                         }
                         if (i < LACCRMEntityReportCoCHelper.createParameterList.Count)
                         {
-                            createParameter_Delegate p = LACCRMEntityReportCoCHelper.createParameterList[i];
+                            createParameter_Delegate next = LACCRMEntityReportCoCHelper.createParameterList[i];
                             Dynamics.AX.Application.LACCRMEntityReport __this = instance;
                             System.Collections.Generic.Stack<int> __locStack = locStack;
                             __locStack.Pop();
                             __locStack.Push(i + 1);
-                            p(__this, parmName, value);
+                            next(__this, parmName, value);
                             return;
                         }
                         locStack.Pop();
@@ -1876,12 +1876,12 @@ namespace Dynamics.AX.Application
                         }
                         if (i < LACCRMEntityReportCoCHelper.buildRecordedParametersList.Count)
                         {
-                            buildRecordedParameters_Delegate p = LACCRMEntityReportCoCHelper.buildRecordedParametersList[i];
+                            buildRecordedParameters_Delegate next = LACCRMEntityReportCoCHelper.buildRecordedParametersList[i];
                             Dynamics.AX.Application.LACCRMEntityReport __this = instance;
                             System.Collections.Generic.Stack<int> __locStack = locStack;
                             __locStack.Pop();
                             __locStack.Push(i + 1);
-                            p(__this, genericParameters);
+                            next(__this, genericParameters);
                             return;
                         }
                         locStack.Pop();
@@ -1916,12 +1916,12 @@ namespace Dynamics.AX.Application
                         }
                         if (i < LACCRMEntityReportCoCHelper.LACReportList.Count)
                         {
-                            LACReport_Delegate p = LACCRMEntityReportCoCHelper.LACReportList[i];
+                            LACReport_Delegate next = LACCRMEntityReportCoCHelper.LACReportList[i];
                             Dynamics.AX.Application.LACCRMEntityReport __this = instance;
                             System.Collections.Generic.Stack<int> __locStack = locStack;
                             __locStack.Pop();
                             __locStack.Push(i + 1);
-                            return p(__this, _forupdate);
+                            return next(__this, _forupdate);
                         }
                         locStack.Pop();
                         locStack.Push(i);
@@ -1955,12 +1955,12 @@ namespace Dynamics.AX.Application
                         }
                         if (i < LACCRMEntityReportCoCHelper.fieldExpressionList.Count)
                         {
-                            fieldExpression_Delegate p = LACCRMEntityReportCoCHelper.fieldExpressionList[i];
+                            fieldExpression_Delegate next = LACCRMEntityReportCoCHelper.fieldExpressionList[i];
                             Dynamics.AX.Application.LACCRMEntityReport __this = instance;
                             System.Collections.Generic.Stack<int> __locStack = locStack;
                             __locStack.Pop();
                             __locStack.Push(i + 1);
-                            return p(__this);
+                            return next(__this);
                         }
                         locStack.Pop();
                         locStack.Push(i);
@@ -1994,12 +1994,12 @@ namespace Dynamics.AX.Application
                         }
                         if (i < LACCRMEntityReportCoCHelper.validateConnectionsList.Count)
                         {
-                            validateConnections_Delegate p = LACCRMEntityReportCoCHelper.validateConnectionsList[i];
+                            validateConnections_Delegate next = LACCRMEntityReportCoCHelper.validateConnectionsList[i];
                             Dynamics.AX.Application.LACCRMEntityReport __this = instance;
                             System.Collections.Generic.Stack<int> __locStack = locStack;
                             __locStack.Pop();
                             __locStack.Push(i + 1);
-                            return p(__this, uniqueCRMName);
+                            return next(__this, uniqueCRMName);
                         }
                         locStack.Pop();
                         locStack.Push(i);
@@ -2033,12 +2033,12 @@ namespace Dynamics.AX.Application
                         }
                         if (i < LACCRMEntityReportCoCHelper.findCRMUniqueNameList.Count)
                         {
-                            findCRMUniqueName_Delegate p = LACCRMEntityReportCoCHelper.findCRMUniqueNameList[i];
+                            findCRMUniqueName_Delegate next = LACCRMEntityReportCoCHelper.findCRMUniqueNameList[i];
                             Dynamics.AX.Application.LACCRMEntityReport __this = instance;
                             System.Collections.Generic.Stack<int> __locStack = locStack;
                             __locStack.Pop();
                             __locStack.Push(i + 1);
-                            return p(__this, connectionId);
+                            return next(__this, connectionId);
                         }
                         locStack.Pop();
                         locStack.Push(i);
