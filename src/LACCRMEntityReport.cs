@@ -1717,11 +1717,10 @@ namespace Dynamics.AX.Application
                         if (i < LACCRMEntityReportCoCHelper.insertList.Count)
                         {
                             insert_Delegate next = LACCRMEntityReportCoCHelper.insertList[i];
-                            Dynamics.AX.Application.LACCRMEntityReport __this = instance;
                             System.Collections.Generic.Stack<int> __locStack = locStack;
                             __locStack.Pop();
                             __locStack.Push(i + 1);
-                            next(__this);
+                            next(instance);
                             return;
                         }
                         // No handler is left that applies to this type. The advanced position is
@@ -1759,11 +1758,10 @@ namespace Dynamics.AX.Application
                         if (i < LACCRMEntityReportCoCHelper.buildLACArchiveFormList.Count)
                         {
                             buildLACArchiveForm_Delegate next = LACCRMEntityReportCoCHelper.buildLACArchiveFormList[i];
-                            Dynamics.AX.Application.LACCRMEntityReport __this = instance;
                             System.Collections.Generic.Stack<int> __locStack = locStack;
                             __locStack.Pop();
                             __locStack.Push(i + 1);
-                            return next(__this);
+                            return next(instance);
                         }
                         locStack.Pop();
                         locStack.Push(i);
@@ -1798,11 +1796,10 @@ namespace Dynamics.AX.Application
                         if (i < LACCRMEntityReportCoCHelper.findCreateArchiveFormList.Count)
                         {
                             findCreateArchiveForm_Delegate next = LACCRMEntityReportCoCHelper.findCreateArchiveFormList[i];
-                            Dynamics.AX.Application.LACCRMEntityReport __this = instance;
                             System.Collections.Generic.Stack<int> __locStack = locStack;
                             __locStack.Pop();
                             __locStack.Push(i + 1);
-                            return next(__this);
+                            return next(instance);
                         }
                         locStack.Pop();
                         locStack.Push(i);
@@ -1837,11 +1834,10 @@ namespace Dynamics.AX.Application
                         if (i < LACCRMEntityReportCoCHelper.createParameterList.Count)
                         {
                             createParameter_Delegate next = LACCRMEntityReportCoCHelper.createParameterList[i];
-                            Dynamics.AX.Application.LACCRMEntityReport __this = instance;
                             System.Collections.Generic.Stack<int> __locStack = locStack;
                             __locStack.Pop();
                             __locStack.Push(i + 1);
-                            next(__this, parmName, value);
+                            next(instance, parmName, value);
                             return;
                         }
                         locStack.Pop();
@@ -1877,11 +1873,10 @@ namespace Dynamics.AX.Application
                         if (i < LACCRMEntityReportCoCHelper.buildRecordedParametersList.Count)
                         {
                             buildRecordedParameters_Delegate next = LACCRMEntityReportCoCHelper.buildRecordedParametersList[i];
-                            Dynamics.AX.Application.LACCRMEntityReport __this = instance;
                             System.Collections.Generic.Stack<int> __locStack = locStack;
                             __locStack.Pop();
                             __locStack.Push(i + 1);
-                            next(__this, genericParameters);
+                            next(instance, genericParameters);
                             return;
                         }
                         locStack.Pop();
@@ -1917,11 +1912,10 @@ namespace Dynamics.AX.Application
                         if (i < LACCRMEntityReportCoCHelper.LACReportList.Count)
                         {
                             LACReport_Delegate next = LACCRMEntityReportCoCHelper.LACReportList[i];
-                            Dynamics.AX.Application.LACCRMEntityReport __this = instance;
                             System.Collections.Generic.Stack<int> __locStack = locStack;
                             __locStack.Pop();
                             __locStack.Push(i + 1);
-                            return next(__this, _forupdate);
+                            return next(instance, _forupdate);
                         }
                         locStack.Pop();
                         locStack.Push(i);
@@ -1956,11 +1950,10 @@ namespace Dynamics.AX.Application
                         if (i < LACCRMEntityReportCoCHelper.fieldExpressionList.Count)
                         {
                             fieldExpression_Delegate next = LACCRMEntityReportCoCHelper.fieldExpressionList[i];
-                            Dynamics.AX.Application.LACCRMEntityReport __this = instance;
                             System.Collections.Generic.Stack<int> __locStack = locStack;
                             __locStack.Pop();
                             __locStack.Push(i + 1);
-                            return next(__this);
+                            return next(instance);
                         }
                         locStack.Pop();
                         locStack.Push(i);
@@ -1995,11 +1988,10 @@ namespace Dynamics.AX.Application
                         if (i < LACCRMEntityReportCoCHelper.validateConnectionsList.Count)
                         {
                             validateConnections_Delegate next = LACCRMEntityReportCoCHelper.validateConnectionsList[i];
-                            Dynamics.AX.Application.LACCRMEntityReport __this = instance;
                             System.Collections.Generic.Stack<int> __locStack = locStack;
                             __locStack.Pop();
                             __locStack.Push(i + 1);
-                            return next(__this, uniqueCRMName);
+                            return next(instance, uniqueCRMName);
                         }
                         locStack.Pop();
                         locStack.Push(i);
@@ -2034,11 +2026,10 @@ namespace Dynamics.AX.Application
                         if (i < LACCRMEntityReportCoCHelper.findCRMUniqueNameList.Count)
                         {
                             findCRMUniqueName_Delegate next = LACCRMEntityReportCoCHelper.findCRMUniqueNameList[i];
-                            Dynamics.AX.Application.LACCRMEntityReport __this = instance;
                             System.Collections.Generic.Stack<int> __locStack = locStack;
                             __locStack.Pop();
                             __locStack.Push(i + 1);
-                            return next(__this, connectionId);
+                            return next(instance, connectionId);
                         }
                         locStack.Pop();
                         locStack.Push(i);
