@@ -251,12 +251,9 @@ namespace Dynamics.AX.Application
                     LACReportParameter lACReportParameter = new LACReportParameter();
                     PredefinedFunctions.ttsbegin();
                     lACReportParameter.Find(lACReportParameter.__tablehandle());
-                    LACReportParameter lACReportParameter1 = lACReportParameter;
-                    binNode xlntBinNode = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(lACReportParameter1, LACReportParameter.__k_ArchiveFormId_ID), new valueNode(lACArchiveForms.Id), 18);
-                    LACReportParameter lACReportParameter2 = lACReportParameter;
-                    binNode xlntBinNode1 = PredefinedFunctions.newBinNode(xlntBinNode, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(lACReportParameter2, LACReportParameter.__k_ReportName_ID), new valueNode(lACArchiveForms.ReportName), 18), 13);
-                    LACReportParameter lACReportParameter3 = lACReportParameter;
-                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(xlntBinNode1, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(lACReportParameter3, LACReportParameter.__k_ParameterName_ID), new valueNode(this.Name), 18), 13), lACReportParameter);
+                    binNode archiveFormMatches = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(lACReportParameter, LACReportParameter.__k_ArchiveFormId_ID), new valueNode(lACArchiveForms.Id), 18);
+                    binNode reportNameMatches = PredefinedFunctions.newBinNode(archiveFormMatches, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(lACReportParameter, LACReportParameter.__k_ReportName_ID), new valueNode(lACArchiveForms.ReportName), 18), 13);
+                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(reportNameMatches, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(lACReportParameter, LACReportParameter.__k_ParameterName_ID), new valueNode(this.Name), 18), 13), lACReportParameter);
                     lACReportParameter.DeleteAll();
                     PredefinedFunctions.ttscommit();
                 }
@@ -437,10 +434,8 @@ namespace Dynamics.AX.Application
                 name = EdtHelper.GetEdtStringTruncated(name, "LACReportParameterName");
                 lACCRMEntityReportParms.Find(lACCRMEntityReportParms.__tablehandle());
                 lACCRMEntityReportParms.FirstOnly();
-                LACCRMEntityReportParms lACCRMEntityReportParms1 = lACCRMEntityReportParms;
-                binNode xlntBinNode = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(lACCRMEntityReportParms1, LACCRMEntityReportParms.__k_EntityReportId_ID), new valueNode(reportId), 18);
-                LACCRMEntityReportParms lACCRMEntityReportParms2 = lACCRMEntityReportParms;
-                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(xlntBinNode, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(lACCRMEntityReportParms2, LACCRMEntityReportParms.__k_Name_ID), new valueNode(name), 18), 13), lACCRMEntityReportParms);
+                binNode belongsToReport = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(lACCRMEntityReportParms, LACCRMEntityReportParms.__k_EntityReportId_ID), new valueNode(reportId), 18);
+                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(belongsToReport, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(lACCRMEntityReportParms, LACCRMEntityReportParms.__k_Name_ID), new valueNode(name), 18), 13), lACCRMEntityReportParms);
                 lACCRMEntityReportParms.EndFind();
                 __retres = !EqualHelper.Equal(lACCRMEntityReportParms.RecId, ((long)(0)));
                 if ((LACCRMEntityReportParms.postExistHandler != null))
