@@ -103,7 +103,7 @@ namespace Dynamics.AX.Application
             }
             set
             {
-                base.FieldSet((object)value, __k_ReportName_ID);
+                base.FieldSet(value, __k_ReportName_ID);
             }
         }
 
@@ -115,7 +115,7 @@ namespace Dynamics.AX.Application
             }
             set
             {
-                base.FieldSet((object)value, __k_Recording_ID);
+                base.FieldSet(value, __k_Recording_ID);
             }
         }
 
@@ -127,7 +127,7 @@ namespace Dynamics.AX.Application
             }
             set
             {
-                base.FieldSet((object)value, __k_Id_ID);
+                base.FieldSet(value, __k_Id_ID);
             }
         }
 
@@ -139,7 +139,7 @@ namespace Dynamics.AX.Application
             }
             set
             {
-                base.FieldSet((object)value, __k_DisplayMessageWhenDone_ID);
+                base.FieldSet(value, __k_DisplayMessageWhenDone_ID);
             }
         }
 
@@ -151,7 +151,7 @@ namespace Dynamics.AX.Application
             }
             set
             {
-                base.FieldSet((object)value, __k_RegisterEmailInCRM_ID);
+                base.FieldSet(value, __k_RegisterEmailInCRM_ID);
             }
         }
 
@@ -163,7 +163,7 @@ namespace Dynamics.AX.Application
             }
             set
             {
-                base.FieldSet((object)value, __k_SendEmailFromCRM_ID);
+                base.FieldSet(value, __k_SendEmailFromCRM_ID);
             }
         }
 
@@ -175,7 +175,7 @@ namespace Dynamics.AX.Application
             }
             set
             {
-                base.FieldSet((object)value, __k_PredefinedDestination_ID);
+                base.FieldSet(value, __k_PredefinedDestination_ID);
             }
         }
 
@@ -187,7 +187,7 @@ namespace Dynamics.AX.Application
             }
             set
             {
-                base.FieldSet((object)value, __k_FieldValues_ID);
+                base.FieldSet(value, __k_FieldValues_ID);
             }
         }
 
@@ -199,7 +199,7 @@ namespace Dynamics.AX.Application
             }
             set
             {
-                base.FieldSet((object)value, __k_CRMConnectionId_ID);
+                base.FieldSet(value, __k_CRMConnectionId_ID);
             }
         }
 
@@ -211,7 +211,7 @@ namespace Dynamics.AX.Application
             }
             set
             {
-                base.FieldSet((object)value, __k_Active_ID);
+                base.FieldSet(value, __k_Active_ID);
             }
         }
 
@@ -692,7 +692,7 @@ namespace Dynamics.AX.Application
                     // On the first pass matchingReports is still null. It is taken over as it is
                     // rather than intersected, because intersecting with nothing would always
                     // leave an empty set.
-                    if (!Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse((Microsoft.Dynamics.Ax.Xpp.XppObjectBase)matchingReports))
+                    if (!Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(matchingReports))
                     {
                         matchingReports = currentMacthingReports;
                     }
@@ -813,7 +813,7 @@ namespace Dynamics.AX.Application
                 }
                 // Callers may leave Id empty; a fresh Guid is assigned here. An Id set beforehand
                 // is kept, so callers that assign it must keep it unique.
-                if (EqualHelper.Equal((object)Id, (object)Global.nullValueBaseType(Microsoft.Dynamics.Ax.Xpp.Types.Guid)))
+                if (EqualHelper.Equal(Id, Global.nullValueBaseType(Microsoft.Dynamics.Ax.Xpp.Types.Guid)))
                 {
                     Id = System.Guid.NewGuid();
                 }
@@ -874,7 +874,7 @@ namespace Dynamics.AX.Application
                 }
                 LACArchiveForms newForm = new LACArchiveForms();
                 newForm.ReportName = EdtHelper.GetEdtStringTruncated(ReportName, "LACReportName");
-                ((Microsoft.Dynamics.Ax.Xpp.Common)newForm).setFieldValue("LACCRMEntityReportId", Id);
+                newForm.setFieldValue("LACCRMEntityReportId", Id);
                 // The form name and the control marker below must stay identical to the values
                 // findCreateArchiveForm searches for. If they differ, every insert will build
                 // another entry instead of finding the existing one.
@@ -906,7 +906,7 @@ namespace Dynamics.AX.Application
                     else
                     {
                         __result = new LACArchiveForms();
-                        ((Microsoft.Dynamics.Ax.Xpp.Common)__result).SetNullCursor();
+                        __result.SetNullCursor();
                     }
                 }
             }
@@ -957,18 +957,18 @@ namespace Dynamics.AX.Application
                     }
                 }
                 LACArchiveForms lacArchiveForm = new LACArchiveForms();
-                ((Microsoft.Dynamics.Ax.Xpp.Common)lacArchiveForm).Find(lacArchiveForm.__tablehandle());
-                ((Microsoft.Dynamics.Ax.Xpp.Common)lacArchiveForm).FirstOnly();
+                lacArchiveForm.Find(lacArchiveForm.__tablehandle());
+                lacArchiveForm.FirstOnly();
                 Microsoft.Dynamics.Ax.Xpp.binNode reportNameMatches = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(lacArchiveForm, LACArchiveForms.__k_ReportName_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(ReportName), 18);
                 Microsoft.Dynamics.Ax.Xpp.binNode formNameMatches = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(reportNameMatches, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(lacArchiveForm, LACArchiveForms.__k_FormName_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode("LACCRMEntityReport"), 18), 13);
                 // The link field's id is looked up by name at run time, because it is not among
                 // the archive form's compiled field constants.
                 Microsoft.Dynamics.Ax.Xpp.binNode entityReportMatches = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(formNameMatches, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(lacArchiveForm, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(lacArchiveForm.__tablehandle(), "LACCRMEntityReportId")), new Microsoft.Dynamics.Ax.Xpp.valueNode(Id), 18), 13);
                 Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(entityReportMatches, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(lacArchiveForm, LACArchiveForms.__k_ControlName_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode("###NotExist###"), 18), 13), lacArchiveForm);
-                ((Microsoft.Dynamics.Ax.Xpp.Common)lacArchiveForm).EndFind();
+                lacArchiveForm.EndFind();
                 // A buffer that found no row evaluates to false. In that case a new entry is
                 // built.
-                if (Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse((Microsoft.Dynamics.Ax.Xpp.Common)lacArchiveForm))
+                if (Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(lacArchiveForm))
                 {
                     __result = lacArchiveForm;
                 }
@@ -991,7 +991,7 @@ namespace Dynamics.AX.Application
                     else
                     {
                         __result = new LACArchiveForms();
-                        ((Microsoft.Dynamics.Ax.Xpp.Common)__result).SetNullCursor();
+                        __result.SetNullCursor();
                     }
                 }
             }
@@ -1222,7 +1222,7 @@ namespace Dynamics.AX.Application
                     else
                     {
                         __result = new Dynamics.AX.Application.LACReport();
-                        ((Microsoft.Dynamics.Ax.Xpp.Common)__result).SetNullCursor();
+                        __result.SetNullCursor();
                     }
                 }
             }
@@ -1425,14 +1425,14 @@ namespace Dynamics.AX.Application
                 // only afterwards, for the post handler.
                 Dynamics.AX.Application.LACConnection lacConnection = Dynamics.AX.Application.LACConnection.find(Dynamics.AX.Application.ExtensibleEnumValues.LACConnectionType_LACCRMExtension_Values.CRM, connectionId);
                 connectionId = EdtHelper.GetEdtStringTruncated(connectionId, "LACConnectionId");
-                if (!Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse((Microsoft.Dynamics.Ax.Xpp.Common)lacConnection))
+                if (!Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(lacConnection))
                 {
                     CRMUniqueName = "";
                 }
                 else
                 {
                     Dynamics.AX.Application.LACCRMSetup lacCRMSetup = Dynamics.AX.Application.LACCRMSetup.find(lacConnection.InstanceName);
-                    if (!Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse((Microsoft.Dynamics.Ax.Xpp.Common)lacCRMSetup))
+                    if (!Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(lacCRMSetup))
                     {
                         CRMUniqueName = "";
                     }
@@ -2061,7 +2061,7 @@ namespace Dynamics.AX.Application
                 }
                 set
                 {
-                    this.debuggedObject.SetNullableFieldValue("ReportName", (object)value);
+                    this.debuggedObject.SetNullableFieldValue("ReportName", value);
                 }
             }
 
@@ -2157,7 +2157,7 @@ namespace Dynamics.AX.Application
                 }
                 set
                 {
-                    this.debuggedObject.SetNullableFieldValue("CRMConnectionId", (object)value);
+                    this.debuggedObject.SetNullableFieldValue("CRMConnectionId", value);
                 }
             }
 
