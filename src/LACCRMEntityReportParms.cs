@@ -236,7 +236,7 @@ namespace Dynamics.AX.Application
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/LACCE\\AxTable_LACCRMEntityReportParms.xpp", "Dynamics.AX.Application.LACCRMEntityReportParms::delete", ((uint)(21)));
-                if (((object)(LACCRMEntityReportParms.preDeleteHandler) != null) || ((object)(LACCRMEntityReportParms.postDeleteHandler) != null))
+                if ((LACCRMEntityReportParms.preDeleteHandler != null) || (LACCRMEntityReportParms.postDeleteHandler != null))
                 {
                     prePostArgs = new XppPrePostArgs(this);
                     if ((LACCRMEntityReportParms.preDeleteHandler != null))
@@ -295,7 +295,7 @@ namespace Dynamics.AX.Application
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/LACCE\\AxTable_LACCRMEntityReportParms.xpp", "Dynamics.AX.Application.LACCRMEntityReportParms::findCreateReportParameter", ((uint)(40)));
-                if (((object)(LACCRMEntityReportParms.preFindCreateReportParameterHandler) != null) || ((object)(LACCRMEntityReportParms.postFindCreateReportParameterHandler) != null))
+                if ((LACCRMEntityReportParms.preFindCreateReportParameterHandler != null) || (LACCRMEntityReportParms.postFindCreateReportParameterHandler != null))
                 {
                     prePostArgs = new XppPrePostArgs(this);
                     if ((LACCRMEntityReportParms.preFindCreateReportParameterHandler != null))
@@ -369,7 +369,7 @@ namespace Dynamics.AX.Application
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/LACCE\\AxTable_LACCRMEntityReportParms.xpp", "Dynamics.AX.Application.LACCRMEntityReportParms::insert", ((uint)(51)));
-                if (((object)(LACCRMEntityReportParms.preInsertHandler) != null) || ((object)(LACCRMEntityReportParms.postInsertHandler) != null))
+                if ((LACCRMEntityReportParms.preInsertHandler != null) || (LACCRMEntityReportParms.postInsertHandler != null))
                 {
                     prePostArgs = new XppPrePostArgs(this);
                     if ((LACCRMEntityReportParms.preInsertHandler != null))
@@ -418,9 +418,9 @@ namespace Dynamics.AX.Application
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/LACCE\\AxTable_LACCRMEntityReportParms.xpp", "Dynamics.AX.Application.LACCRMEntityReportParms::exist", ((uint)(63)));
-                if (((object)(LACCRMEntityReportParms.preExistHandler) != null) || ((object)(LACCRMEntityReportParms.postExistHandler) != null))
+                if ((LACCRMEntityReportParms.preExistHandler != null) || (LACCRMEntityReportParms.postExistHandler != null))
                 {
-                    prePostArgs = new XppPrePostArgs((object)null);
+                    prePostArgs = new XppPrePostArgs(null);
                     if ((LACCRMEntityReportParms.preExistHandler != null))
                     {
                         prePostArgs.addArg("reportId", reportId);

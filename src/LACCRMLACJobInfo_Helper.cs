@@ -98,7 +98,7 @@ namespace Dynamics.AX.Application
                     prePostArgs = new XppPrePostArgs(null);
                     if ((LACCRMLACJobInfo_Helper.LACJobInfo_Pre_createJobInfoFromPostProcessingEventHandler_3438850 != null))
                     {
-                        prePostArgs.addArg("args", (object)(args));
+                        prePostArgs.addArg("args", args);
                         LACCRMLACJobInfo_Helper.LACJobInfo_Pre_createJobInfoFromPostProcessingEventHandler_3438850(prePostArgs);
                         args = ((XppPrePostArgs)(prePostArgs.getArg("args")));
                     }
@@ -129,7 +129,7 @@ namespace Dynamics.AX.Application
                             {
                                 if ((_entityReport.SendEmailFromCRM != NoYes.No))
                                 {
-                                    _this.addValue(LACCRMSymbols.JobInfo_CRMSendEmailFromCRM, ((string)(Global.enum2Symbol(Global.enumName2Id("NoYes"), 1))));
+                                    _this.addValue(LACCRMSymbols.JobInfo_CRMSendEmailFromCRM, Global.enum2Symbol(Global.enumName2Id("NoYes"), 1));
                                 }
                                 _this.addValue(LACCRMSymbols.JobInfo_CRMRegardingPropertyName, _regardingPropertyName);
                                 _this.addValue(LACCRMSymbols.JobInfo_CRMRegardingPropertyValue, _regardingPropertyValue);
@@ -138,7 +138,7 @@ namespace Dynamics.AX.Application
                             if ((_currentDestination.srsPrintDestinationSettings().printMediumType() == ExtensibleEnumValues.SRSPrintMediumType_LACExtension_Values.LACScreen))
                             {
                                 deleteAfterSendingNode = _this.findOrCreateNode((LACJobInfoSymbols.JobInfo_OutputPrefix + LACJobInfoSymbols.JobInfo_DeleteAfterSending));
-                                deleteAfterSendingNode.text(((string)(Global.enum2Symbol(Global.enumName2Id("NoYes"), 0))));
+                                deleteAfterSendingNode.text(Global.enum2Symbol(Global.enumName2Id("NoYes"), 0));
                             }
                             LACAttachmentFile _outputFile = _currentDestination.outputFile(LACFileType.LACPdf);
                             XmlNode _outputNode = _this.findOrCreateNode(LACJobInfoSymbols.JobInfo_OutputPrefix);
@@ -149,7 +149,7 @@ namespace Dynamics.AX.Application
                 }
                 if ((LACCRMLACJobInfo_Helper.LACJobInfo_Post_createJobInfoFromPostProcessingEventHandler_3438850 != null))
                 {
-                    prePostArgs.setArg("args", (object)(args));
+                    prePostArgs.setArg("args", args);
                     prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     LACCRMLACJobInfo_Helper.LACJobInfo_Post_createJobInfoFromPostProcessingEventHandler_3438850(prePostArgs);
                     args = ((XppPrePostArgs)(prePostArgs.getArg("args")));

@@ -350,7 +350,7 @@ namespace Dynamics.AX.Application
 					arg.setArg("parameters", parameters);
 					findReportFromParametersPost(arg);
 					parameters = (arg.getArg("parameters") as Map);
-					Common common = CastHelper.ObjectToCommon(arg.getReturnValue()) as Common;
+					Common common = CastHelper.ObjectToCommon(arg.getReturnValue());
 					LACReport returnedReport;
 					if (common != null && common.GetType() != typeof(Common))
 					{
@@ -484,7 +484,7 @@ namespace Dynamics.AX.Application
 		{
 			get
 			{
-				return ExtensionClassDebugSupport.GetExtensionsOnObject(typeof(LACCRMReportExecute), (object)this);
+				return ExtensionClassDebugSupport.GetExtensionsOnObject(typeof(LACCRMReportExecute), this);
 			}
 		}
 

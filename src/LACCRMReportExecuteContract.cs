@@ -475,10 +475,9 @@ namespace Dynamics.AX.Application
                             )GetInfologVar()).copy(infologLineStart + 1, Global.infologLine());
                             for (int lineIndex = 1; lineIndex <= PredefinedFunctions.qlen(infologLines); lineIndex++)
                             {
-                                if (PredefinedFunctions.Typeof(PredefinedFunctions.qpeek(infologLines, lineIndex)) == Types.Container ? PredefinedFunctions.qlen((object[]
-                                )CastHelper.ObjectToContainer(PredefinedFunctions.qpeek(infologLines, lineIndex))) == 2 : false)
+                                if (PredefinedFunctions.Typeof(PredefinedFunctions.qpeek(infologLines, lineIndex)) == Types.Container ? PredefinedFunctions.qlen(CastHelper.ObjectToContainer(PredefinedFunctions.qpeek(infologLines, lineIndex))) == 2 : false)
                                 {
-                                    errorLog = PlusHelper.Plus(errorLog, CastHelper.ObjectToString(PredefinedFunctions.qpeek((object[])CastHelper.ObjectToContainer(PredefinedFunctions.qpeek(infologLines, lineIndex)), 2)));
+                                    errorLog = PlusHelper.Plus(errorLog, CastHelper.ObjectToString(PredefinedFunctions.qpeek(CastHelper.ObjectToContainer(PredefinedFunctions.qpeek(infologLines, lineIndex)), 2)));
                                 }
                             }
 
@@ -1119,7 +1118,7 @@ namespace Dynamics.AX.Application
                 {
                     object[] contactArgs = new object [1];
                     contactArgs[0] = contactId;
-                    contactProperty = new JProperty("partyid_contact@odata.bind", (object)PredefinedFunctions.strfmt("/contacts(%1)", contactArgs));
+                    contactProperty = new JProperty("partyid_contact@odata.bind", PredefinedFunctions.strfmt("/contacts(%1)", contactArgs));
                 }
 
                 else
