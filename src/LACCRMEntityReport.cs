@@ -407,8 +407,7 @@ namespace Dynamics.AX.Application
                     LACCRMEntityReport.postFind(__localArgs);
                     reportId = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToGuid(__localArgs.getArg("reportId"));
                     _forUpdate = Microsoft.Dynamics.Ax.Xpp.CastHelper.ToBoolean(__localArgs.getArg("_forUpdate"));
-                    object returnValue = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToCommon(__localArgs.getReturnValue());
-                    Microsoft.Dynamics.Ax.Xpp.Common returnRecord = returnValue as Microsoft.Dynamics.Ax.Xpp.Common;
+                    Microsoft.Dynamics.Ax.Xpp.Common returnRecord = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToCommon(__localArgs.getReturnValue());
                     // A post handler can replace the result. A null or untyped return becomes an
                     // empty buffer with a null cursor, so callers never receive null.
                     if (returnRecord != null && returnRecord.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
@@ -897,8 +896,7 @@ namespace Dynamics.AX.Application
                     __localArgs.setCalledWhen(global::Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     __localArgs.setReturnValue(__result);
                     LACCRMEntityReport.postBuildLACArchiveForm(__localArgs);
-                    object returnValue = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToCommon(__localArgs.getReturnValue());
-                    Microsoft.Dynamics.Ax.Xpp.Common returnRecord = returnValue as Microsoft.Dynamics.Ax.Xpp.Common;
+                    Microsoft.Dynamics.Ax.Xpp.Common returnRecord = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToCommon(__localArgs.getReturnValue());
                     if (returnRecord != null && returnRecord.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
                     {
                         __result = (LACArchiveForms)returnRecord.GetMapTable();
@@ -982,8 +980,7 @@ namespace Dynamics.AX.Application
                     __localArgs.setCalledWhen(global::Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     __localArgs.setReturnValue(__result);
                     LACCRMEntityReport.postFindCreateArchiveForm(__localArgs);
-                    object returnValue = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToCommon(__localArgs.getReturnValue());
-                    Microsoft.Dynamics.Ax.Xpp.Common returnRecord = returnValue as Microsoft.Dynamics.Ax.Xpp.Common;
+                    Microsoft.Dynamics.Ax.Xpp.Common returnRecord = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToCommon(__localArgs.getReturnValue());
                     if (returnRecord != null && returnRecord.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
                     {
                         __result = (LACArchiveForms)returnRecord.GetMapTable();
@@ -1213,8 +1210,7 @@ namespace Dynamics.AX.Application
                     __localArgs.setReturnValue(__result);
                     LACCRMEntityReport.postLACReport(__localArgs);
                     _forupdate = Microsoft.Dynamics.Ax.Xpp.CastHelper.ToBoolean(__localArgs.getArg("_forupdate"));
-                    object returnValue = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToCommon(__localArgs.getReturnValue());
-                    Microsoft.Dynamics.Ax.Xpp.Common returnRecord = returnValue as Microsoft.Dynamics.Ax.Xpp.Common;
+                    Microsoft.Dynamics.Ax.Xpp.Common returnRecord = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToCommon(__localArgs.getReturnValue());
                     if (returnRecord != null && returnRecord.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
                     {
                         __result = (Dynamics.AX.Application.LACReport)returnRecord.GetMapTable();
