@@ -263,7 +263,7 @@ namespace Dynamics.AX.Application
 					}
 				}
 
-				bool flag = false;
+				bool succeeded = false;
 				int retryCount = PredefinedFunctions.SwapOutRetryCount();
 				int tryStart = PredefinedFunctions.TryStart(ref prefix);
 				try
@@ -278,7 +278,7 @@ namespace Dynamics.AX.Application
 						controller.parmUIBuilder(new LACCRMRunQueryUIBuilder(controller.parmLACRunQueryDataContract(), controller, report.ReportName));
 						((LACRunController)controller).startOperation();
 						SRSReportExecutionInfo executionInfo = ((LACRunDataContract)controller.parmLACRunQueryDataContract()).parmReportExecutionInfo();
-						flag = executionInfo.parmIsSuccessful();
+						succeeded = executionInfo.parmIsSuccessful();
 					}
 					catch (Exception ex)
 					{
@@ -289,7 +289,7 @@ namespace Dynamics.AX.Application
 						{
 							throw;
 						}
-						flag = false;
+						succeeded = false;
 					}
 				}
 				finally
@@ -298,7 +298,7 @@ namespace Dynamics.AX.Application
 					PredefinedFunctions.SetTryBlockLevelCount(tryBlockLevel);
 					PredefinedFunctions.ReplaceRetryCount(retryCount);
 				}
-				result = flag;
+				result = succeeded;
 
 				if (executeReportPost != null)
 				{
