@@ -75,8 +75,8 @@ namespace Dynamics.AX.Application
         {
         }
 
-        public LACCRMEntityReport(int _Id) : 
-                base(_Id)
+        public LACCRMEntityReport(int _tableId) : 
+                base(_tableId)
         {
         }
 
@@ -103,7 +103,7 @@ namespace Dynamics.AX.Application
             }
             set
             {
-                base.FieldSet((object)value, __k_ReportName_ID);
+                base.FieldSet(value, __k_ReportName_ID);
             }
         }
 
@@ -115,7 +115,7 @@ namespace Dynamics.AX.Application
             }
             set
             {
-                base.FieldSet((object)value, __k_Recording_ID);
+                base.FieldSet(value, __k_Recording_ID);
             }
         }
 
@@ -127,7 +127,7 @@ namespace Dynamics.AX.Application
             }
             set
             {
-                base.FieldSet((object)value, __k_Id_ID);
+                base.FieldSet(value, __k_Id_ID);
             }
         }
 
@@ -139,7 +139,7 @@ namespace Dynamics.AX.Application
             }
             set
             {
-                base.FieldSet((object)value, __k_DisplayMessageWhenDone_ID);
+                base.FieldSet(value, __k_DisplayMessageWhenDone_ID);
             }
         }
 
@@ -151,7 +151,7 @@ namespace Dynamics.AX.Application
             }
             set
             {
-                base.FieldSet((object)value, __k_RegisterEmailInCRM_ID);
+                base.FieldSet(value, __k_RegisterEmailInCRM_ID);
             }
         }
 
@@ -163,7 +163,7 @@ namespace Dynamics.AX.Application
             }
             set
             {
-                base.FieldSet((object)value, __k_SendEmailFromCRM_ID);
+                base.FieldSet(value, __k_SendEmailFromCRM_ID);
             }
         }
 
@@ -175,7 +175,7 @@ namespace Dynamics.AX.Application
             }
             set
             {
-                base.FieldSet((object)value, __k_PredefinedDestination_ID);
+                base.FieldSet(value, __k_PredefinedDestination_ID);
             }
         }
 
@@ -187,7 +187,7 @@ namespace Dynamics.AX.Application
             }
             set
             {
-                base.FieldSet((object)value, __k_FieldValues_ID);
+                base.FieldSet(value, __k_FieldValues_ID);
             }
         }
 
@@ -199,7 +199,7 @@ namespace Dynamics.AX.Application
             }
             set
             {
-                base.FieldSet((object)value, __k_CRMConnectionId_ID);
+                base.FieldSet(value, __k_CRMConnectionId_ID);
             }
         }
 
@@ -211,7 +211,7 @@ namespace Dynamics.AX.Application
             }
             set
             {
-                base.FieldSet((object)value, __k_Active_ID);
+                base.FieldSet(value, __k_Active_ID);
             }
         }
 
@@ -407,8 +407,7 @@ namespace Dynamics.AX.Application
                     LACCRMEntityReport.postFind(__localArgs);
                     reportId = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToGuid(__localArgs.getArg("reportId"));
                     _forUpdate = Microsoft.Dynamics.Ax.Xpp.CastHelper.ToBoolean(__localArgs.getArg("_forUpdate"));
-                    object returnValue = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToCommon(__localArgs.getReturnValue());
-                    Microsoft.Dynamics.Ax.Xpp.Common returnRecord = returnValue as Microsoft.Dynamics.Ax.Xpp.Common;
+                    Microsoft.Dynamics.Ax.Xpp.Common returnRecord = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToCommon(__localArgs.getReturnValue());
                     // A post handler can replace the result. A null or untyped return becomes an
                     // empty buffer with a null cursor, so callers never receive null.
                     if (returnRecord != null && returnRecord.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
@@ -692,7 +691,7 @@ namespace Dynamics.AX.Application
                     // On the first pass matchingReports is still null. It is taken over as it is
                     // rather than intersected, because intersecting with nothing would always
                     // leave an empty set.
-                    if (!Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse((Microsoft.Dynamics.Ax.Xpp.XppObjectBase)matchingReports))
+                    if (!Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(matchingReports))
                     {
                         matchingReports = currentMacthingReports;
                     }
@@ -813,7 +812,7 @@ namespace Dynamics.AX.Application
                 }
                 // Callers may leave Id empty; a fresh Guid is assigned here. An Id set beforehand
                 // is kept, so callers that assign it must keep it unique.
-                if (EqualHelper.Equal((object)Id, (object)Global.nullValueBaseType(Microsoft.Dynamics.Ax.Xpp.Types.Guid)))
+                if (EqualHelper.Equal(Id, Global.nullValueBaseType(Microsoft.Dynamics.Ax.Xpp.Types.Guid)))
                 {
                     Id = System.Guid.NewGuid();
                 }
@@ -874,7 +873,7 @@ namespace Dynamics.AX.Application
                 }
                 LACArchiveForms newForm = new LACArchiveForms();
                 newForm.ReportName = EdtHelper.GetEdtStringTruncated(ReportName, "LACReportName");
-                ((Microsoft.Dynamics.Ax.Xpp.Common)newForm).setFieldValue("LACCRMEntityReportId", Id);
+                newForm.setFieldValue("LACCRMEntityReportId", Id);
                 // The form name and the control marker below must stay identical to the values
                 // findCreateArchiveForm searches for. If they differ, every insert will build
                 // another entry instead of finding the existing one.
@@ -897,8 +896,7 @@ namespace Dynamics.AX.Application
                     __localArgs.setCalledWhen(global::Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     __localArgs.setReturnValue(__result);
                     LACCRMEntityReport.postBuildLACArchiveForm(__localArgs);
-                    object returnValue = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToCommon(__localArgs.getReturnValue());
-                    Microsoft.Dynamics.Ax.Xpp.Common returnRecord = returnValue as Microsoft.Dynamics.Ax.Xpp.Common;
+                    Microsoft.Dynamics.Ax.Xpp.Common returnRecord = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToCommon(__localArgs.getReturnValue());
                     if (returnRecord != null && returnRecord.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
                     {
                         __result = (LACArchiveForms)returnRecord.GetMapTable();
@@ -906,7 +904,7 @@ namespace Dynamics.AX.Application
                     else
                     {
                         __result = new LACArchiveForms();
-                        ((Microsoft.Dynamics.Ax.Xpp.Common)__result).SetNullCursor();
+                        __result.SetNullCursor();
                     }
                 }
             }
@@ -957,18 +955,18 @@ namespace Dynamics.AX.Application
                     }
                 }
                 LACArchiveForms lacArchiveForm = new LACArchiveForms();
-                ((Microsoft.Dynamics.Ax.Xpp.Common)lacArchiveForm).Find(lacArchiveForm.__tablehandle());
-                ((Microsoft.Dynamics.Ax.Xpp.Common)lacArchiveForm).FirstOnly();
+                lacArchiveForm.Find(lacArchiveForm.__tablehandle());
+                lacArchiveForm.FirstOnly();
                 Microsoft.Dynamics.Ax.Xpp.binNode reportNameMatches = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(lacArchiveForm, LACArchiveForms.__k_ReportName_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(ReportName), 18);
                 Microsoft.Dynamics.Ax.Xpp.binNode formNameMatches = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(reportNameMatches, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(lacArchiveForm, LACArchiveForms.__k_FormName_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode("LACCRMEntityReport"), 18), 13);
                 // The link field's id is looked up by name at run time, because it is not among
                 // the archive form's compiled field constants.
                 Microsoft.Dynamics.Ax.Xpp.binNode entityReportMatches = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(formNameMatches, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(lacArchiveForm, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(lacArchiveForm.__tablehandle(), "LACCRMEntityReportId")), new Microsoft.Dynamics.Ax.Xpp.valueNode(Id), 18), 13);
                 Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(entityReportMatches, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(lacArchiveForm, LACArchiveForms.__k_ControlName_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode("###NotExist###"), 18), 13), lacArchiveForm);
-                ((Microsoft.Dynamics.Ax.Xpp.Common)lacArchiveForm).EndFind();
+                lacArchiveForm.EndFind();
                 // A buffer that found no row evaluates to false. In that case a new entry is
                 // built.
-                if (Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse((Microsoft.Dynamics.Ax.Xpp.Common)lacArchiveForm))
+                if (Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(lacArchiveForm))
                 {
                     __result = lacArchiveForm;
                 }
@@ -982,8 +980,7 @@ namespace Dynamics.AX.Application
                     __localArgs.setCalledWhen(global::Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     __localArgs.setReturnValue(__result);
                     LACCRMEntityReport.postFindCreateArchiveForm(__localArgs);
-                    object returnValue = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToCommon(__localArgs.getReturnValue());
-                    Microsoft.Dynamics.Ax.Xpp.Common returnRecord = returnValue as Microsoft.Dynamics.Ax.Xpp.Common;
+                    Microsoft.Dynamics.Ax.Xpp.Common returnRecord = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToCommon(__localArgs.getReturnValue());
                     if (returnRecord != null && returnRecord.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
                     {
                         __result = (LACArchiveForms)returnRecord.GetMapTable();
@@ -991,7 +988,7 @@ namespace Dynamics.AX.Application
                     else
                     {
                         __result = new LACArchiveForms();
-                        ((Microsoft.Dynamics.Ax.Xpp.Common)__result).SetNullCursor();
+                        __result.SetNullCursor();
                     }
                 }
             }
@@ -1213,8 +1210,7 @@ namespace Dynamics.AX.Application
                     __localArgs.setReturnValue(__result);
                     LACCRMEntityReport.postLACReport(__localArgs);
                     _forupdate = Microsoft.Dynamics.Ax.Xpp.CastHelper.ToBoolean(__localArgs.getArg("_forupdate"));
-                    object returnValue = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToCommon(__localArgs.getReturnValue());
-                    Microsoft.Dynamics.Ax.Xpp.Common returnRecord = returnValue as Microsoft.Dynamics.Ax.Xpp.Common;
+                    Microsoft.Dynamics.Ax.Xpp.Common returnRecord = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToCommon(__localArgs.getReturnValue());
                     if (returnRecord != null && returnRecord.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
                     {
                         __result = (Dynamics.AX.Application.LACReport)returnRecord.GetMapTable();
@@ -1222,7 +1218,7 @@ namespace Dynamics.AX.Application
                     else
                     {
                         __result = new Dynamics.AX.Application.LACReport();
-                        ((Microsoft.Dynamics.Ax.Xpp.Common)__result).SetNullCursor();
+                        __result.SetNullCursor();
                     }
                 }
             }
@@ -1425,14 +1421,14 @@ namespace Dynamics.AX.Application
                 // only afterwards, for the post handler.
                 Dynamics.AX.Application.LACConnection lacConnection = Dynamics.AX.Application.LACConnection.find(Dynamics.AX.Application.ExtensibleEnumValues.LACConnectionType_LACCRMExtension_Values.CRM, connectionId);
                 connectionId = EdtHelper.GetEdtStringTruncated(connectionId, "LACConnectionId");
-                if (!Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse((Microsoft.Dynamics.Ax.Xpp.Common)lacConnection))
+                if (!Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(lacConnection))
                 {
                     CRMUniqueName = "";
                 }
                 else
                 {
                     Dynamics.AX.Application.LACCRMSetup lacCRMSetup = Dynamics.AX.Application.LACCRMSetup.find(lacConnection.InstanceName);
-                    if (!Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse((Microsoft.Dynamics.Ax.Xpp.Common)lacCRMSetup))
+                    if (!Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(lacCRMSetup))
                     {
                         CRMUniqueName = "";
                     }
@@ -1599,7 +1595,7 @@ namespace Dynamics.AX.Application
             public static System.Collections.Generic.List<find_Delegate> findList = new System.Collections.Generic.List<find_Delegate>();
 
             [System.Diagnostics.DebuggerHidden()]
-            public static Dynamics.AX.Application.LACCRMEntityReport chainFind(Dynamics.AX.Application.LACCRMEntityReport instance, System.Guid arg0, bool arg1, bool _useDefaultReportId, bool _useDefaultForUpdate)
+            public static Dynamics.AX.Application.LACCRMEntityReport chainFind(Dynamics.AX.Application.LACCRMEntityReport instance, System.Guid reportId, bool _forUpdate, bool _useDefaultReportId, bool _useDefaultForUpdate)
             {
                 System.Collections.Generic.Stack<int> stack = LACCRMEntityReport.findStack;
                 System.Collections.Generic.Stack<int> locStack = stack;
@@ -1610,22 +1606,20 @@ namespace Dynamics.AX.Application
                     int i;
                     if ((i = locStack.Peek()) < LACCRMEntityReportCoCHelper.findList.Count)
                     {
-                        find_Delegate p = LACCRMEntityReportCoCHelper.findList[i];
-                        System.Guid reportId = arg0;
-                        bool _forUpdate = arg1;
+                        find_Delegate next = LACCRMEntityReportCoCHelper.findList[i];
                         System.Collections.Generic.Stack<int> __locStack = locStack;
                         __locStack.Pop();
                         __locStack.Push(i + 1);
-                        return p(reportId, _forUpdate);
+                        return next(reportId, _forUpdate);
                     }
                 }
-                return LACCRMEntityReport.findCore(arg0, arg1, _useDefaultReportId, _useDefaultForUpdate);
+                return LACCRMEntityReport.findCore(reportId, _forUpdate, _useDefaultReportId, _useDefaultForUpdate);
             }
 
             public static System.Collections.Generic.List<findAllSetupsWithoutParameter_Delegate> findAllSetupsWithoutParameterList = new System.Collections.Generic.List<findAllSetupsWithoutParameter_Delegate>();
 
             [System.Diagnostics.DebuggerHidden()]
-            public static void chainFindAllSetupsWithoutParameter(Dynamics.AX.Application.LACCRMEntityReport instance, Microsoft.Dynamics.Ax.Xpp.Set arg0, string arg1)
+            public static void chainFindAllSetupsWithoutParameter(Dynamics.AX.Application.LACCRMEntityReport instance, Microsoft.Dynamics.Ax.Xpp.Set matchingReports, string parmName)
             {
                 System.Collections.Generic.Stack<int> stack = LACCRMEntityReport.findAllSetupsWithoutParameterStack;
                 System.Collections.Generic.Stack<int> locStack = stack;
@@ -1634,23 +1628,21 @@ namespace Dynamics.AX.Application
                     int i;
                     if ((i = locStack.Peek()) < LACCRMEntityReportCoCHelper.findAllSetupsWithoutParameterList.Count)
                     {
-                        findAllSetupsWithoutParameter_Delegate p = LACCRMEntityReportCoCHelper.findAllSetupsWithoutParameterList[i];
-                        Microsoft.Dynamics.Ax.Xpp.Set matchingReports = arg0;
-                        string parmName = arg1;
+                        findAllSetupsWithoutParameter_Delegate next = LACCRMEntityReportCoCHelper.findAllSetupsWithoutParameterList[i];
                         System.Collections.Generic.Stack<int> __locStack = locStack;
                         __locStack.Pop();
                         __locStack.Push(i + 1);
-                        p(matchingReports, parmName);
+                        next(matchingReports, parmName);
                         return;
                     }
                 }
-                LACCRMEntityReport.findAllSetupsWithoutParameterCore(arg0, arg1);
+                LACCRMEntityReport.findAllSetupsWithoutParameterCore(matchingReports, parmName);
             }
 
             public static System.Collections.Generic.List<findMachingParameterValues_Delegate> findMachingParameterValuesList = new System.Collections.Generic.List<findMachingParameterValues_Delegate>();
 
             [System.Diagnostics.DebuggerHidden()]
-            public static void chainFindMachingParameterValues(Dynamics.AX.Application.LACCRMEntityReport instance, Microsoft.Dynamics.Ax.Xpp.Set arg0, string arg1, string arg2)
+            public static void chainFindMachingParameterValues(Dynamics.AX.Application.LACCRMEntityReport instance, Microsoft.Dynamics.Ax.Xpp.Set matchingReports, string parmName, string range)
             {
                 System.Collections.Generic.Stack<int> stack = LACCRMEntityReport.findMachingParameterValuesStack;
                 System.Collections.Generic.Stack<int> locStack = stack;
@@ -1659,24 +1651,21 @@ namespace Dynamics.AX.Application
                     int i;
                     if ((i = locStack.Peek()) < LACCRMEntityReportCoCHelper.findMachingParameterValuesList.Count)
                     {
-                        findMachingParameterValues_Delegate p = LACCRMEntityReportCoCHelper.findMachingParameterValuesList[i];
-                        Microsoft.Dynamics.Ax.Xpp.Set matchingReports = arg0;
-                        string parmName = arg1;
-                        string range = arg2;
+                        findMachingParameterValues_Delegate next = LACCRMEntityReportCoCHelper.findMachingParameterValuesList[i];
                         System.Collections.Generic.Stack<int> __locStack = locStack;
                         __locStack.Pop();
                         __locStack.Push(i + 1);
-                        p(matchingReports, parmName, range);
+                        next(matchingReports, parmName, range);
                         return;
                     }
                 }
-                LACCRMEntityReport.findMachingParameterValuesCore(arg0, arg1, arg2);
+                LACCRMEntityReport.findMachingParameterValuesCore(matchingReports, parmName, range);
             }
 
             public static System.Collections.Generic.List<findReport_Delegate> findReportList = new System.Collections.Generic.List<findReport_Delegate>();
 
             [System.Diagnostics.DebuggerHidden()]
-            public static object[] chainFindReport(Dynamics.AX.Application.LACCRMEntityReport instance, Microsoft.Dynamics.Ax.Xpp.Map arg0)
+            public static object[] chainFindReport(Dynamics.AX.Application.LACCRMEntityReport instance, Microsoft.Dynamics.Ax.Xpp.Map genericParameters)
             {
                 System.Collections.Generic.Stack<int> stack = LACCRMEntityReport.findReportStack;
                 System.Collections.Generic.Stack<int> locStack = stack;
@@ -1685,15 +1674,14 @@ namespace Dynamics.AX.Application
                     int i;
                     if ((i = locStack.Peek()) < LACCRMEntityReportCoCHelper.findReportList.Count)
                     {
-                        findReport_Delegate p = LACCRMEntityReportCoCHelper.findReportList[i];
-                        Microsoft.Dynamics.Ax.Xpp.Map genericParameters = arg0;
+                        findReport_Delegate next = LACCRMEntityReportCoCHelper.findReportList[i];
                         System.Collections.Generic.Stack<int> __locStack = locStack;
                         __locStack.Pop();
                         __locStack.Push(i + 1);
-                        return p(genericParameters);
+                        return next(genericParameters);
                     }
                 }
-                return LACCRMEntityReport.findReportCore(arg0);
+                return LACCRMEntityReport.findReportCore(genericParameters);
             }
 
             public static System.Collections.Generic.List<insert_Delegate> insertList = new System.Collections.Generic.List<insert_Delegate>();
@@ -1724,12 +1712,11 @@ namespace Dynamics.AX.Application
                         }
                         if (i < LACCRMEntityReportCoCHelper.insertList.Count)
                         {
-                            insert_Delegate p = LACCRMEntityReportCoCHelper.insertList[i];
-                            Dynamics.AX.Application.LACCRMEntityReport __this = instance;
+                            insert_Delegate next = LACCRMEntityReportCoCHelper.insertList[i];
                             System.Collections.Generic.Stack<int> __locStack = locStack;
                             __locStack.Pop();
                             __locStack.Push(i + 1);
-                            p(__this);
+                            next(instance);
                             return;
                         }
                         // No handler is left that applies to this type. The advanced position is
@@ -1766,12 +1753,11 @@ namespace Dynamics.AX.Application
                         }
                         if (i < LACCRMEntityReportCoCHelper.buildLACArchiveFormList.Count)
                         {
-                            buildLACArchiveForm_Delegate p = LACCRMEntityReportCoCHelper.buildLACArchiveFormList[i];
-                            Dynamics.AX.Application.LACCRMEntityReport __this = instance;
+                            buildLACArchiveForm_Delegate next = LACCRMEntityReportCoCHelper.buildLACArchiveFormList[i];
                             System.Collections.Generic.Stack<int> __locStack = locStack;
                             __locStack.Pop();
                             __locStack.Push(i + 1);
-                            return p(__this);
+                            return next(instance);
                         }
                         locStack.Pop();
                         locStack.Push(i);
@@ -1805,12 +1791,11 @@ namespace Dynamics.AX.Application
                         }
                         if (i < LACCRMEntityReportCoCHelper.findCreateArchiveFormList.Count)
                         {
-                            findCreateArchiveForm_Delegate p = LACCRMEntityReportCoCHelper.findCreateArchiveFormList[i];
-                            Dynamics.AX.Application.LACCRMEntityReport __this = instance;
+                            findCreateArchiveForm_Delegate next = LACCRMEntityReportCoCHelper.findCreateArchiveFormList[i];
                             System.Collections.Generic.Stack<int> __locStack = locStack;
                             __locStack.Pop();
                             __locStack.Push(i + 1);
-                            return p(__this);
+                            return next(instance);
                         }
                         locStack.Pop();
                         locStack.Push(i);
@@ -1824,7 +1809,7 @@ namespace Dynamics.AX.Application
             public static System.Collections.Generic.List<System.Type> createParameterTypeList = new System.Collections.Generic.List<System.Type>();
 
             [System.Diagnostics.DebuggerHidden()]
-            public static void chainCreateParameter(Dynamics.AX.Application.LACCRMEntityReport instance, string arg0, string arg1)
+            public static void chainCreateParameter(Dynamics.AX.Application.LACCRMEntityReport instance, string parmName, string value)
             {
                 System.Collections.Generic.Stack<int> stack = instance.createParameterStack;
                 System.Collections.Generic.Stack<int> locStack = stack;
@@ -1844,21 +1829,18 @@ namespace Dynamics.AX.Application
                         }
                         if (i < LACCRMEntityReportCoCHelper.createParameterList.Count)
                         {
-                            createParameter_Delegate p = LACCRMEntityReportCoCHelper.createParameterList[i];
-                            Dynamics.AX.Application.LACCRMEntityReport __this = instance;
-                            string parmName = arg0;
-                            string value = arg1;
+                            createParameter_Delegate next = LACCRMEntityReportCoCHelper.createParameterList[i];
                             System.Collections.Generic.Stack<int> __locStack = locStack;
                             __locStack.Pop();
                             __locStack.Push(i + 1);
-                            p(__this, parmName, value);
+                            next(instance, parmName, value);
                             return;
                         }
                         locStack.Pop();
                         locStack.Push(i);
                     }
                 }
-                instance.createParameterCore(arg0, arg1);
+                instance.createParameterCore(parmName, value);
             }
 
             public static System.Collections.Generic.List<buildRecordedParameters_Delegate> buildRecordedParametersList = new System.Collections.Generic.List<buildRecordedParameters_Delegate>();
@@ -1866,7 +1848,7 @@ namespace Dynamics.AX.Application
             public static System.Collections.Generic.List<System.Type> buildRecordedParametersTypeList = new System.Collections.Generic.List<System.Type>();
 
             [System.Diagnostics.DebuggerHidden()]
-            public static void chainBuildRecordedParameters(Dynamics.AX.Application.LACCRMEntityReport instance, Microsoft.Dynamics.Ax.Xpp.Map arg0)
+            public static void chainBuildRecordedParameters(Dynamics.AX.Application.LACCRMEntityReport instance, Microsoft.Dynamics.Ax.Xpp.Map genericParameters)
             {
                 System.Collections.Generic.Stack<int> stack = instance.buildRecordedParametersStack;
                 System.Collections.Generic.Stack<int> locStack = stack;
@@ -1886,20 +1868,18 @@ namespace Dynamics.AX.Application
                         }
                         if (i < LACCRMEntityReportCoCHelper.buildRecordedParametersList.Count)
                         {
-                            buildRecordedParameters_Delegate p = LACCRMEntityReportCoCHelper.buildRecordedParametersList[i];
-                            Dynamics.AX.Application.LACCRMEntityReport __this = instance;
-                            Microsoft.Dynamics.Ax.Xpp.Map genericParameters = arg0;
+                            buildRecordedParameters_Delegate next = LACCRMEntityReportCoCHelper.buildRecordedParametersList[i];
                             System.Collections.Generic.Stack<int> __locStack = locStack;
                             __locStack.Pop();
                             __locStack.Push(i + 1);
-                            p(__this, genericParameters);
+                            next(instance, genericParameters);
                             return;
                         }
                         locStack.Pop();
                         locStack.Push(i);
                     }
                 }
-                instance.buildRecordedParametersCore(arg0);
+                instance.buildRecordedParametersCore(genericParameters);
             }
 
             public static System.Collections.Generic.List<LACReport_Delegate> LACReportList = new System.Collections.Generic.List<LACReport_Delegate>();
@@ -1907,7 +1887,7 @@ namespace Dynamics.AX.Application
             public static System.Collections.Generic.List<System.Type> LACReportTypeList = new System.Collections.Generic.List<System.Type>();
 
             [System.Diagnostics.DebuggerHidden()]
-            public static LACReport chainLACReport(Dynamics.AX.Application.LACCRMEntityReport instance, bool arg0, bool _useDefaultForUpdate)
+            public static LACReport chainLACReport(Dynamics.AX.Application.LACCRMEntityReport instance, bool _forupdate, bool _useDefaultForUpdate)
             {
                 System.Collections.Generic.Stack<int> stack = instance.LACReportStack;
                 System.Collections.Generic.Stack<int> locStack = stack;
@@ -1927,19 +1907,17 @@ namespace Dynamics.AX.Application
                         }
                         if (i < LACCRMEntityReportCoCHelper.LACReportList.Count)
                         {
-                            LACReport_Delegate p = LACCRMEntityReportCoCHelper.LACReportList[i];
-                            Dynamics.AX.Application.LACCRMEntityReport __this = instance;
-                            bool _forupdate = arg0;
+                            LACReport_Delegate next = LACCRMEntityReportCoCHelper.LACReportList[i];
                             System.Collections.Generic.Stack<int> __locStack = locStack;
                             __locStack.Pop();
                             __locStack.Push(i + 1);
-                            return p(__this, _forupdate);
+                            return next(instance, _forupdate);
                         }
                         locStack.Pop();
                         locStack.Push(i);
                     }
                 }
-                return instance.LACReportCore(arg0, _useDefaultForUpdate);
+                return instance.LACReportCore(_forupdate, _useDefaultForUpdate);
             }
 
             public static System.Collections.Generic.List<fieldExpression_Delegate> fieldExpressionList = new System.Collections.Generic.List<fieldExpression_Delegate>();
@@ -1967,12 +1945,11 @@ namespace Dynamics.AX.Application
                         }
                         if (i < LACCRMEntityReportCoCHelper.fieldExpressionList.Count)
                         {
-                            fieldExpression_Delegate p = LACCRMEntityReportCoCHelper.fieldExpressionList[i];
-                            Dynamics.AX.Application.LACCRMEntityReport __this = instance;
+                            fieldExpression_Delegate next = LACCRMEntityReportCoCHelper.fieldExpressionList[i];
                             System.Collections.Generic.Stack<int> __locStack = locStack;
                             __locStack.Pop();
                             __locStack.Push(i + 1);
-                            return p(__this);
+                            return next(instance);
                         }
                         locStack.Pop();
                         locStack.Push(i);
@@ -1986,7 +1963,7 @@ namespace Dynamics.AX.Application
             public static System.Collections.Generic.List<System.Type> validateConnectionsTypeList = new System.Collections.Generic.List<System.Type>();
 
             [System.Diagnostics.DebuggerHidden()]
-            public static string chainValidateConnections(Dynamics.AX.Application.LACCRMEntityReport instance, string arg0)
+            public static string chainValidateConnections(Dynamics.AX.Application.LACCRMEntityReport instance, string uniqueCRMName)
             {
                 System.Collections.Generic.Stack<int> stack = instance.validateConnectionsStack;
                 System.Collections.Generic.Stack<int> locStack = stack;
@@ -2006,19 +1983,17 @@ namespace Dynamics.AX.Application
                         }
                         if (i < LACCRMEntityReportCoCHelper.validateConnectionsList.Count)
                         {
-                            validateConnections_Delegate p = LACCRMEntityReportCoCHelper.validateConnectionsList[i];
-                            Dynamics.AX.Application.LACCRMEntityReport __this = instance;
-                            string uniqueCRMName = arg0;
+                            validateConnections_Delegate next = LACCRMEntityReportCoCHelper.validateConnectionsList[i];
                             System.Collections.Generic.Stack<int> __locStack = locStack;
                             __locStack.Pop();
                             __locStack.Push(i + 1);
-                            return p(__this, uniqueCRMName);
+                            return next(instance, uniqueCRMName);
                         }
                         locStack.Pop();
                         locStack.Push(i);
                     }
                 }
-                return instance.validateConnectionsCore(arg0);
+                return instance.validateConnectionsCore(uniqueCRMName);
             }
 
             public static System.Collections.Generic.List<findCRMUniqueName_Delegate> findCRMUniqueNameList = new System.Collections.Generic.List<findCRMUniqueName_Delegate>();
@@ -2026,7 +2001,7 @@ namespace Dynamics.AX.Application
             public static System.Collections.Generic.List<System.Type> findCRMUniqueNameTypeList = new System.Collections.Generic.List<System.Type>();
 
             [System.Diagnostics.DebuggerHidden()]
-            public static string chainFindCRMUniqueName(Dynamics.AX.Application.LACCRMEntityReport instance, string arg0)
+            public static string chainFindCRMUniqueName(Dynamics.AX.Application.LACCRMEntityReport instance, string connectionId)
             {
                 System.Collections.Generic.Stack<int> stack = instance.findCRMUniqueNameStack;
                 System.Collections.Generic.Stack<int> locStack = stack;
@@ -2046,19 +2021,17 @@ namespace Dynamics.AX.Application
                         }
                         if (i < LACCRMEntityReportCoCHelper.findCRMUniqueNameList.Count)
                         {
-                            findCRMUniqueName_Delegate p = LACCRMEntityReportCoCHelper.findCRMUniqueNameList[i];
-                            Dynamics.AX.Application.LACCRMEntityReport __this = instance;
-                            string connectionId = arg0;
+                            findCRMUniqueName_Delegate next = LACCRMEntityReportCoCHelper.findCRMUniqueNameList[i];
                             System.Collections.Generic.Stack<int> __locStack = locStack;
                             __locStack.Pop();
                             __locStack.Push(i + 1);
-                            return p(__this, connectionId);
+                            return next(instance, connectionId);
                         }
                         locStack.Pop();
                         locStack.Push(i);
                     }
                 }
-                return instance.findCRMUniqueNameCore(arg0);
+                return instance.findCRMUniqueNameCore(connectionId);
             }
 
         }
@@ -2084,7 +2057,7 @@ namespace Dynamics.AX.Application
                 }
                 set
                 {
-                    this.debuggedObject.SetNullableFieldValue("ReportName", (object)value);
+                    this.debuggedObject.SetNullableFieldValue("ReportName", value);
                 }
             }
 
@@ -2180,7 +2153,7 @@ namespace Dynamics.AX.Application
                 }
                 set
                 {
-                    this.debuggedObject.SetNullableFieldValue("CRMConnectionId", (object)value);
+                    this.debuggedObject.SetNullableFieldValue("CRMConnectionId", value);
                 }
             }
 

@@ -236,7 +236,7 @@ namespace Dynamics.AX.Application
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/LACCE\\AxTable_LACCRMEntityReportParms.xpp", "Dynamics.AX.Application.LACCRMEntityReportParms::delete", ((uint)(21)));
-                if (((object)(LACCRMEntityReportParms.preDeleteHandler) != null) || ((object)(LACCRMEntityReportParms.postDeleteHandler) != null))
+                if ((LACCRMEntityReportParms.preDeleteHandler != null) || (LACCRMEntityReportParms.postDeleteHandler != null))
                 {
                     prePostArgs = new XppPrePostArgs(this);
                     if ((LACCRMEntityReportParms.preDeleteHandler != null))
@@ -251,12 +251,9 @@ namespace Dynamics.AX.Application
                     LACReportParameter lACReportParameter = new LACReportParameter();
                     PredefinedFunctions.ttsbegin();
                     lACReportParameter.Find(lACReportParameter.__tablehandle());
-                    LACReportParameter lACReportParameter1 = lACReportParameter;
-                    binNode xlntBinNode = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(lACReportParameter1, LACReportParameter.__k_ArchiveFormId_ID), new valueNode(lACArchiveForms.Id), 18);
-                    LACReportParameter lACReportParameter2 = lACReportParameter;
-                    binNode xlntBinNode1 = PredefinedFunctions.newBinNode(xlntBinNode, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(lACReportParameter2, LACReportParameter.__k_ReportName_ID), new valueNode(lACArchiveForms.ReportName), 18), 13);
-                    LACReportParameter lACReportParameter3 = lACReportParameter;
-                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(xlntBinNode1, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(lACReportParameter3, LACReportParameter.__k_ParameterName_ID), new valueNode(this.Name), 18), 13), lACReportParameter);
+                    binNode archiveFormMatches = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(lACReportParameter, LACReportParameter.__k_ArchiveFormId_ID), new valueNode(lACArchiveForms.Id), 18);
+                    binNode reportNameMatches = PredefinedFunctions.newBinNode(archiveFormMatches, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(lACReportParameter, LACReportParameter.__k_ReportName_ID), new valueNode(lACArchiveForms.ReportName), 18), 13);
+                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(reportNameMatches, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(lACReportParameter, LACReportParameter.__k_ParameterName_ID), new valueNode(this.Name), 18), 13), lACReportParameter);
                     lACReportParameter.DeleteAll();
                     PredefinedFunctions.ttscommit();
                 }
@@ -298,7 +295,7 @@ namespace Dynamics.AX.Application
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/LACCE\\AxTable_LACCRMEntityReportParms.xpp", "Dynamics.AX.Application.LACCRMEntityReportParms::findCreateReportParameter", ((uint)(40)));
-                if (((object)(LACCRMEntityReportParms.preFindCreateReportParameterHandler) != null) || ((object)(LACCRMEntityReportParms.postFindCreateReportParameterHandler) != null))
+                if ((LACCRMEntityReportParms.preFindCreateReportParameterHandler != null) || (LACCRMEntityReportParms.postFindCreateReportParameterHandler != null))
                 {
                     prePostArgs = new XppPrePostArgs(this);
                     if ((LACCRMEntityReportParms.preFindCreateReportParameterHandler != null))
@@ -372,7 +369,7 @@ namespace Dynamics.AX.Application
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/LACCE\\AxTable_LACCRMEntityReportParms.xpp", "Dynamics.AX.Application.LACCRMEntityReportParms::insert", ((uint)(51)));
-                if (((object)(LACCRMEntityReportParms.preInsertHandler) != null) || ((object)(LACCRMEntityReportParms.postInsertHandler) != null))
+                if ((LACCRMEntityReportParms.preInsertHandler != null) || (LACCRMEntityReportParms.postInsertHandler != null))
                 {
                     prePostArgs = new XppPrePostArgs(this);
                     if ((LACCRMEntityReportParms.preInsertHandler != null))
@@ -421,9 +418,9 @@ namespace Dynamics.AX.Application
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/LACCE\\AxTable_LACCRMEntityReportParms.xpp", "Dynamics.AX.Application.LACCRMEntityReportParms::exist", ((uint)(63)));
-                if (((object)(LACCRMEntityReportParms.preExistHandler) != null) || ((object)(LACCRMEntityReportParms.postExistHandler) != null))
+                if ((LACCRMEntityReportParms.preExistHandler != null) || (LACCRMEntityReportParms.postExistHandler != null))
                 {
-                    prePostArgs = new XppPrePostArgs((object)null);
+                    prePostArgs = new XppPrePostArgs(null);
                     if ((LACCRMEntityReportParms.preExistHandler != null))
                     {
                         prePostArgs.addArg("reportId", reportId);
@@ -437,10 +434,8 @@ namespace Dynamics.AX.Application
                 name = EdtHelper.GetEdtStringTruncated(name, "LACReportParameterName");
                 lACCRMEntityReportParms.Find(lACCRMEntityReportParms.__tablehandle());
                 lACCRMEntityReportParms.FirstOnly();
-                LACCRMEntityReportParms lACCRMEntityReportParms1 = lACCRMEntityReportParms;
-                binNode xlntBinNode = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(lACCRMEntityReportParms1, LACCRMEntityReportParms.__k_EntityReportId_ID), new valueNode(reportId), 18);
-                LACCRMEntityReportParms lACCRMEntityReportParms2 = lACCRMEntityReportParms;
-                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(xlntBinNode, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(lACCRMEntityReportParms2, LACCRMEntityReportParms.__k_Name_ID), new valueNode(name), 18), 13), lACCRMEntityReportParms);
+                binNode belongsToReport = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(lACCRMEntityReportParms, LACCRMEntityReportParms.__k_EntityReportId_ID), new valueNode(reportId), 18);
+                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(belongsToReport, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(lACCRMEntityReportParms, LACCRMEntityReportParms.__k_Name_ID), new valueNode(name), 18), 13), lACCRMEntityReportParms);
                 lACCRMEntityReportParms.EndFind();
                 __retres = !EqualHelper.Equal(lACCRMEntityReportParms.RecId, ((long)(0)));
                 if ((LACCRMEntityReportParms.postExistHandler != null))
@@ -496,9 +491,8 @@ namespace Dynamics.AX.Application
             [DebuggerHidden()]
             public static void nextDelete(LACCRMEntityReportParms instance)
             {
-                System.Collections.Generic.Stack<int> count = instance.deleteChainPosition;
-                System.Collections.Generic.Stack<int> chain = count;
-                if (((count != null) 
+                System.Collections.Generic.Stack<int> chain = instance.deleteChainPosition;
+                if (((chain != null) 
                             && ((LACCRMEntityReportParms.LACCRMEntityReportParmsCoCHelper.deleteList != null) 
                             && (chain.Count > 0))))
                 {
@@ -522,10 +516,9 @@ namespace Dynamics.AX.Application
                         else
                         {
                             DeleteDelegate delegateInstance = LACCRMEntityReportParmsCoCHelper.deleteList[index];
-                            LACCRMEntityReportParms arg1 = instance;
                             chain.Pop();
                             chain.Push(index + 1);
-                            delegateInstance(arg1);
+                            delegateInstance(instance);
                             return;
                         }
                     }
@@ -536,9 +529,8 @@ namespace Dynamics.AX.Application
             [DebuggerHidden()]
             public static LACReportParameter nextFindCreateReportParameter(LACCRMEntityReportParms instance)
             {
-                System.Collections.Generic.Stack<int> count = instance.findCreateReportParameterChainPosition;
-                System.Collections.Generic.Stack<int> chain = count;
-                if (((count != null) 
+                System.Collections.Generic.Stack<int> chain = instance.findCreateReportParameterChainPosition;
+                if (((chain != null) 
                             && ((LACCRMEntityReportParms.LACCRMEntityReportParmsCoCHelper.findCreateReportParameterList != null) 
                             && (chain.Count > 0))))
                 {
@@ -562,10 +554,9 @@ namespace Dynamics.AX.Application
                         else
                         {
                             FindCreateReportParameterDelegate delegateInstance = LACCRMEntityReportParmsCoCHelper.findCreateReportParameterList[index];
-                            LACCRMEntityReportParms arg1 = instance;
                             chain.Pop();
                             chain.Push(index + 1);
-                            return delegateInstance(arg1);
+                            return delegateInstance(instance);
                         }
                     }
                 }
@@ -575,9 +566,8 @@ namespace Dynamics.AX.Application
             [DebuggerHidden()]
             public static void nextInsert(LACCRMEntityReportParms instance)
             {
-                System.Collections.Generic.Stack<int> count = instance.insertChainPosition;
-                System.Collections.Generic.Stack<int> chain = count;
-                if (((count != null) 
+                System.Collections.Generic.Stack<int> chain = instance.insertChainPosition;
+                if (((chain != null) 
                             && ((LACCRMEntityReportParms.LACCRMEntityReportParmsCoCHelper.insertList != null) 
                             && (chain.Count > 0))))
                 {
@@ -601,10 +591,9 @@ namespace Dynamics.AX.Application
                         else
                         {
                             InsertDelegate delegateInstance = LACCRMEntityReportParmsCoCHelper.insertList[index];
-                            LACCRMEntityReportParms arg1 = instance;
                             chain.Pop();
                             chain.Push(index + 1);
-                            delegateInstance(arg1);
+                            delegateInstance(instance);
                             return;
                         }
                     }
@@ -613,11 +602,10 @@ namespace Dynamics.AX.Application
             }
 
             [DebuggerHidden()]
-            public static bool nextExist(LACCRMEntityReportParms instance, System.Guid arg0, string arg1)
+            public static bool nextExist(LACCRMEntityReportParms instance, System.Guid reportId, string name)
             {
-                System.Collections.Generic.Stack<int> count = LACCRMEntityReportParms.existChainPosition;
-                System.Collections.Generic.Stack<int> chain = count;
-                if (((count != null) 
+                System.Collections.Generic.Stack<int> chain = LACCRMEntityReportParms.existChainPosition;
+                if (((chain != null) 
                             && ((LACCRMEntityReportParms.LACCRMEntityReportParmsCoCHelper.existList != null) 
                             && (chain.Count > 0))))
                 {
@@ -625,14 +613,12 @@ namespace Dynamics.AX.Application
                     if ((index = chain.Peek()) < (LACCRMEntityReportParmsCoCHelper.existList.Count))
                     {
                         ExistDelegate delegateInstance = LACCRMEntityReportParmsCoCHelper.existList[index];
-                        System.Guid _arg0 = arg0;
-                        string _arg1 = arg1;
                         chain.Pop();
                         chain.Push(index + 1);
-                        return delegateInstance(_arg0, _arg1);
+                        return delegateInstance(reportId, name);
                     }
                 }
-                return LACCRMEntityReportParms.doExist(arg0, arg1);
+                return LACCRMEntityReportParms.doExist(reportId, name);
             }
         }
         
@@ -736,7 +722,7 @@ namespace Dynamics.AX.Application
         
         public delegate void DeleteDelegate(LACCRMEntityReportParms _instance);
         
-        public delegate bool ExistDelegate(System.Guid _arg0, string _arg1);
+        public delegate bool ExistDelegate(System.Guid reportId, string name);
         
         public delegate LACReportParameter FindCreateReportParameterDelegate(LACCRMEntityReportParms _instance);
         

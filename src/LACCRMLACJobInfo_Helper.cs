@@ -87,7 +87,7 @@ namespace Dynamics.AX.Application
         
         public static void createJobInfoFromPostProcessingCore([In] XppPrePostArgs args)
         {
-            XppPrePostArgs args0 = default(XppPrePostArgs);
+            XppPrePostArgs prePostArgs = default(XppPrePostArgs);
             __InitStaticFields();
             try
             {
@@ -95,12 +95,12 @@ namespace Dynamics.AX.Application
                 if (((LACCRMLACJobInfo_Helper.LACJobInfo_Pre_createJobInfoFromPostProcessingEventHandler_3438850 != null) 
                             || (LACCRMLACJobInfo_Helper.LACJobInfo_Post_createJobInfoFromPostProcessingEventHandler_3438850 != null)))
                 {
-                    args0 = new XppPrePostArgs(null);
+                    prePostArgs = new XppPrePostArgs(null);
                     if ((LACCRMLACJobInfo_Helper.LACJobInfo_Pre_createJobInfoFromPostProcessingEventHandler_3438850 != null))
                     {
-                        args0.addArg("args", (object)(args));
-                        LACCRMLACJobInfo_Helper.LACJobInfo_Pre_createJobInfoFromPostProcessingEventHandler_3438850(args0);
-                        args = ((XppPrePostArgs)(args0.getArg("args")));
+                        prePostArgs.addArg("args", args);
+                        LACCRMLACJobInfo_Helper.LACJobInfo_Pre_createJobInfoFromPostProcessingEventHandler_3438850(prePostArgs);
+                        args = ((XppPrePostArgs)(prePostArgs.getArg("args")));
                     }
                 }
                 LACJobInfo _this = ((LACJobInfo)(args.getThis()));
@@ -129,16 +129,16 @@ namespace Dynamics.AX.Application
                             {
                                 if ((_entityReport.SendEmailFromCRM != NoYes.No))
                                 {
-                                    _this.addValue(LACCRMSymbols.JobInfo_CRMSendEmailFromCRM, ((string)(Global.enum2Symbol(Global.enumName2Id("NoYes"), 1))));
+                                    _this.addValue(LACCRMSymbols.JobInfo_CRMSendEmailFromCRM, Global.enum2Symbol(Global.enumName2Id("NoYes"), 1));
                                 }
                                 _this.addValue(LACCRMSymbols.JobInfo_CRMRegardingPropertyName, _regardingPropertyName);
                                 _this.addValue(LACCRMSymbols.JobInfo_CRMRegardingPropertyValue, _regardingPropertyValue);
                             }
-                            XmlNode outputNode;
+                            XmlNode deleteAfterSendingNode;
                             if ((_currentDestination.srsPrintDestinationSettings().printMediumType() == ExtensibleEnumValues.SRSPrintMediumType_LACExtension_Values.LACScreen))
                             {
-                                outputNode = _this.findOrCreateNode((LACJobInfoSymbols.JobInfo_OutputPrefix + LACJobInfoSymbols.JobInfo_DeleteAfterSending));
-                                outputNode.text(((string)(Global.enum2Symbol(Global.enumName2Id("NoYes"), 0))));
+                                deleteAfterSendingNode = _this.findOrCreateNode((LACJobInfoSymbols.JobInfo_OutputPrefix + LACJobInfoSymbols.JobInfo_DeleteAfterSending));
+                                deleteAfterSendingNode.text(Global.enum2Symbol(Global.enumName2Id("NoYes"), 0));
                             }
                             LACAttachmentFile _outputFile = _currentDestination.outputFile(LACFileType.LACPdf);
                             XmlNode _outputNode = _this.findOrCreateNode(LACJobInfoSymbols.JobInfo_OutputPrefix);
@@ -149,10 +149,10 @@ namespace Dynamics.AX.Application
                 }
                 if ((LACCRMLACJobInfo_Helper.LACJobInfo_Post_createJobInfoFromPostProcessingEventHandler_3438850 != null))
                 {
-                    args0.setArg("args", (object)(args));
-                    args0.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    LACCRMLACJobInfo_Helper.LACJobInfo_Post_createJobInfoFromPostProcessingEventHandler_3438850(args0);
-                    args = ((XppPrePostArgs)(args0.getArg("args")));
+                    prePostArgs.setArg("args", args);
+                    prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
+                    LACCRMLACJobInfo_Helper.LACJobInfo_Post_createJobInfoFromPostProcessingEventHandler_3438850(prePostArgs);
+                    args = ((XppPrePostArgs)(prePostArgs.getArg("args")));
                 }
             }
             finally
@@ -191,34 +191,29 @@ namespace Dynamics.AX.Application
             public static List<global::Dynamics.AX.Application.LACCRMLACJobInfo_Helper.PostProcessingHandler> LACJobInfo_Post_createJobInfoFromPostProcessingList = new List<global::Dynamics.AX.Application.LACCRMLACJobInfo_Helper.PostProcessingHandler>();
             
             [DebuggerHidden()]
-            public static void callNextHandler(global::Dynamics.AX.Application.LACCRMLACJobInfo_Helper instance, XppPrePostArgs arg0)
+            public static void callNextHandler(global::Dynamics.AX.Application.LACCRMLACJobInfo_Helper instance, XppPrePostArgs args)
             {
                 System.Collections.Generic.Stack<int> handlerListStack = global::Dynamics.AX.Application.LACCRMLACJobInfo_Helper.handlerIndexStack;
-                System.Collections.Generic.Stack<int> __PeekedStack = handlerListStack;
                 int currentIndex;
                 
                 if (((handlerListStack != null) 
                             && ((LACJobInfo_Post_createJobInfoFromPostProcessingList != null) 
-                            && (__PeekedStack.Count != 0))))
+                            && (handlerListStack.Count != 0))))
                 {
-                    currentIndex = __PeekedStack.Peek();
+                    currentIndex = handlerListStack.Peek();
                     if ((currentIndex < LACJobInfo_Post_createJobInfoFromPostProcessingList.Count))
                     {
                         global::Dynamics.AX.Application.LACCRMLACJobInfo_Helper.PostProcessingHandler nextDelegate = LACJobInfo_Post_createJobInfoFromPostProcessingList[currentIndex];
-                        Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs arg0_0 = arg0;
-                        {
-                            System.Collections.Generic.Stack<int> handlerListStack_1_local = __PeekedStack;
-                            handlerListStack_1_local.Pop();
-                            handlerListStack_1_local.Push((currentIndex + 1));
-                            nextDelegate(arg0_0);
-                            return;
-                        }
+                        handlerListStack.Pop();
+                        handlerListStack.Push((currentIndex + 1));
+                        nextDelegate(args);
+                        return;
                     }
                 }
-                global::Dynamics.AX.Application.LACCRMLACJobInfo_Helper.createJobInfoFromPostProcessingCore(arg0);
+                global::Dynamics.AX.Application.LACCRMLACJobInfo_Helper.createJobInfoFromPostProcessingCore(args);
             }
         }
         
-        public delegate void PostProcessingHandler(XppPrePostArgs p0);
+        public delegate void PostProcessingHandler(XppPrePostArgs args);
     }
 }

@@ -263,7 +263,7 @@ namespace Dynamics.AX.Application
 					}
 				}
 
-				bool flag = false;
+				bool succeeded = false;
 				int retryCount = PredefinedFunctions.SwapOutRetryCount();
 				int tryStart = PredefinedFunctions.TryStart(ref prefix);
 				try
@@ -278,7 +278,7 @@ namespace Dynamics.AX.Application
 						controller.parmUIBuilder(new LACCRMRunQueryUIBuilder(controller.parmLACRunQueryDataContract(), controller, report.ReportName));
 						((LACRunController)controller).startOperation();
 						SRSReportExecutionInfo executionInfo = ((LACRunDataContract)controller.parmLACRunQueryDataContract()).parmReportExecutionInfo();
-						flag = executionInfo.parmIsSuccessful();
+						succeeded = executionInfo.parmIsSuccessful();
 					}
 					catch (Exception ex)
 					{
@@ -289,7 +289,7 @@ namespace Dynamics.AX.Application
 						{
 							throw;
 						}
-						flag = false;
+						succeeded = false;
 					}
 				}
 				finally
@@ -298,7 +298,7 @@ namespace Dynamics.AX.Application
 					PredefinedFunctions.SetTryBlockLevelCount(tryBlockLevel);
 					PredefinedFunctions.ReplaceRetryCount(retryCount);
 				}
-				result = flag;
+				result = succeeded;
 
 				if (executeReportPost != null)
 				{
@@ -350,7 +350,7 @@ namespace Dynamics.AX.Application
 					arg.setArg("parameters", parameters);
 					findReportFromParametersPost(arg);
 					parameters = (arg.getArg("parameters") as Map);
-					Common common = CastHelper.ObjectToCommon(arg.getReturnValue()) as Common;
+					Common common = CastHelper.ObjectToCommon(arg.getReturnValue());
 					LACReport returnedReport;
 					if (common != null && common.GetType() != typeof(Common))
 					{
@@ -484,7 +484,7 @@ namespace Dynamics.AX.Application
 		{
 			get
 			{
-				return ExtensionClassDebugSupport.GetExtensionsOnObject(typeof(LACCRMReportExecute), (object)this);
+				return ExtensionClassDebugSupport.GetExtensionsOnObject(typeof(LACCRMReportExecute), this);
 			}
 		}
 
@@ -493,15 +493,15 @@ namespace Dynamics.AX.Application
 		{
 		}
 
-		public delegate Map GetContextMapDelegate(string p0);
+		public delegate Map GetContextMapDelegate(string recordContext);
 
-		public delegate void InitContractFromParametersDelegate(LACRunQueryDataContract p0, Map p1);
+		public delegate void InitContractFromParametersDelegate(LACRunQueryDataContract dataContract, Map parameters);
 
-		public delegate bool ExecuteReportDelegate(Map p0);
+		public delegate bool ExecuteReportDelegate(Map parameters);
 
-		public delegate LACReport FindReportFromParametersDelegate(Map p0);
+		public delegate LACReport FindReportFromParametersDelegate(Map parameters);
 
-		public delegate void MainDelegate(Args p0);
+		public delegate void MainDelegate(Args args);
 
 		[DebuggerHidden]
 		public static Map getContextMap([In] string recordContext)
@@ -606,7 +606,7 @@ namespace Dynamics.AX.Application
 			public static List<LACCRMReportExecute.MainDelegate> mainList = new List<LACCRMReportExecute.MainDelegate>();
 
 			[DebuggerHidden]
-			public static Map invokeGetContextMap(LACCRMReportExecute instance, string arg0)
+			public static Map invokeGetContextMap(LACCRMReportExecute instance, string recordContext)
 			{
 				Stack<int> stack = LACCRMReportExecute.getContextMapCallStack;
 				if (stack != null && getContextMapList != null && stack.Count != 0)
@@ -617,14 +617,14 @@ namespace Dynamics.AX.Application
 						LACCRMReportExecute.GetContextMapDelegate next = getContextMapList[index];
 						stack.Pop();
 						stack.Push(index + 1);
-						return next(arg0);
+						return next(recordContext);
 					}
 				}
-				return LACCRMReportExecute.getContextMapCore(arg0);
+				return LACCRMReportExecute.getContextMapCore(recordContext);
 			}
 
 			[DebuggerHidden]
-			public static void invokeInitContractFromParameters(LACCRMReportExecute instance, LACRunQueryDataContract arg0, Map arg1)
+			public static void invokeInitContractFromParameters(LACCRMReportExecute instance, LACRunQueryDataContract dataContract, Map parameters)
 			{
 				Stack<int> stack = LACCRMReportExecute.initContractFromParametersCallStack;
 				if (stack != null && initContractFromParametersList != null && stack.Count != 0)
@@ -635,15 +635,15 @@ namespace Dynamics.AX.Application
 						LACCRMReportExecute.InitContractFromParametersDelegate next = initContractFromParametersList[index];
 						stack.Pop();
 						stack.Push(index + 1);
-						next(arg0, arg1);
+						next(dataContract, parameters);
 						return;
 					}
 				}
-				LACCRMReportExecute.initContractFromParametersCore(arg0, arg1);
+				LACCRMReportExecute.initContractFromParametersCore(dataContract, parameters);
 			}
 
 			[DebuggerHidden]
-			public static bool invokeExecuteReport(LACCRMReportExecute instance, Map arg0)
+			public static bool invokeExecuteReport(LACCRMReportExecute instance, Map parameters)
 			{
 				Stack<int> stack = LACCRMReportExecute.executeReportCallStack;
 				if (stack != null && executeReportList != null && stack.Count != 0)
@@ -654,14 +654,14 @@ namespace Dynamics.AX.Application
 						LACCRMReportExecute.ExecuteReportDelegate next = executeReportList[index];
 						stack.Pop();
 						stack.Push(index + 1);
-						return next(arg0);
+						return next(parameters);
 					}
 				}
-				return LACCRMReportExecute.executeReportCore(arg0);
+				return LACCRMReportExecute.executeReportCore(parameters);
 			}
 
 			[DebuggerHidden]
-			public static LACReport invokeFindReportFromParameters(LACCRMReportExecute instance, Map arg0)
+			public static LACReport invokeFindReportFromParameters(LACCRMReportExecute instance, Map parameters)
 			{
 				Stack<int> stack = LACCRMReportExecute.findReportFromParametersCallStack;
 				if (stack != null && findReportFromParametersList != null && stack.Count != 0)
@@ -672,14 +672,14 @@ namespace Dynamics.AX.Application
 						LACCRMReportExecute.FindReportFromParametersDelegate next = findReportFromParametersList[index];
 						stack.Pop();
 						stack.Push(index + 1);
-						return next(arg0);
+						return next(parameters);
 					}
 				}
-				return LACCRMReportExecute.findReportFromParametersCore(arg0);
+				return LACCRMReportExecute.findReportFromParametersCore(parameters);
 			}
 
 			[DebuggerHidden]
-			public static void invokeMain(LACCRMReportExecute instance, Args arg0)
+			public static void invokeMain(LACCRMReportExecute instance, Args args)
 			{
 				Stack<int> stack = LACCRMReportExecute.mainCallStack;
 				if (stack != null && mainList != null && stack.Count != 0)
@@ -690,11 +690,11 @@ namespace Dynamics.AX.Application
 						LACCRMReportExecute.MainDelegate next = mainList[index];
 						stack.Pop();
 						stack.Push(index + 1);
-						next(arg0);
+						next(args);
 						return;
 					}
 				}
-				LACCRMReportExecute.mainCore(arg0);
+				LACCRMReportExecute.mainCore(args);
 			}
 		}
 	}
