@@ -59,7 +59,7 @@ namespace Dynamics.AX.Application
             public static string parmAADClientId(
                 LACCRMInstLookupDialogContract _instance,
                 string _aadClientId,
-                bool e)
+                bool _useCurrentValue)
             {
                 Stack<int> positionStackInstanceOfClass = _instance.parmAADClientIdCallStack;
 
@@ -90,14 +90,14 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return _instance.parmAADClientIdCore(_aadClientId, e);
+                return _instance.parmAADClientIdCore(_aadClientId, _useCurrentValue);
             }
 
             [DebuggerHiddenAttribute()]
             public static string parmUniqueId(
                 LACCRMInstLookupDialogContract _instance,
                 string _uniqueId,
-                bool e)
+                bool _useCurrentValue)
             {
                 Stack<int> positionStackInstanceOfClass = _instance.parmUniqueIdCallStack;
 
@@ -128,14 +128,14 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return _instance.parmUniqueIdCore(_uniqueId, e);
+                return _instance.parmUniqueIdCore(_uniqueId, _useCurrentValue);
             }
 
             [DebuggerHiddenAttribute()]
             public static string parmAuthorityInstanceURL(
                 LACCRMInstLookupDialogContract _instance,
                 string _authorityInstanceURL,
-                bool e)
+                bool _useCurrentValue)
             {
                 Stack<int> positionStackInstanceOfClass = _instance.parmAuthorityInstanceURLCallStack;
 
@@ -166,14 +166,14 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return _instance.parmAuthorityInstanceURLCore(_authorityInstanceURL, e);
+                return _instance.parmAuthorityInstanceURLCore(_authorityInstanceURL, _useCurrentValue);
             }
 
             [DebuggerHiddenAttribute()]
             public static string parmTenant(
                 LACCRMInstLookupDialogContract _instance,
                 string _tenant,
-                bool e)
+                bool _useCurrentValue)
             {
                 Stack<int> positionStackInstanceOfClass = _instance.parmTenantCallStack;
 
@@ -204,14 +204,14 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return _instance.parmTenantCore(_tenant, e);
+                return _instance.parmTenantCore(_tenant, _useCurrentValue);
             }
 
             [DebuggerHiddenAttribute()]
             public static string parmAPIURL(
                 LACCRMInstLookupDialogContract _instance,
                 string _apiUrl,
-                bool e)
+                bool _useCurrentValue)
             {
                 Stack<int> positionStackInstanceOfClass = _instance.parmAPIURLCallStack;
 
@@ -242,14 +242,14 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return _instance.parmAPIURLCore(_apiUrl, e);
+                return _instance.parmAPIURLCore(_apiUrl, _useCurrentValue);
             }
 
             [DebuggerHiddenAttribute()]
             public static string parmAPIAuthURL(
                 LACCRMInstLookupDialogContract _instance,
                 string _apiAuthURL,
-                bool e)
+                bool _useCurrentValue)
             {
                 Stack<int> positionStackInstanceOfClass = _instance.parmAPIAuthURLCallStack;
 
@@ -280,7 +280,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return _instance.parmAPIAuthURLCore(_apiAuthURL, e);
+                return _instance.parmAPIAuthURLCore(_apiAuthURL, _useCurrentValue);
             }
         }
 
@@ -323,9 +323,9 @@ namespace Dynamics.AX.Application
         [DebuggerHiddenAttribute()]
         public virtual string parmAADClientId(
             string _aadClientId,
-            bool e = true)
+            bool _useCurrentValue = true)
         {
-            if (e)
+            if (_useCurrentValue)
             {
                 _aadClientId = AADClientId;
             }
@@ -339,7 +339,7 @@ namespace Dynamics.AX.Application
 
                 parmAADClientIdCallStack.Push(0);
 
-                return LACCRMInstLookupDialogContract.LACCRMInstLookupDialogContractCoCHelper.parmAADClientId(this, _aadClientId, e);
+                return LACCRMInstLookupDialogContract.LACCRMInstLookupDialogContractCoCHelper.parmAADClientId(this, _aadClientId, _useCurrentValue);
             }
             finally
             {
@@ -351,7 +351,7 @@ namespace Dynamics.AX.Application
         [OptionalParameterGeneratedMethodAttribute()]
         public string parmAADClientIdCore(
             string _aadClientId,
-            bool e = true)
+            bool _useCurrentValue = true)
         {
             try
             {
@@ -374,7 +374,7 @@ namespace Dynamics.AX.Application
 
                 _aadClientId = EdtHelper.GetEdtStringTruncated(_aadClientId, "SysAADClientId");
 
-                if (e == false)
+                if (_useCurrentValue == false)
                 {
                     AADClientId = EdtHelper.GetEdtStringTruncated(_aadClientId, "SysAADClientId");
                 }
@@ -404,9 +404,9 @@ namespace Dynamics.AX.Application
         [DebuggerHiddenAttribute()]
         public virtual string parmUniqueId(
             string _uniqueId,
-            bool e = true)
+            bool _useCurrentValue = true)
         {
-            if (e)
+            if (_useCurrentValue)
             {
                 _uniqueId = UniqueId;
             }
@@ -420,7 +420,7 @@ namespace Dynamics.AX.Application
 
                 parmUniqueIdCallStack.Push(0);
 
-                return LACCRMInstLookupDialogContract.LACCRMInstLookupDialogContractCoCHelper.parmUniqueId(this, _uniqueId, e);
+                return LACCRMInstLookupDialogContract.LACCRMInstLookupDialogContractCoCHelper.parmUniqueId(this, _uniqueId, _useCurrentValue);
             }
             finally
             {
@@ -432,7 +432,7 @@ namespace Dynamics.AX.Application
         [OptionalParameterGeneratedMethodAttribute()]
         public string parmUniqueIdCore(
             string _uniqueId,
-            bool e = true)
+            bool _useCurrentValue = true)
         {
             try
             {
@@ -453,7 +453,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                if (e == false)
+                if (_useCurrentValue == false)
                 {
                     UniqueId = _uniqueId;
                 }
@@ -483,9 +483,9 @@ namespace Dynamics.AX.Application
         [DebuggerHiddenAttribute()]
         public virtual string parmAuthorityInstanceURL(
             string _authorityInstanceURL,
-            bool e = true)
+            bool _useCurrentValue = true)
         {
-            if (e)
+            if (_useCurrentValue)
             {
                 _authorityInstanceURL = AuthorityInstanceURL;
             }
@@ -499,7 +499,7 @@ namespace Dynamics.AX.Application
 
                 parmAuthorityInstanceURLCallStack.Push(0);
 
-                return LACCRMInstLookupDialogContract.LACCRMInstLookupDialogContractCoCHelper.parmAuthorityInstanceURL(this, _authorityInstanceURL, e);
+                return LACCRMInstLookupDialogContract.LACCRMInstLookupDialogContractCoCHelper.parmAuthorityInstanceURL(this, _authorityInstanceURL, _useCurrentValue);
             }
             finally
             {
@@ -511,7 +511,7 @@ namespace Dynamics.AX.Application
         [OptionalParameterGeneratedMethodAttribute()]
         public string parmAuthorityInstanceURLCore(
             string _authorityInstanceURL,
-            bool e = true)
+            bool _useCurrentValue = true)
         {
             try
             {
@@ -534,7 +534,7 @@ namespace Dynamics.AX.Application
 
                 _authorityInstanceURL = EdtHelper.GetEdtStringTruncated(_authorityInstanceURL, "URL");
 
-                if (e == false)
+                if (_useCurrentValue == false)
                 {
                     AuthorityInstanceURL = EdtHelper.GetEdtStringTruncated(_authorityInstanceURL, "URL");
                 }
@@ -564,9 +564,9 @@ namespace Dynamics.AX.Application
         [DebuggerHiddenAttribute()]
         public virtual string parmTenant(
             string _tenant,
-            bool e = true)
+            bool _useCurrentValue = true)
         {
-            if (e)
+            if (_useCurrentValue)
             {
                 _tenant = Tenant;
             }
@@ -580,7 +580,7 @@ namespace Dynamics.AX.Application
 
                 parmTenantCallStack.Push(0);
 
-                return LACCRMInstLookupDialogContract.LACCRMInstLookupDialogContractCoCHelper.parmTenant(this, _tenant, e);
+                return LACCRMInstLookupDialogContract.LACCRMInstLookupDialogContractCoCHelper.parmTenant(this, _tenant, _useCurrentValue);
             }
             finally
             {
@@ -592,7 +592,7 @@ namespace Dynamics.AX.Application
         [OptionalParameterGeneratedMethodAttribute()]
         public string parmTenantCore(
             string _tenant,
-            bool e = true)
+            bool _useCurrentValue = true)
         {
             try
             {
@@ -615,7 +615,7 @@ namespace Dynamics.AX.Application
 
                 _tenant = EdtHelper.GetEdtStringTruncated(_tenant, "URL");
 
-                if (e == false)
+                if (_useCurrentValue == false)
                 {
                     Tenant = _tenant;
                 }
@@ -645,9 +645,9 @@ namespace Dynamics.AX.Application
         [DebuggerHiddenAttribute()]
         public virtual string parmAPIURL(
             string _apiUrl,
-            bool e = true)
+            bool _useCurrentValue = true)
         {
-            if (e)
+            if (_useCurrentValue)
             {
                 _apiUrl = APIUrl;
             }
@@ -661,7 +661,7 @@ namespace Dynamics.AX.Application
 
                 parmAPIURLCallStack.Push(0);
 
-                return LACCRMInstLookupDialogContract.LACCRMInstLookupDialogContractCoCHelper.parmAPIURL(this, _apiUrl, e);
+                return LACCRMInstLookupDialogContract.LACCRMInstLookupDialogContractCoCHelper.parmAPIURL(this, _apiUrl, _useCurrentValue);
             }
             finally
             {
@@ -673,7 +673,7 @@ namespace Dynamics.AX.Application
         [OptionalParameterGeneratedMethodAttribute()]
         public string parmAPIURLCore(
             string _apiUrl,
-            bool e = true)
+            bool _useCurrentValue = true)
         {
             try
             {
@@ -696,7 +696,7 @@ namespace Dynamics.AX.Application
 
                 _apiUrl = EdtHelper.GetEdtStringTruncated(_apiUrl, "URL");
 
-                if (e == false)
+                if (_useCurrentValue == false)
                 {
                     APIUrl = EdtHelper.GetEdtStringTruncated(_apiUrl, "URL");
                 }
@@ -726,9 +726,9 @@ namespace Dynamics.AX.Application
         [DebuggerHiddenAttribute()]
         public virtual string parmAPIAuthURL(
             string _apiAuthURL,
-            bool e = true)
+            bool _useCurrentValue = true)
         {
-            if (e)
+            if (_useCurrentValue)
             {
                 _apiAuthURL = APIAuthURL;
             }
@@ -742,7 +742,7 @@ namespace Dynamics.AX.Application
 
                 parmAPIAuthURLCallStack.Push(0);
 
-                return LACCRMInstLookupDialogContract.LACCRMInstLookupDialogContractCoCHelper.parmAPIAuthURL(this, _apiAuthURL, e);
+                return LACCRMInstLookupDialogContract.LACCRMInstLookupDialogContractCoCHelper.parmAPIAuthURL(this, _apiAuthURL, _useCurrentValue);
             }
             finally
             {
@@ -754,7 +754,7 @@ namespace Dynamics.AX.Application
         [OptionalParameterGeneratedMethodAttribute()]
         public string parmAPIAuthURLCore(
             string _apiAuthURL,
-            bool e = true)
+            bool _useCurrentValue = true)
         {
             try
             {
@@ -777,7 +777,7 @@ namespace Dynamics.AX.Application
 
                 _apiAuthURL = EdtHelper.GetEdtStringTruncated(_apiAuthURL, "URL");
 
-                if (e == false)
+                if (_useCurrentValue == false)
                 {
                     APIAuthURL = EdtHelper.GetEdtStringTruncated(_apiAuthURL, "URL");
                 }

@@ -63,10 +63,10 @@ namespace Dynamics.AX.Application
         [EditorBrowsable(EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
         [Dynamics.AX.Application.Attributes.DataMemberAttribute(@"Name")]
-        public virtual string Name([System.Runtime.InteropServices.In] [System.Runtime.InteropServices.Optional] string _name, [System.Runtime.InteropServices.In] [System.Runtime.InteropServices.Optional] [System.Runtime.InteropServices.DefaultParameterValue(true)] bool e)
+        public virtual string Name([System.Runtime.InteropServices.In] [System.Runtime.InteropServices.Optional] string _name, [System.Runtime.InteropServices.In] [System.Runtime.InteropServices.Optional] [System.Runtime.InteropServices.DefaultParameterValue(true)] bool _useCurrentValue)
         {
             
-            if (e)
+            if (_useCurrentValue)
             {
                 _name = this.name;
             }
@@ -80,7 +80,7 @@ namespace Dynamics.AX.Application
                 
                 nameChainStack.Push(0);
                 
-                return LACCRMList.LACCRMListCoCHelper.InvokeName(this, _name, e);
+                return LACCRMList.LACCRMListCoCHelper.InvokeName(this, _name, _useCurrentValue);
             }
             finally
             {
@@ -97,7 +97,7 @@ namespace Dynamics.AX.Application
         #region Method Delegates & Methods
         [EditorBrowsable(EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
-        public string NameBase([System.Runtime.InteropServices.In] [System.Runtime.InteropServices.Optional] string _name, [System.Runtime.InteropServices.In] [System.Runtime.InteropServices.Optional] [System.Runtime.InteropServices.DefaultParameterValue(true)] bool e)
+        public string NameBase([System.Runtime.InteropServices.In] [System.Runtime.InteropServices.Optional] string _name, [System.Runtime.InteropServices.In] [System.Runtime.InteropServices.Optional] [System.Runtime.InteropServices.DefaultParameterValue(true)] bool _useCurrentValue)
         {
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs xppPrePostArgs = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
 
@@ -147,10 +147,10 @@ namespace Dynamics.AX.Application
         [EditorBrowsable(EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
         [Dynamics.AX.Application.Attributes.DataMemberAttribute(@"Description")]
-        public virtual string Description([System.Runtime.InteropServices.In] [System.Runtime.InteropServices.Optional] string _description, [System.Runtime.InteropServices.In] [System.Runtime.InteropServices.Optional] [System.Runtime.InteropServices.DefaultParameterValue(true)] bool e)
+        public virtual string Description([System.Runtime.InteropServices.In] [System.Runtime.InteropServices.Optional] string _description, [System.Runtime.InteropServices.In] [System.Runtime.InteropServices.Optional] [System.Runtime.InteropServices.DefaultParameterValue(true)] bool _useCurrentValue)
         {
             
-            if (e)
+            if (_useCurrentValue)
             {
                 _description = this.description;
             }
@@ -164,7 +164,7 @@ namespace Dynamics.AX.Application
                 
                 descriptionChainStack.Push(0);
                 
-                return LACCRMList.LACCRMListCoCHelper.InvokeDescription(this, _description, e);
+                return LACCRMList.LACCRMListCoCHelper.InvokeDescription(this, _description, _useCurrentValue);
             }
             finally
             {
@@ -181,7 +181,7 @@ namespace Dynamics.AX.Application
         #region Method Delegates & Methods
         [EditorBrowsable(EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
-        public string DescriptionBase([System.Runtime.InteropServices.In] [System.Runtime.InteropServices.Optional] string _description, [System.Runtime.InteropServices.In] [System.Runtime.InteropServices.Optional] [System.Runtime.InteropServices.DefaultParameterValue(true)] bool e)
+        public string DescriptionBase([System.Runtime.InteropServices.In] [System.Runtime.InteropServices.Optional] string _description, [System.Runtime.InteropServices.In] [System.Runtime.InteropServices.Optional] [System.Runtime.InteropServices.DefaultParameterValue(true)] bool _useCurrentValue)
         {
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs xppPrePostArgs = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
 
@@ -293,7 +293,7 @@ namespace Dynamics.AX.Application
 
 
             [DebuggerHidden]
-            public static string InvokeName(LACCRMList instance, string arg0, bool e)
+            public static string InvokeName(LACCRMList instance, string arg0, bool _useCurrentValue)
             {
                 Stack<int> cs;
                 if (null != (cs = instance.nameChainStack))
@@ -326,12 +326,12 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.NameBase(arg0, e);
+                return instance.NameBase(arg0, _useCurrentValue);
             }
 
 
             [DebuggerHidden]
-            public static string InvokeDescription(LACCRMList instance, string arg0, bool e)
+            public static string InvokeDescription(LACCRMList instance, string arg0, bool _useCurrentValue)
             {
                 Stack<int> cs;
                 if (null != (cs = instance.descriptionChainStack))
@@ -364,7 +364,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.DescriptionBase(arg0, e);
+                return instance.DescriptionBase(arg0, _useCurrentValue);
             }
         }
 

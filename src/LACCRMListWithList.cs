@@ -75,9 +75,9 @@ namespace Dynamics.AX.Application
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
         [System.Diagnostics.DebuggerHidden()]
         [Dynamics.AX.Application.Attributes.DataMember("Idx")]
-        public virtual int idx([System.Runtime.InteropServices.In()] int _idx, [System.Runtime.InteropServices.In()][System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool e)
+        public virtual int idx([System.Runtime.InteropServices.In()] int _idx, [System.Runtime.InteropServices.In()][System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool _useCurrentValue)
         {
-            if (e)
+            if (_useCurrentValue)
             {
                 _idx = index;
             }
@@ -89,7 +89,7 @@ namespace Dynamics.AX.Application
                 }
 
                 __wrappercache___k_idx.Push(0);
-                return LACCRMListWithList.LACCRMListWithListCoCHelper.invokeIdx(this, _idx, e);
+                return LACCRMListWithList.LACCRMListWithListCoCHelper.invokeIdx(this, _idx, _useCurrentValue);
             }
             finally
             {
@@ -99,7 +99,7 @@ namespace Dynamics.AX.Application
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
-        public int idxImpl([System.Runtime.InteropServices.In()] int _idx, [System.Runtime.InteropServices.In()][System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool e)
+        public int idxImpl([System.Runtime.InteropServices.In()] int _idx, [System.Runtime.InteropServices.In()][System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool _useCurrentValue)
         {
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs prepostargs = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
             int ret;
@@ -141,9 +141,9 @@ namespace Dynamics.AX.Application
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
         [System.Diagnostics.DebuggerHidden()]
         [Dynamics.AX.Application.Attributes.DataMember("PrinterType")]
-        public virtual string PrinterType([System.Runtime.InteropServices.In()] string _PrinterType, [System.Runtime.InteropServices.In()][System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool e)
+        public virtual string PrinterType([System.Runtime.InteropServices.In()] string _PrinterType, [System.Runtime.InteropServices.In()][System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool _useCurrentValue)
         {
-            if (e)
+            if (_useCurrentValue)
             {
                 _PrinterType = printerType;
             }
@@ -155,7 +155,7 @@ namespace Dynamics.AX.Application
                 }
 
                 __wrappercache___k_PrinterType.Push(0);
-                return LACCRMListWithList.LACCRMListWithListCoCHelper.invokePrinterType(this, _PrinterType, e);
+                return LACCRMListWithList.LACCRMListWithListCoCHelper.invokePrinterType(this, _PrinterType, _useCurrentValue);
             }
             finally
             {
@@ -165,7 +165,7 @@ namespace Dynamics.AX.Application
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
-        public string PrinterTypeImpl([System.Runtime.InteropServices.In()] string _PrinterType, [System.Runtime.InteropServices.In()][System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool e)
+        public string PrinterTypeImpl([System.Runtime.InteropServices.In()] string _PrinterType, [System.Runtime.InteropServices.In()][System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool _useCurrentValue)
         {
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs prepostargs = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
             string ret;
@@ -207,9 +207,9 @@ namespace Dynamics.AX.Application
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
         [System.Diagnostics.DebuggerHidden()]
         [Dynamics.AX.Application.Attributes.DataMember("PrinterTypeIdentifier")]
-        public virtual string PrinterTypeIdentifier([System.Runtime.InteropServices.In()] string _printerTypeIdentifier, [System.Runtime.InteropServices.In()][System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool e)
+        public virtual string PrinterTypeIdentifier([System.Runtime.InteropServices.In()] string _printerTypeIdentifier, [System.Runtime.InteropServices.In()][System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool _useCurrentValue)
         {
-            if (e)
+            if (_useCurrentValue)
             {
                 _printerTypeIdentifier = printerTypeIdentifier;
             }
@@ -221,7 +221,7 @@ namespace Dynamics.AX.Application
                 }
 
                 __wrappercache___k_PrinterTypeIdentifier.Push(0);
-                return LACCRMListWithList.LACCRMListWithListCoCHelper.invokePrinterTypeIdentifier(this, _printerTypeIdentifier, e);
+                return LACCRMListWithList.LACCRMListWithListCoCHelper.invokePrinterTypeIdentifier(this, _printerTypeIdentifier, _useCurrentValue);
             }
             finally
             {
@@ -231,7 +231,7 @@ namespace Dynamics.AX.Application
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
-        public string PrinterTypeIdentifierImpl([System.Runtime.InteropServices.In()] string _printerTypeIdentifier, [System.Runtime.InteropServices.In()][System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool e)
+        public string PrinterTypeIdentifierImpl([System.Runtime.InteropServices.In()] string _printerTypeIdentifier, [System.Runtime.InteropServices.In()][System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool _useCurrentValue)
         {
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs prepostargs = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
             string ret;
@@ -273,9 +273,9 @@ namespace Dynamics.AX.Application
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
         [System.Diagnostics.DebuggerHidden()]
         [Dynamics.AX.Application.Attributes.DataMember("PrinterDriver")]
-        public virtual string PrinterDriver([System.Runtime.InteropServices.In()] string _printerDriver, [System.Runtime.InteropServices.In()][System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool e)
+        public virtual string PrinterDriver([System.Runtime.InteropServices.In()] string _printerDriver, [System.Runtime.InteropServices.In()][System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool _useCurrentValue)
         {
-            if (e)
+            if (_useCurrentValue)
             {
                 _printerDriver = printerDriver;
             }
@@ -287,7 +287,7 @@ namespace Dynamics.AX.Application
                 }
 
                 __wrappercache___k_PrinterDriver.Push(0);
-                return LACCRMListWithList.LACCRMListWithListCoCHelper.invokePrinterDriver(this, _printerDriver, e);
+                return LACCRMListWithList.LACCRMListWithListCoCHelper.invokePrinterDriver(this, _printerDriver, _useCurrentValue);
             }
             finally
             {
@@ -297,7 +297,7 @@ namespace Dynamics.AX.Application
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
-        public string PrinterDriverImpl([System.Runtime.InteropServices.In()] string _printerDriver, [System.Runtime.InteropServices.In()][System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool e)
+        public string PrinterDriverImpl([System.Runtime.InteropServices.In()] string _printerDriver, [System.Runtime.InteropServices.In()][System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool _useCurrentValue)
         {
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs prepostargs = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
             string ret;
@@ -339,9 +339,9 @@ namespace Dynamics.AX.Application
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
         [System.Diagnostics.DebuggerHidden()]
         [Dynamics.AX.Application.Attributes.DataMember("Name")]
-        public virtual string Name([System.Runtime.InteropServices.In()] string _name, [System.Runtime.InteropServices.In()][System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool e)
+        public virtual string Name([System.Runtime.InteropServices.In()] string _name, [System.Runtime.InteropServices.In()][System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool _useCurrentValue)
         {
-            if (e)
+            if (_useCurrentValue)
             {
                 _name = name;
             }
@@ -353,7 +353,7 @@ namespace Dynamics.AX.Application
                 }
 
                 __wrappercache___k_Name.Push(0);
-                return LACCRMListWithList.LACCRMListWithListCoCHelper.invokeName(this, _name, e);
+                return LACCRMListWithList.LACCRMListWithListCoCHelper.invokeName(this, _name, _useCurrentValue);
             }
             finally
             {
@@ -363,7 +363,7 @@ namespace Dynamics.AX.Application
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
-        public string NameImpl([System.Runtime.InteropServices.In()] string _name, [System.Runtime.InteropServices.In()][System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool e)
+        public string NameImpl([System.Runtime.InteropServices.In()] string _name, [System.Runtime.InteropServices.In()][System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool _useCurrentValue)
         {
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs prepostargs = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
             string ret;
@@ -405,9 +405,9 @@ namespace Dynamics.AX.Application
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
         [System.Diagnostics.DebuggerHidden()]
         [Dynamics.AX.Application.Attributes.DataMember("Description")]
-        public virtual string Description([System.Runtime.InteropServices.In()] string _description, [System.Runtime.InteropServices.In()][System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool e)
+        public virtual string Description([System.Runtime.InteropServices.In()] string _description, [System.Runtime.InteropServices.In()][System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool _useCurrentValue)
         {
-            if (e)
+            if (_useCurrentValue)
             {
                 _description = description;
             }
@@ -419,7 +419,7 @@ namespace Dynamics.AX.Application
                 }
 
                 __wrappercache___k_Description.Push(0);
-                return LACCRMListWithList.LACCRMListWithListCoCHelper.invokeDescription(this, _description, e);
+                return LACCRMListWithList.LACCRMListWithListCoCHelper.invokeDescription(this, _description, _useCurrentValue);
             }
             finally
             {
@@ -429,7 +429,7 @@ namespace Dynamics.AX.Application
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
-        public string DescriptionImpl([System.Runtime.InteropServices.In()] string _description, [System.Runtime.InteropServices.In()][System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool e)
+        public string DescriptionImpl([System.Runtime.InteropServices.In()] string _description, [System.Runtime.InteropServices.In()][System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool _useCurrentValue)
         {
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs prepostargs = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
             string ret;
@@ -472,9 +472,9 @@ namespace Dynamics.AX.Application
         [System.Diagnostics.DebuggerHidden()]
         [Dynamics.AX.Application.Attributes.DataMember("SubList")]
         [Dynamics.AX.Application.Attributes.DataCollection((Microsoft.Dynamics.Ax.Xpp.Types)10, "LACCRMListWithList")]
-        public virtual Microsoft.Dynamics.Ax.Xpp.Array SubList([System.Runtime.InteropServices.In()] Microsoft.Dynamics.Ax.Xpp.Array _list, [System.Runtime.InteropServices.In()][System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool e)
+        public virtual Microsoft.Dynamics.Ax.Xpp.Array SubList([System.Runtime.InteropServices.In()] Microsoft.Dynamics.Ax.Xpp.Array _list, [System.Runtime.InteropServices.In()][System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool _useCurrentValue)
         {
-            if (e)
+            if (_useCurrentValue)
             {
                 _list = list;
             }
@@ -486,7 +486,7 @@ namespace Dynamics.AX.Application
                 }
 
                 __wrappercache___k_SubList.Push(0);
-                return LACCRMListWithList.LACCRMListWithListCoCHelper.invokeSubList(this, _list, e);
+                return LACCRMListWithList.LACCRMListWithListCoCHelper.invokeSubList(this, _list, _useCurrentValue);
             }
             finally
             {
@@ -496,7 +496,7 @@ namespace Dynamics.AX.Application
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
-        public Microsoft.Dynamics.Ax.Xpp.Array SubListImpl([System.Runtime.InteropServices.In()] Microsoft.Dynamics.Ax.Xpp.Array _list, [System.Runtime.InteropServices.In()][System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool e)
+        public Microsoft.Dynamics.Ax.Xpp.Array SubListImpl([System.Runtime.InteropServices.In()] Microsoft.Dynamics.Ax.Xpp.Array _list, [System.Runtime.InteropServices.In()][System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool _useCurrentValue)
         {
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs prepostargs = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
             Microsoft.Dynamics.Ax.Xpp.Array ret;
@@ -678,7 +678,7 @@ namespace Dynamics.AX.Application
             public static System.Collections.Generic.List<System.Type> SubListTypeList = new System.Collections.Generic.List<System.Type>();
             
             [System.Diagnostics.DebuggerHidden()]
-            public static int invokeIdx(LACCRMListWithList _instance, int _idx, bool e)
+            public static int invokeIdx(LACCRMListWithList _instance, int _idx, bool _useCurrentValue)
             {
                 System.Collections.Generic.Stack<int> localwrappercache___k_idx = _instance.__wrappercache___k_idx;
                 if (!(localwrappercache___k_idx == null) && !(idxList == null) && localwrappercache___k_idx.Count != 0)
@@ -707,11 +707,11 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return _instance.idxImpl(_idx, e);
+                return _instance.idxImpl(_idx, _useCurrentValue);
             }
             
             [System.Diagnostics.DebuggerHidden()]
-            public static string invokePrinterType(LACCRMListWithList _instance, string _PrinterType, bool e)
+            public static string invokePrinterType(LACCRMListWithList _instance, string _PrinterType, bool _useCurrentValue)
             {
                 System.Collections.Generic.Stack<int> localwrappercache___k_PrinterType = _instance.__wrappercache___k_PrinterType;
                 if (!(localwrappercache___k_PrinterType == null) && !(PrinterTypeList == null) && localwrappercache___k_PrinterType.Count != 0)
@@ -740,11 +740,11 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return _instance.PrinterTypeImpl(_PrinterType, e);
+                return _instance.PrinterTypeImpl(_PrinterType, _useCurrentValue);
             }
             
             [System.Diagnostics.DebuggerHidden()]
-            public static string invokePrinterTypeIdentifier(LACCRMListWithList _instance, string _printerTypeIdentifier, bool e)
+            public static string invokePrinterTypeIdentifier(LACCRMListWithList _instance, string _printerTypeIdentifier, bool _useCurrentValue)
             {
                 System.Collections.Generic.Stack<int> localwrappercache___k_PrinterTypeIdentifier = _instance.__wrappercache___k_PrinterTypeIdentifier;
                 if (!(localwrappercache___k_PrinterTypeIdentifier == null) && !(PrinterTypeIdentifierList == null) && localwrappercache___k_PrinterTypeIdentifier.Count != 0)
@@ -773,11 +773,11 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return _instance.PrinterTypeIdentifierImpl(_printerTypeIdentifier, e);
+                return _instance.PrinterTypeIdentifierImpl(_printerTypeIdentifier, _useCurrentValue);
             }
             
             [System.Diagnostics.DebuggerHidden()]
-            public static string invokePrinterDriver(LACCRMListWithList _instance, string _printerDriver, bool e)
+            public static string invokePrinterDriver(LACCRMListWithList _instance, string _printerDriver, bool _useCurrentValue)
             {
                 System.Collections.Generic.Stack<int> localwrappercache___k_PrinterDriver = _instance.__wrappercache___k_PrinterDriver;
                 if (!(localwrappercache___k_PrinterDriver == null) && !(PrinterDriverList == null) && localwrappercache___k_PrinterDriver.Count != 0)
@@ -806,11 +806,11 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return _instance.PrinterDriverImpl(_printerDriver, e);
+                return _instance.PrinterDriverImpl(_printerDriver, _useCurrentValue);
             }
             
             [System.Diagnostics.DebuggerHidden()]
-            public static string invokeName(LACCRMListWithList _instance, string _name, bool e)
+            public static string invokeName(LACCRMListWithList _instance, string _name, bool _useCurrentValue)
             {
                 System.Collections.Generic.Stack<int> localwrappercache___k_Name = _instance.__wrappercache___k_Name;
                 if (!(localwrappercache___k_Name == null) && !(NameList == null) && localwrappercache___k_Name.Count != 0)
@@ -839,11 +839,11 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return _instance.NameImpl(_name, e);
+                return _instance.NameImpl(_name, _useCurrentValue);
             }
             
             [System.Diagnostics.DebuggerHidden()]
-            public static string invokeDescription(LACCRMListWithList _instance, string _description, bool e)
+            public static string invokeDescription(LACCRMListWithList _instance, string _description, bool _useCurrentValue)
             {
                 System.Collections.Generic.Stack<int> localwrappercache___k_Description = _instance.__wrappercache___k_Description;
                 if (!(localwrappercache___k_Description == null) && !(DescriptionList == null) && localwrappercache___k_Description.Count != 0)
@@ -872,11 +872,11 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return _instance.DescriptionImpl(_description, e);
+                return _instance.DescriptionImpl(_description, _useCurrentValue);
             }
             
             [System.Diagnostics.DebuggerHidden()]
-            public static Microsoft.Dynamics.Ax.Xpp.Array invokeSubList(LACCRMListWithList _instance, Microsoft.Dynamics.Ax.Xpp.Array _list, bool e)
+            public static Microsoft.Dynamics.Ax.Xpp.Array invokeSubList(LACCRMListWithList _instance, Microsoft.Dynamics.Ax.Xpp.Array _list, bool _useCurrentValue)
             {
                 System.Collections.Generic.Stack<int> localwrappercache___k_SubList = _instance.__wrappercache___k_SubList;
                 if (!(localwrappercache___k_SubList == null) && !(SubListList == null) && localwrappercache___k_SubList.Count != 0)
@@ -905,7 +905,7 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return _instance.SubListImpl(_list, e);
+                return _instance.SubListImpl(_list, _useCurrentValue);
             }
         }
 
