@@ -118,13 +118,13 @@ namespace Dynamics.AX.Application
 				return ExtensionClassDebugSupport.GetExtensionsOnObject(typeof(LACBuildCRMAutoDiscoverCtrl), this);
 			}
 		}
-		public delegate List ParmButtonsDelegate(LACBuildCRMAutoDiscoverCtrl p0, List p1);
+		public delegate List ParmButtonsDelegate(LACBuildCRMAutoDiscoverCtrl instance, List _buttons);
 		public class LACBuildCRMAutoDiscoverCtrlCoCHelper
 		{
 			public static List<LACBuildCRMAutoDiscoverCtrl.ParmButtonsDelegate> parmButtonsList = new List<LACBuildCRMAutoDiscoverCtrl.ParmButtonsDelegate>();
 			public static List<System.Type> parmButtonsTypeList = new List<System.Type>();
 			[DebuggerHidden()]
-			public static List invokeParmButtons(LACBuildCRMAutoDiscoverCtrl instance, List arg0, System.Boolean _isDefault)
+			public static List invokeParmButtons(LACBuildCRMAutoDiscoverCtrl instance, List _buttons, System.Boolean _isDefault)
 			{
 				Stack<System.Int32> chainIndex = instance.parmButtonsChainIndex;
 				if (chainIndex != null && parmButtonsList != null && chainIndex.Count != 0)
@@ -146,13 +146,13 @@ namespace Dynamics.AX.Application
 							LACBuildCRMAutoDiscoverCtrl.ParmButtonsDelegate next = parmButtonsList[index];
 							chainIndex.Pop();
 							chainIndex.Push(index + 1);
-							return next(instance, arg0);
+							return next(instance, _buttons);
 						}
 						chainIndex.Pop();
 						chainIndex.Push(index);
 					}
 				}
-				return instance.parmButtonsInner(arg0, _isDefault);
+				return instance.parmButtonsInner(_buttons, _isDefault);
 			}
 		}
 	}

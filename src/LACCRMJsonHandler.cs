@@ -229,8 +229,8 @@ namespace Dynamics.AX.Application
             }
         }
 
-        public delegate object GetValueDelegate(LACCRMJsonHandler p0, Newtonsoft.Json.Linq.JObject p1, string p2);
+        public delegate object GetValueDelegate(LACCRMJsonHandler instance, Newtonsoft.Json.Linq.JObject _jObject, string _name);
 
-        public delegate object SetDelegate(LACCRMJsonHandler p0, Newtonsoft.Json.Linq.JObject p1, string p2, object p3);
+        public delegate object SetDelegate(LACCRMJsonHandler instance, Newtonsoft.Json.Linq.JObject _jObject, string _name, object _currentValue);
     }
 }

@@ -1579,14 +1579,14 @@ namespace Dynamics.AX.Application
         internal object __Extensions => ExtensionClassDebugSupport.GetExtensionsOnObject(typeof(LACCRMJsonSerializer), this);
 
         public delegate LACCRMJsonSerializer ConstructHandler();
-        public delegate Microsoft.Dynamics.Ax.Xpp.XppObjectBase DeserializeCollectionHandler(LACCRMJsonSerializer p0, int p1, string p2, Types p3, string p4);
-        public delegate Microsoft.Dynamics.Ax.Xpp.AxShared.utcdatetime DeserializeDateTimeHandler(string p0);
-        public delegate Microsoft.Dynamics.Ax.Xpp.XppObjectBase DeserializeObjectHandler(LACCRMJsonSerializer p0, int p1, string p2);
-        public delegate object DeserializeValueHandler(LACCRMJsonSerializer p0, Types p1, string p2, int p3);
-        public delegate Map GenericParametersHandler(LACCRMJsonSerializer p0, Map p1);
-        public delegate string NormalizeNameForJSONHandler(string p0);
-        public delegate string SerializeClassHandler(XppObjectBase p0);
-        public delegate string SerializePrimitiveHandler(object p0);
+        public delegate Microsoft.Dynamics.Ax.Xpp.XppObjectBase DeserializeCollectionHandler(LACCRMJsonSerializer instance, int _collectionTypeId, string _serializedValue, Types _itemType, string _itemTypeName);
+        public delegate Microsoft.Dynamics.Ax.Xpp.AxShared.utcdatetime DeserializeDateTimeHandler(string _value);
+        public delegate Microsoft.Dynamics.Ax.Xpp.XppObjectBase DeserializeObjectHandler(LACCRMJsonSerializer instance, int _objectTypeId, string _serializedValue);
+        public delegate object DeserializeValueHandler(LACCRMJsonSerializer instance, Types _type, string _value, int _enum);
+        public delegate Map GenericParametersHandler(LACCRMJsonSerializer instance, Map _genericParameters);
+        public delegate string NormalizeNameForJSONHandler(string inputString);
+        public delegate string SerializeClassHandler(XppObjectBase _object);
+        public delegate string SerializePrimitiveHandler(object propertyValue);
         public delegate void FlushCacheHandler();
 
         public class LACCRMJsonSerializerCoCHelper
@@ -1621,7 +1621,7 @@ namespace Dynamics.AX.Application
             }
 
             [DebuggerHidden]
-            static public Map invokeGenericParameters(LACCRMJsonSerializer instance, Map arg0, bool useDefault)
+            static public Map invokeGenericParameters(LACCRMJsonSerializer instance, Map _genericParameters, bool useDefault)
             {
                 Stack<int> stack = instance.genericParametersStack;
                 if (stack != null && genericParametersList != null && stack.Count != 0)
@@ -1635,15 +1635,15 @@ namespace Dynamics.AX.Application
                         {
                             GenericParametersHandler handler = genericParametersList[index];
                             stack.Push(index + 1);
-                            return handler(instance, arg0);
+                            return handler(instance, _genericParameters);
                         }
                         stack.Push(index);
                     }
                 }
-                return instance.genericParametersCore(arg0,useDefault);
+                return instance.genericParametersCore(_genericParameters,useDefault);
             }
             [DebuggerHidden]
-            static public string invokeNormalizeNameForJSON(LACCRMJsonSerializer instance, string arg0)
+            static public string invokeNormalizeNameForJSON(LACCRMJsonSerializer instance, string inputString)
             {
                 Stack<int> stack = LACCRMJsonSerializer.normalizeNameForJSONStack;
                 if (stack != null && normalizeNameForJSONList != null && stack.Count != 0)
@@ -1654,10 +1654,10 @@ namespace Dynamics.AX.Application
                         NormalizeNameForJSONHandler handler = normalizeNameForJSONList[index];
                         stack.Pop();
                         stack.Push(index + 1);
-                        return handler(arg0);
+                        return handler(inputString);
                     }
                 }
-                return LACCRMJsonSerializer.normalizeNameForJSONCore(arg0);
+                return LACCRMJsonSerializer.normalizeNameForJSONCore(inputString);
             }
             [DebuggerHidden]
             static public LACCRMJsonSerializer invokeConstruct(LACCRMJsonSerializer instance)
@@ -1677,7 +1677,7 @@ namespace Dynamics.AX.Application
                 return LACCRMJsonSerializer.constructCore();
             }
             [DebuggerHidden]
-            static public string invokeSerializeClass(LACCRMJsonSerializer instance, XppObjectBase arg0)
+            static public string invokeSerializeClass(LACCRMJsonSerializer instance, XppObjectBase _object)
             {
                 Stack<int> stack = LACCRMJsonSerializer.serializeClassStack;
                 if (stack != null && serializeClassList != null && stack.Count != 0)
@@ -1688,13 +1688,13 @@ namespace Dynamics.AX.Application
                         SerializeClassHandler handler = serializeClassList[index];
                         stack.Pop();
                         stack.Push(index + 1);
-                        return handler(arg0);
+                        return handler(_object);
                     }
                 }
-                return LACCRMJsonSerializer.serializeClassCore(arg0);
+                return LACCRMJsonSerializer.serializeClassCore(_object);
             }
             [DebuggerHidden]
-            static public string invokeSerializePrimitive(LACCRMJsonSerializer instance, object arg0)
+            static public string invokeSerializePrimitive(LACCRMJsonSerializer instance, object propertyValue)
             {
                 Stack<int> stack = LACCRMJsonSerializer.serializePrimitiveStack;
                 if (stack != null && serializePrimitiveList != null && stack.Count != 0)
@@ -1705,13 +1705,13 @@ namespace Dynamics.AX.Application
                         SerializePrimitiveHandler handler = serializePrimitiveList[index];
                         stack.Pop();
                         stack.Push(index + 1);
-                        return handler(arg0);
+                        return handler(propertyValue);
                     }
                 }
-                return LACCRMJsonSerializer.serializePrimitiveCore(arg0);
+                return LACCRMJsonSerializer.serializePrimitiveCore(propertyValue);
             }
             [DebuggerHidden]
-            static public object invokeDeserializeValue(LACCRMJsonSerializer instance, Types arg0, string arg1, int arg2, bool useDefault)
+            static public object invokeDeserializeValue(LACCRMJsonSerializer instance, Types _type, string _value, int _enum, bool useDefault)
             {
                 Stack<int> stack = instance.deserializeValueStack;
                 if (stack != null && deserializeValueList != null && stack.Count != 0)
@@ -1725,15 +1725,15 @@ namespace Dynamics.AX.Application
                         {
                             DeserializeValueHandler handler = deserializeValueList[index];
                             stack.Push(index + 1);
-                            return handler(instance, arg0, arg1, arg2);
+                            return handler(instance, _type, _value, _enum);
                         }
                         stack.Push(index);
                     }
                 }
-                return instance.deserializeValueCore(arg0,arg1,arg2,useDefault);
+                return instance.deserializeValueCore(_type,_value,_enum,useDefault);
             }
             [DebuggerHidden]
-            static public Microsoft.Dynamics.Ax.Xpp.AxShared.utcdatetime invokeDeserializeDateTime(LACCRMJsonSerializer instance, string arg0)
+            static public Microsoft.Dynamics.Ax.Xpp.AxShared.utcdatetime invokeDeserializeDateTime(LACCRMJsonSerializer instance, string _value)
             {
                 Stack<int> stack = LACCRMJsonSerializer.deserializeDateTimeStack;
                 if (stack != null && deserializeDateTimeList != null && stack.Count != 0)
@@ -1744,13 +1744,13 @@ namespace Dynamics.AX.Application
                         DeserializeDateTimeHandler handler = deserializeDateTimeList[index];
                         stack.Pop();
                         stack.Push(index + 1);
-                        return handler(arg0);
+                        return handler(_value);
                     }
                 }
-                return LACCRMJsonSerializer.deserializeDateTimeCore(arg0);
+                return LACCRMJsonSerializer.deserializeDateTimeCore(_value);
             }
             [DebuggerHidden]
-            static public XppObjectBase invokeDeserializeObject(LACCRMJsonSerializer instance, int arg0, string arg1)
+            static public XppObjectBase invokeDeserializeObject(LACCRMJsonSerializer instance, int _objectTypeId, string _serializedValue)
             {
                 Stack<int> stack = instance.deserializeObjectStack;
                 if (stack != null && deserializeObjectList != null && stack.Count != 0)
@@ -1764,12 +1764,12 @@ namespace Dynamics.AX.Application
                         {
                             DeserializeObjectHandler handler = deserializeObjectList[index];
                             stack.Push(index + 1);
-                            return handler(instance, arg0, arg1);
+                            return handler(instance, _objectTypeId, _serializedValue);
                         }
                         stack.Push(index);
                     }
                 }
-                return instance.deserializeObjectCore(arg0,arg1);
+                return instance.deserializeObjectCore(_objectTypeId,_serializedValue);
             }
             [DebuggerHidden]
             static public void invokeFlushCache(LACCRMJsonSerializer instance)
@@ -1790,7 +1790,7 @@ namespace Dynamics.AX.Application
                 LACCRMJsonSerializer.flushCacheCore();
             }
             [DebuggerHidden]
-            static public XppObjectBase invokeDeserializeCollection(LACCRMJsonSerializer instance, int arg0, string arg1, Types arg2, string arg3, bool useDefault)
+            static public XppObjectBase invokeDeserializeCollection(LACCRMJsonSerializer instance, int _collectionTypeId, string _serializedValue, Types _itemType, string _itemTypeName, bool useDefault)
             {
                 Stack<int> stack = instance.deserializeCollectionStack;
                 if (stack != null && deserializeCollectionList != null && stack.Count != 0)
@@ -1804,12 +1804,12 @@ namespace Dynamics.AX.Application
                         {
                             DeserializeCollectionHandler handler = deserializeCollectionList[index];
                             stack.Push(index + 1);
-                            return handler(instance, arg0, arg1, arg2, arg3);
+                            return handler(instance, _collectionTypeId, _serializedValue, _itemType, _itemTypeName);
                         }
                         stack.Push(index);
                     }
                 }
-                return instance.deserializeCollectionCore(arg0,arg1,arg2,arg3,useDefault);
+                return instance.deserializeCollectionCore(_collectionTypeId,_serializedValue,_itemType,_itemTypeName,useDefault);
             }
         }
     }

@@ -274,10 +274,10 @@ namespace Dynamics.AX.Application
         #endregion
 
 
-        public delegate string NameExtensionDelegate(LACCRMList _param0, System.String _param1);
+        public delegate string NameExtensionDelegate(LACCRMList instance, System.String _name);
 
 
-        public delegate string DescriptionExtensionDelegate(LACCRMList _param0, System.String _param1);
+        public delegate string DescriptionExtensionDelegate(LACCRMList instance, System.String _description);
 
 
 
@@ -293,7 +293,7 @@ namespace Dynamics.AX.Application
 
 
             [DebuggerHidden]
-            public static string InvokeName(LACCRMList instance, string arg0, bool _useCurrentValue)
+            public static string InvokeName(LACCRMList instance, string _name, bool _useCurrentValue)
             {
                 Stack<int> cs;
                 if (null != (cs = instance.nameChainStack))
@@ -314,7 +314,7 @@ namespace Dynamics.AX.Application
                                 {
                                     cs.Pop();
                                     cs.Push(index + 1);
-                                    return LACCRMList.LACCRMListCoCHelper.NameList[index](instance, arg0);
+                                    return LACCRMList.LACCRMListCoCHelper.NameList[index](instance, _name);
                                 }
                                 else
                                 {
@@ -326,12 +326,12 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.NameBase(arg0, _useCurrentValue);
+                return instance.NameBase(_name, _useCurrentValue);
             }
 
 
             [DebuggerHidden]
-            public static string InvokeDescription(LACCRMList instance, string arg0, bool _useCurrentValue)
+            public static string InvokeDescription(LACCRMList instance, string _description, bool _useCurrentValue)
             {
                 Stack<int> cs;
                 if (null != (cs = instance.descriptionChainStack))
@@ -352,7 +352,7 @@ namespace Dynamics.AX.Application
                                 {
                                     cs.Pop();
                                     cs.Push(index + 1);
-                                    return LACCRMList.LACCRMListCoCHelper.DescriptionList[index](instance, arg0);
+                                    return LACCRMList.LACCRMListCoCHelper.DescriptionList[index](instance, _description);
                                 }
                                 else
                                 {
@@ -364,7 +364,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.DescriptionBase(arg0, _useCurrentValue);
+                return instance.DescriptionBase(_description, _useCurrentValue);
             }
         }
 
