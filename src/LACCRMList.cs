@@ -295,15 +295,15 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static string InvokeName(LACCRMList instance, string _name, bool _useCurrentValue)
             {
-                Stack<int> cs;
-                if (null != (cs = instance.nameChainStack))
+                Stack<int> chainStack;
+                if (null != (chainStack = instance.nameChainStack))
                 {
                     if (LACCRMList.LACCRMListCoCHelper.NameList != null)
                     {
-                        if (cs.Count != 0)
+                        if (chainStack.Count != 0)
                         {
                             int index;
-                            if ((index = cs.Peek()) < LACCRMList.LACCRMListCoCHelper.NameList.Count)
+                            if ((index = chainStack.Peek()) < LACCRMList.LACCRMListCoCHelper.NameList.Count)
                             {
                                 while (index < LACCRMList.LACCRMListCoCHelper.NameTypeList.Count && !(instance.GetType().Equals(LACCRMList.LACCRMListCoCHelper.NameTypeList[index]) || instance.GetType().IsSubclassOf(LACCRMList.LACCRMListCoCHelper.NameTypeList[index])))
                                 {
@@ -312,14 +312,14 @@ namespace Dynamics.AX.Application
 
                                 if (index < NameList.Count)
                                 {
-                                    cs.Pop();
-                                    cs.Push(index + 1);
+                                    chainStack.Pop();
+                                    chainStack.Push(index + 1);
                                     return LACCRMList.LACCRMListCoCHelper.NameList[index](instance, _name);
                                 }
                                 else
                                 {
-                                    cs.Pop();
-                                    cs.Push(index);
+                                    chainStack.Pop();
+                                    chainStack.Push(index);
                                 }
                             }
                         }
@@ -333,15 +333,15 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static string InvokeDescription(LACCRMList instance, string _description, bool _useCurrentValue)
             {
-                Stack<int> cs;
-                if (null != (cs = instance.descriptionChainStack))
+                Stack<int> chainStack;
+                if (null != (chainStack = instance.descriptionChainStack))
                 {
                     if (LACCRMList.LACCRMListCoCHelper.DescriptionList != null)
                     {
-                        if (cs.Count != 0)
+                        if (chainStack.Count != 0)
                         {
                             int index;
-                            if ((index = cs.Peek()) < LACCRMList.LACCRMListCoCHelper.DescriptionList.Count)
+                            if ((index = chainStack.Peek()) < LACCRMList.LACCRMListCoCHelper.DescriptionList.Count)
                             {
                                 while (index < LACCRMList.LACCRMListCoCHelper.DescriptionTypeList.Count && !(instance.GetType().Equals(LACCRMList.LACCRMListCoCHelper.DescriptionTypeList[index]) || instance.GetType().IsSubclassOf(LACCRMList.LACCRMListCoCHelper.DescriptionTypeList[index])))
                                 {
@@ -350,14 +350,14 @@ namespace Dynamics.AX.Application
 
                                 if (index < DescriptionList.Count)
                                 {
-                                    cs.Pop();
-                                    cs.Push(index + 1);
+                                    chainStack.Pop();
+                                    chainStack.Push(index + 1);
                                     return LACCRMList.LACCRMListCoCHelper.DescriptionList[index](instance, _description);
                                 }
                                 else
                                 {
-                                    cs.Pop();
-                                    cs.Push(index);
+                                    chainStack.Pop();
+                                    chainStack.Push(index);
                                 }
                             }
                         }
