@@ -698,12 +698,10 @@ namespace Dynamics.AX.Application
                         else
                         {
                             var delegateInstance = idxList[locali];
-                            LACCRMListWithList obj1 = _instance;
-                            int obj2 = _idx;
                             System.Collections.Generic.Stack<int> localcachestack = localwrappercache___k_idx;
                             localcachestack.Pop();
                             localcachestack.Push(locali + 1);
-                            return delegateInstance(obj1, obj2);
+                            return delegateInstance(_instance, _idx);
                         }
                     }
                 }
@@ -731,12 +729,10 @@ namespace Dynamics.AX.Application
                         else
                         {
                             var delegateInstance = PrinterTypeList[locali];
-                            LACCRMListWithList obj1 = _instance;
-                            string obj2 = _PrinterType;
                             System.Collections.Generic.Stack<int> localcachestack = localwrappercache___k_PrinterType;
                             localcachestack.Pop();
                             localcachestack.Push(locali + 1);
-                            return delegateInstance(obj1, obj2);
+                            return delegateInstance(_instance, _PrinterType);
                         }
                     }
                 }
@@ -764,12 +760,10 @@ namespace Dynamics.AX.Application
                         else
                         {
                             var delegateInstance = PrinterTypeIdentifierList[locali];
-                            LACCRMListWithList obj1 = _instance;
-                            string obj2 = _printerTypeIdentifier;
                             System.Collections.Generic.Stack<int> localcachestack = localwrappercache___k_PrinterTypeIdentifier;
                             localcachestack.Pop();
                             localcachestack.Push(locali + 1);
-                            return delegateInstance(obj1, obj2);
+                            return delegateInstance(_instance, _printerTypeIdentifier);
                         }
                     }
                 }
@@ -797,12 +791,10 @@ namespace Dynamics.AX.Application
                         else
                         {
                             var delegateInstance = PrinterDriverList[locali];
-                            LACCRMListWithList obj1 = _instance;
-                            string obj2 = _printerDriver;
                             System.Collections.Generic.Stack<int> localcachestack = localwrappercache___k_PrinterDriver;
                             localcachestack.Pop();
                             localcachestack.Push(locali + 1);
-                            return delegateInstance(obj1, obj2);
+                            return delegateInstance(_instance, _printerDriver);
                         }
                     }
                 }
@@ -830,12 +822,10 @@ namespace Dynamics.AX.Application
                         else
                         {
                             var delegateInstance = NameList[locali];
-                            LACCRMListWithList obj1 = _instance;
-                            string obj2 = _name;
                             System.Collections.Generic.Stack<int> localcachestack = localwrappercache___k_Name;
                             localcachestack.Pop();
                             localcachestack.Push(locali + 1);
-                            return delegateInstance(obj1, obj2);
+                            return delegateInstance(_instance, _name);
                         }
                     }
                 }
@@ -863,12 +853,10 @@ namespace Dynamics.AX.Application
                         else
                         {
                             var delegateInstance = DescriptionList[locali];
-                            LACCRMListWithList obj1 = _instance;
-                            string obj2 = _description;
                             System.Collections.Generic.Stack<int> localcachestack = localwrappercache___k_Description;
                             localcachestack.Pop();
                             localcachestack.Push(locali + 1);
-                            return delegateInstance(obj1, obj2);
+                            return delegateInstance(_instance, _description);
                         }
                     }
                 }
@@ -896,12 +884,10 @@ namespace Dynamics.AX.Application
                         else
                         {
                             var delegateInstance = SubListList[locali];
-                            LACCRMListWithList obj1 = _instance;
-                            Microsoft.Dynamics.Ax.Xpp.Array obj2 = _list;
                             System.Collections.Generic.Stack<int> localcachestack = localwrappercache___k_SubList;
                             localcachestack.Pop();
                             localcachestack.Push(locali + 1);
-                            return delegateInstance(obj1, obj2);
+                            return delegateInstance(_instance, _list);
                         }
                     }
                 }
