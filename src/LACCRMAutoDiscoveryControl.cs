@@ -532,12 +532,10 @@ namespace Dynamics.AX.Application
                         if ((loopIndex0 < parmButtonsList.Count))
                         {
                             parmButtonsDel d = parmButtonsList[loopIndex0];
-                            LACCRMAutoDiscoveryControl p0 = _entity;
-                            List p1 = _value;
                             System.Collections.Generic.Stack<int> methodIndexTemp = methodIndexes;
                             methodIndexTemp.Pop();
                             methodIndexTemp.Push((loopIndex0 + 1));
-                            return d(p0, p1);
+                            return d(_entity, _value);
                         }
                         methodIndexes.Pop();
                         methodIndexes.Push(loopIndex0);
@@ -571,15 +569,10 @@ namespace Dynamics.AX.Application
                         if ((loopIndex0 < ReceivedErrorList.Count))
                         {
                             ReceivedErrorDel d = ReceivedErrorList[loopIndex0];
-                            LACCRMAutoDiscoveryControl p0 = _entity;
-                            string p1 = _clientId;
-                            string p2 = _apiUrl;
-                            string p3 = _error;
-                            string p4 = _errorHeader;
                             System.Collections.Generic.Stack<int> methodIndexTemp = methodIndexes;
                             methodIndexTemp.Pop();
                             methodIndexTemp.Push((loopIndex0 + 1));
-                            d(p0, p1, p2, p3, p4);
+                            d(_entity, _clientId, _apiUrl, _error, _errorHeader);
                             return;
                         }
                         methodIndexes.Pop();
@@ -614,14 +607,10 @@ namespace Dynamics.AX.Application
                         if ((loopIndex0 < ReceivedJSONList.Count))
                         {
                             ReceivedJSONDel d = ReceivedJSONList[loopIndex0];
-                            LACCRMAutoDiscoveryControl p0 = _entity;
-                            string p1 = _clientId;
-                            string p2 = _apiUrl;
-                            string p3 = _json;
                             System.Collections.Generic.Stack<int> methodIndexTemp = methodIndexes;
                             methodIndexTemp.Pop();
                             methodIndexTemp.Push((loopIndex0 + 1));
-                            d(p0, p1, p2, p3);
+                            d(_entity, _clientId, _apiUrl, _json);
                             return;
                         }
                         methodIndexes.Pop();
@@ -656,14 +645,10 @@ namespace Dynamics.AX.Application
                         if ((loopIndex0 < ReceivedTokenList.Count))
                         {
                             ReceivedTokenDel d = ReceivedTokenList[loopIndex0];
-                            LACCRMAutoDiscoveryControl p0 = _entity;
-                            string p1 = _clientId;
-                            string p2 = _apiAuthUrl;
-                            string p3 = _token;
                             System.Collections.Generic.Stack<int> methodIndexTemp = methodIndexes;
                             methodIndexTemp.Pop();
                             methodIndexTemp.Push((loopIndex0 + 1));
-                            d(p0, p1, p2, p3);
+                            d(_entity, _clientId, _apiAuthUrl, _token);
                             return;
                         }
                         methodIndexes.Pop();
@@ -698,11 +683,10 @@ namespace Dynamics.AX.Application
                         if ((loopIndex0 < applyBuildList.Count))
                         {
                             applyBuildDel d = applyBuildList[loopIndex0];
-                            LACCRMAutoDiscoveryControl p0 = _entity;
                             System.Collections.Generic.Stack<int> methodIndexTemp = methodIndexes;
                             methodIndexTemp.Pop();
                             methodIndexTemp.Push((loopIndex0 + 1));
-                            d(p0);
+                            d(_entity);
                             return;
                         }
                         methodIndexes.Pop();
