@@ -531,11 +531,11 @@ namespace Dynamics.AX.Application
                         }
                         if ((loopIndex0 < parmButtonsList.Count))
                         {
-                            parmButtonsDel d = parmButtonsList[loopIndex0];
+                            parmButtonsDel next = parmButtonsList[loopIndex0];
                             System.Collections.Generic.Stack<int> methodIndexTemp = methodIndexes;
                             methodIndexTemp.Pop();
                             methodIndexTemp.Push((loopIndex0 + 1));
-                            return d(_entity, _value);
+                            return next(_entity, _value);
                         }
                         methodIndexes.Pop();
                         methodIndexes.Push(loopIndex0);
@@ -568,11 +568,11 @@ namespace Dynamics.AX.Application
                         }
                         if ((loopIndex0 < ReceivedErrorList.Count))
                         {
-                            ReceivedErrorDel d = ReceivedErrorList[loopIndex0];
+                            ReceivedErrorDel next = ReceivedErrorList[loopIndex0];
                             System.Collections.Generic.Stack<int> methodIndexTemp = methodIndexes;
                             methodIndexTemp.Pop();
                             methodIndexTemp.Push((loopIndex0 + 1));
-                            d(_entity, _clientId, _apiUrl, _error, _errorHeader);
+                            next(_entity, _clientId, _apiUrl, _error, _errorHeader);
                             return;
                         }
                         methodIndexes.Pop();
@@ -606,11 +606,11 @@ namespace Dynamics.AX.Application
                         }
                         if ((loopIndex0 < ReceivedJSONList.Count))
                         {
-                            ReceivedJSONDel d = ReceivedJSONList[loopIndex0];
+                            ReceivedJSONDel next = ReceivedJSONList[loopIndex0];
                             System.Collections.Generic.Stack<int> methodIndexTemp = methodIndexes;
                             methodIndexTemp.Pop();
                             methodIndexTemp.Push((loopIndex0 + 1));
-                            d(_entity, _clientId, _apiUrl, _json);
+                            next(_entity, _clientId, _apiUrl, _json);
                             return;
                         }
                         methodIndexes.Pop();
@@ -644,11 +644,11 @@ namespace Dynamics.AX.Application
                         }
                         if ((loopIndex0 < ReceivedTokenList.Count))
                         {
-                            ReceivedTokenDel d = ReceivedTokenList[loopIndex0];
+                            ReceivedTokenDel next = ReceivedTokenList[loopIndex0];
                             System.Collections.Generic.Stack<int> methodIndexTemp = methodIndexes;
                             methodIndexTemp.Pop();
                             methodIndexTemp.Push((loopIndex0 + 1));
-                            d(_entity, _clientId, _apiAuthUrl, _token);
+                            next(_entity, _clientId, _apiAuthUrl, _token);
                             return;
                         }
                         methodIndexes.Pop();
@@ -682,11 +682,11 @@ namespace Dynamics.AX.Application
                         }
                         if ((loopIndex0 < applyBuildList.Count))
                         {
-                            applyBuildDel d = applyBuildList[loopIndex0];
+                            applyBuildDel next = applyBuildList[loopIndex0];
                             System.Collections.Generic.Stack<int> methodIndexTemp = methodIndexes;
                             methodIndexTemp.Pop();
                             methodIndexTemp.Push((loopIndex0 + 1));
-                            d(_entity);
+                            next(_entity);
                             return;
                         }
                         methodIndexes.Pop();
