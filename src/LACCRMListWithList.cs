@@ -102,7 +102,7 @@ namespace Dynamics.AX.Application
         public int idxImpl([System.Runtime.InteropServices.In()] int _idx, [System.Runtime.InteropServices.In()][System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool _useCurrentValue)
         {
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs prepostargs = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
-            int ret;
+            int returnValue;
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/LACCE\\AxClass_LACCRMListWithList.xpp", "Dynamics.AX.Application.LACCRMListWithList::idx", 17u);
@@ -118,15 +118,15 @@ namespace Dynamics.AX.Application
                 }
 
                 this.index = _idx;
-                ret = this.index;
+                returnValue = this.index;
                 if ((object)LACCRMListWithList.__AOPXppPostIdxMethodDelegate != null)
                 {
                     prepostargs.setArg("_idx", _idx);
                     prepostargs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
-                    prepostargs.setReturnValue(ret);
+                    prepostargs.setReturnValue(returnValue);
                     LACCRMListWithList.__AOPXppPostIdxMethodDelegate(prepostargs);
                     _idx = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt(prepostargs.getArg("_idx"));
-                    ret = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt(prepostargs.getReturnValue());
+                    returnValue = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt(prepostargs.getReturnValue());
                 }
             }
             finally
@@ -134,7 +134,7 @@ namespace Dynamics.AX.Application
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/LACCE\\AxClass_LACCRMListWithList.xpp", "Dynamics.AX.Application.LACCRMListWithList::idx", 17u);
             }
 
-            return ret;
+            return returnValue;
         }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -168,7 +168,7 @@ namespace Dynamics.AX.Application
         public string PrinterTypeImpl([System.Runtime.InteropServices.In()] string _PrinterType, [System.Runtime.InteropServices.In()][System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool _useCurrentValue)
         {
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs prepostargs = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
-            string ret;
+            string returnValue;
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/LACCE\\AxClass_LACCRMListWithList.xpp", "Dynamics.AX.Application.LACCRMListWithList::PrinterType", 24u);
@@ -184,15 +184,15 @@ namespace Dynamics.AX.Application
                 }
 
                 this.printerType = _PrinterType;
-                ret = this.printerType;
+                returnValue = this.printerType;
                 if ((object)LACCRMListWithList.__AOPXppPostPrinterTypeMethodDelegate != null)
                 {
                     prepostargs.setArg("_PrinterType", _PrinterType);
                     prepostargs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
-                    prepostargs.setReturnValue(ret);
+                    prepostargs.setReturnValue(returnValue);
                     LACCRMListWithList.__AOPXppPostPrinterTypeMethodDelegate(prepostargs);
                     _PrinterType = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(prepostargs.getArg("_PrinterType"));
-                    ret = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(prepostargs.getReturnValue());
+                    returnValue = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(prepostargs.getReturnValue());
                 }
             }
             finally
@@ -200,7 +200,7 @@ namespace Dynamics.AX.Application
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/LACCE\\AxClass_LACCRMListWithList.xpp", "Dynamics.AX.Application.LACCRMListWithList::PrinterType", 24u);
             }
 
-            return ret;
+            return returnValue;
         }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -234,7 +234,7 @@ namespace Dynamics.AX.Application
         public string PrinterTypeIdentifierImpl([System.Runtime.InteropServices.In()] string _printerTypeIdentifier, [System.Runtime.InteropServices.In()][System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool _useCurrentValue)
         {
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs prepostargs = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
-            string ret;
+            string returnValue;
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/LACCE\\AxClass_LACCRMListWithList.xpp", "Dynamics.AX.Application.LACCRMListWithList::PrinterTypeIdentifier", 31u);
@@ -250,15 +250,15 @@ namespace Dynamics.AX.Application
                 }
 
                 this.printerTypeIdentifier = _printerTypeIdentifier;
-                ret = this.printerTypeIdentifier;
+                returnValue = this.printerTypeIdentifier;
                 if ((object)LACCRMListWithList.__AOPXppPostPrinterTypeIdentifierMethodDelegate != null)
                 {
                     prepostargs.setArg("_printerTypeIdentifier", _printerTypeIdentifier);
                     prepostargs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
-                    prepostargs.setReturnValue(ret);
+                    prepostargs.setReturnValue(returnValue);
                     LACCRMListWithList.__AOPXppPostPrinterTypeIdentifierMethodDelegate(prepostargs);
                     _printerTypeIdentifier = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(prepostargs.getArg("_printerTypeIdentifier"));
-                    ret = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(prepostargs.getReturnValue());
+                    returnValue = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(prepostargs.getReturnValue());
                 }
             }
             finally
@@ -266,7 +266,7 @@ namespace Dynamics.AX.Application
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/LACCE\\AxClass_LACCRMListWithList.xpp", "Dynamics.AX.Application.LACCRMListWithList::PrinterTypeIdentifier", 31u);
             }
 
-            return ret;
+            return returnValue;
         }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -300,7 +300,7 @@ namespace Dynamics.AX.Application
         public string PrinterDriverImpl([System.Runtime.InteropServices.In()] string _printerDriver, [System.Runtime.InteropServices.In()][System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool _useCurrentValue)
         {
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs prepostargs = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
-            string ret;
+            string returnValue;
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/LACCE\\AxClass_LACCRMListWithList.xpp", "Dynamics.AX.Application.LACCRMListWithList::PrinterDriver", 38u);
@@ -316,15 +316,15 @@ namespace Dynamics.AX.Application
                 }
 
                 this.printerDriver = _printerDriver;
-                ret = this.printerDriver;
+                returnValue = this.printerDriver;
                 if ((object)LACCRMListWithList.__AOPXppPostPrinterDriverMethodDelegate != null)
                 {
                     prepostargs.setArg("_printerDriver", _printerDriver);
                     prepostargs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
-                    prepostargs.setReturnValue(ret);
+                    prepostargs.setReturnValue(returnValue);
                     LACCRMListWithList.__AOPXppPostPrinterDriverMethodDelegate(prepostargs);
                     _printerDriver = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(prepostargs.getArg("_printerDriver"));
-                    ret = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(prepostargs.getReturnValue());
+                    returnValue = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(prepostargs.getReturnValue());
                 }
             }
             finally
@@ -332,7 +332,7 @@ namespace Dynamics.AX.Application
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/LACCE\\AxClass_LACCRMListWithList.xpp", "Dynamics.AX.Application.LACCRMListWithList::PrinterDriver", 38u);
             }
 
-            return ret;
+            return returnValue;
         }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -366,7 +366,7 @@ namespace Dynamics.AX.Application
         public string NameImpl([System.Runtime.InteropServices.In()] string _name, [System.Runtime.InteropServices.In()][System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool _useCurrentValue)
         {
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs prepostargs = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
-            string ret;
+            string returnValue;
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/LACCE\\AxClass_LACCRMListWithList.xpp", "Dynamics.AX.Application.LACCRMListWithList::Name", 45u);
@@ -382,15 +382,15 @@ namespace Dynamics.AX.Application
                 }
 
                 this.name = _name;
-                ret = this.name;
+                returnValue = this.name;
                 if ((object)LACCRMListWithList.__AOPXppPostNameMethodDelegate != null)
                 {
                     prepostargs.setArg("_name", _name);
                     prepostargs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
-                    prepostargs.setReturnValue(ret);
+                    prepostargs.setReturnValue(returnValue);
                     LACCRMListWithList.__AOPXppPostNameMethodDelegate(prepostargs);
                     _name = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(prepostargs.getArg("_name"));
-                    ret = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(prepostargs.getReturnValue());
+                    returnValue = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(prepostargs.getReturnValue());
                 }
             }
             finally
@@ -398,7 +398,7 @@ namespace Dynamics.AX.Application
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/LACCE\\AxClass_LACCRMListWithList.xpp", "Dynamics.AX.Application.LACCRMListWithList::Name", 45u);
             }
 
-            return ret;
+            return returnValue;
         }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -432,7 +432,7 @@ namespace Dynamics.AX.Application
         public string DescriptionImpl([System.Runtime.InteropServices.In()] string _description, [System.Runtime.InteropServices.In()][System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool _useCurrentValue)
         {
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs prepostargs = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
-            string ret;
+            string returnValue;
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/LACCE\\AxClass_LACCRMListWithList.xpp", "Dynamics.AX.Application.LACCRMListWithList::Description", 52u);
@@ -448,15 +448,15 @@ namespace Dynamics.AX.Application
                 }
 
                 this.description = _description;
-                ret = this.description;
+                returnValue = this.description;
                 if ((object)LACCRMListWithList.__AOPXppPostDescriptionMethodDelegate != null)
                 {
                     prepostargs.setArg("_description", _description);
                     prepostargs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
-                    prepostargs.setReturnValue(ret);
+                    prepostargs.setReturnValue(returnValue);
                     LACCRMListWithList.__AOPXppPostDescriptionMethodDelegate(prepostargs);
                     _description = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(prepostargs.getArg("_description"));
-                    ret = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(prepostargs.getReturnValue());
+                    returnValue = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(prepostargs.getReturnValue());
                 }
             }
             finally
@@ -464,7 +464,7 @@ namespace Dynamics.AX.Application
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/LACCE\\AxClass_LACCRMListWithList.xpp", "Dynamics.AX.Application.LACCRMListWithList::Description", 52u);
             }
 
-            return ret;
+            return returnValue;
         }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -499,7 +499,7 @@ namespace Dynamics.AX.Application
         public Microsoft.Dynamics.Ax.Xpp.Array SubListImpl([System.Runtime.InteropServices.In()] Microsoft.Dynamics.Ax.Xpp.Array _list, [System.Runtime.InteropServices.In()][System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool _useCurrentValue)
         {
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs prepostargs = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
-            Microsoft.Dynamics.Ax.Xpp.Array ret;
+            Microsoft.Dynamics.Ax.Xpp.Array returnValue;
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/LACCE\\AxClass_LACCRMListWithList.xpp", "Dynamics.AX.Application.LACCRMListWithList::SubList", 60u);
@@ -515,15 +515,15 @@ namespace Dynamics.AX.Application
                 }
 
                 this.list = _list;
-                ret = this.list;
+                returnValue = this.list;
                 if ((object)LACCRMListWithList.__AOPXppPostSubListMethodDelegate != null)
                 {
                     prepostargs.setArg("_list", _list);
                     prepostargs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
-                    prepostargs.setReturnValue(ret);
+                    prepostargs.setReturnValue(returnValue);
                     LACCRMListWithList.__AOPXppPostSubListMethodDelegate(prepostargs);
                     _list = (Microsoft.Dynamics.Ax.Xpp.Array)prepostargs.getArg("_list");
-                    ret = (Microsoft.Dynamics.Ax.Xpp.Array)prepostargs.getReturnValue();
+                    returnValue = (Microsoft.Dynamics.Ax.Xpp.Array)prepostargs.getReturnValue();
                 }
             }
             finally
@@ -531,7 +531,7 @@ namespace Dynamics.AX.Application
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/LACCE\\AxClass_LACCRMListWithList.xpp", "Dynamics.AX.Application.LACCRMListWithList::SubList", 60u);
             }
 
-            return ret;
+            return returnValue;
         }
 
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.RootHidden)]
