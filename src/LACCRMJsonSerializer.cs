@@ -1095,7 +1095,7 @@ namespace Dynamics.AX.Application
                 XppObjectBase returnObject = null;
                 stringReader = new System.IO.StringReader(_serializedValue);
                 jsonReader = new Newtonsoft.Json.JsonTextReader(stringReader);
-                // discard the timezone info in string so Min Jsonts doesn't add it as varying timezone for some reason, will be converted to local AX timezone
+                // discard the timezone info in string so Newtonsoft.Json doesn't add it as varying timezone for some reason, will be converted to local AX timezone
                 jsonReader.DateParseHandling = Newtonsoft.Json.DateParseHandling.None;
                 while (EqualHelper.Equal(returnObject, null) && TrueFalseHelper.TrueFalse(jsonReader.Read()))
                 {
@@ -1230,7 +1230,7 @@ namespace Dynamics.AX.Application
                 XppObjectBase returnObject = null;
                 stringReader = new System.IO.StringReader(_serializedValue);
                 jsonReader = new Newtonsoft.Json.JsonTextReader(stringReader);
-                // discard the timezone info in string so Min Jsonts doesn't add it as varying timezone for some reason, will be converted to local AX timezone
+                // discard the timezone info in string so Newtonsoft.Json doesn't add it as varying timezone for some reason, will be converted to local AX timezone
                 jsonReader.DateParseHandling = Newtonsoft.Json.DateParseHandling.None;
                 while (EqualHelper.Equal(returnObject, null) && TrueFalseHelper.TrueFalse(jsonReader.Read()))
                 {
