@@ -643,7 +643,7 @@ namespace Dynamics.AX.Application
             }
             set
             {
-                this.SubList(Microsoft.Dynamics.Ax.Xpp.Array.DotNetCollectionToXppCollection<object>(value, (Microsoft.Dynamics.Ax.Xpp.Types)12));
+                this.SubList(Microsoft.Dynamics.Ax.Xpp.Array.DotNetCollectionToXppCollection<object>(value, Microsoft.Dynamics.Ax.Xpp.Types.AnyType));
             }
         }
 
