@@ -544,7 +544,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Runtime.Serialization.OnDeserializing()]
-        private void __AOPXppOnDeserializeMethod(StreamingContext e)
+        private void __AOPXppOnDeserializeMethod(StreamingContext context)
         {
             __InitFields();
         }
