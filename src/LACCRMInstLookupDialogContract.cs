@@ -358,7 +358,7 @@ namespace Dynamics.AX.Application
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/LACCE\\AxClass_LACCRMInstLookupDialogContract.xpp", "Dynamics.AX.Application.LACCRMInstLookupDialogContract::parmAADClientId", 18);
 
                 XppPrePostArgs __xppPrePostArgs = null;
-                string ___Origin;
+                string returnValue;
 
                 if (parmAADClientIdPreEventHandler != null || parmAADClientIdPostEventHandler != null)
                 {
@@ -379,19 +379,19 @@ namespace Dynamics.AX.Application
                     AADClientId = EdtHelper.GetEdtStringTruncated(_aadClientId, "SysAADClientId");
                 }
 
-                ___Origin = AADClientId;
+                returnValue = AADClientId;
 
                 if (parmAADClientIdPostEventHandler != null)
                 {
                     __xppPrePostArgs.setArg("_aadClientId", _aadClientId);
                     __xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    __xppPrePostArgs.setReturnValue(___Origin);
+                    __xppPrePostArgs.setReturnValue(returnValue);
                     parmAADClientIdPostEventHandler(__xppPrePostArgs);
                     _aadClientId = CastHelper.ObjectToString(__xppPrePostArgs.getArg("_aadClientId"));
-                    ___Origin = CastHelper.ObjectToString(__xppPrePostArgs.getReturnValue());
+                    returnValue = CastHelper.ObjectToString(__xppPrePostArgs.getReturnValue());
                 }
 
-                return ___Origin;
+                return returnValue;
             }
             finally
             {
@@ -439,7 +439,7 @@ namespace Dynamics.AX.Application
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/LACCE\\AxClass_LACCRMInstLookupDialogContract.xpp", "Dynamics.AX.Application.LACCRMInstLookupDialogContract::parmUniqueId", 28);
 
                 XppPrePostArgs __xppPrePostArgs = null;
-                string ___Origin;
+                string returnValue;
 
                 if (parmUniqueIdPreEventHandler != null || parmUniqueIdPostEventHandler != null)
                 {
@@ -458,19 +458,19 @@ namespace Dynamics.AX.Application
                     UniqueId = _uniqueId;
                 }
 
-                ___Origin = UniqueId;
+                returnValue = UniqueId;
 
                 if (parmUniqueIdPostEventHandler != null)
                 {
                     __xppPrePostArgs.setArg("_uniqueId", _uniqueId);
                     __xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    __xppPrePostArgs.setReturnValue(___Origin);
+                    __xppPrePostArgs.setReturnValue(returnValue);
                     parmUniqueIdPostEventHandler(__xppPrePostArgs);
                     _uniqueId = CastHelper.ObjectToString(__xppPrePostArgs.getArg("_uniqueId"));
-                    ___Origin = CastHelper.ObjectToString(__xppPrePostArgs.getReturnValue());
+                    returnValue = CastHelper.ObjectToString(__xppPrePostArgs.getReturnValue());
                 }
 
-                return ___Origin;
+                return returnValue;
             }
             finally
             {
@@ -518,7 +518,7 @@ namespace Dynamics.AX.Application
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/LACCE\\AxClass_LACCRMInstLookupDialogContract.xpp", "Dynamics.AX.Application.LACCRMInstLookupDialogContract::parmAuthorityInstanceURL", 38);
 
                 XppPrePostArgs __xppPrePostArgs = null;
-                string ___Origin;
+                string returnValue;
 
                 if (parmAuthorityInstanceURLPreEventHandler != null || parmAuthorityInstanceURLPostEventHandler != null)
                 {
@@ -539,19 +539,19 @@ namespace Dynamics.AX.Application
                     AuthorityInstanceURL = EdtHelper.GetEdtStringTruncated(_authorityInstanceURL, "URL");
                 }
 
-                ___Origin = AuthorityInstanceURL;
+                returnValue = AuthorityInstanceURL;
 
                 if (parmAuthorityInstanceURLPostEventHandler != null)
                 {
                     __xppPrePostArgs.setArg("_authorityInstanceURL", _authorityInstanceURL);
                     __xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    __xppPrePostArgs.setReturnValue(___Origin);
+                    __xppPrePostArgs.setReturnValue(returnValue);
                     parmAuthorityInstanceURLPostEventHandler(__xppPrePostArgs);
                     _authorityInstanceURL = CastHelper.ObjectToString(__xppPrePostArgs.getArg("_authorityInstanceURL"));
-                    ___Origin = CastHelper.ObjectToString(__xppPrePostArgs.getReturnValue());
+                    returnValue = CastHelper.ObjectToString(__xppPrePostArgs.getReturnValue());
                 }
 
-                return ___Origin;
+                return returnValue;
             }
             finally
             {
@@ -599,7 +599,7 @@ namespace Dynamics.AX.Application
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/LACCE\\AxClass_LACCRMInstLookupDialogContract.xpp", "Dynamics.AX.Application.LACCRMInstLookupDialogContract::parmTenant", 48);
 
                 XppPrePostArgs __xppPrePostArgs = null;
-                string ___Origin;
+                string returnValue;
 
                 if (parmTenantPreEventHandler != null || parmTenantPostEventHandler != null)
                 {
@@ -620,19 +620,19 @@ namespace Dynamics.AX.Application
                     Tenant = _tenant;
                 }
 
-                ___Origin = Tenant;
+                returnValue = Tenant;
 
                 if (parmTenantPostEventHandler != null)
                 {
                     __xppPrePostArgs.setArg("_tenant", _tenant);
                     __xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    __xppPrePostArgs.setReturnValue(___Origin);
+                    __xppPrePostArgs.setReturnValue(returnValue);
                     parmTenantPostEventHandler(__xppPrePostArgs);
                     _tenant = CastHelper.ObjectToString(__xppPrePostArgs.getArg("_tenant"));
-                    ___Origin = CastHelper.ObjectToString(__xppPrePostArgs.getReturnValue());
+                    returnValue = CastHelper.ObjectToString(__xppPrePostArgs.getReturnValue());
                 }
 
-                return ___Origin;
+                return returnValue;
             }
             finally
             {
@@ -680,7 +680,7 @@ namespace Dynamics.AX.Application
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/LACCE\\AxClass_LACCRMInstLookupDialogContract.xpp", "Dynamics.AX.Application.LACCRMInstLookupDialogContract::parmAPIURL", 58);
 
                 XppPrePostArgs __xppPrePostArgs = null;
-                string ___Origin;
+                string returnValue;
 
                 if (parmAPIURLPreEventHandler != null || parmAPIURLPostEventHandler != null)
                 {
@@ -701,19 +701,19 @@ namespace Dynamics.AX.Application
                     APIUrl = EdtHelper.GetEdtStringTruncated(_apiUrl, "URL");
                 }
 
-                ___Origin = APIUrl;
+                returnValue = APIUrl;
 
                 if (parmAPIURLPostEventHandler != null)
                 {
                     __xppPrePostArgs.setArg("_apiUrl", _apiUrl);
                     __xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    __xppPrePostArgs.setReturnValue(___Origin);
+                    __xppPrePostArgs.setReturnValue(returnValue);
                     parmAPIURLPostEventHandler(__xppPrePostArgs);
                     _apiUrl = CastHelper.ObjectToString(__xppPrePostArgs.getArg("_apiUrl"));
-                    ___Origin = CastHelper.ObjectToString(__xppPrePostArgs.getReturnValue());
+                    returnValue = CastHelper.ObjectToString(__xppPrePostArgs.getReturnValue());
                 }
 
-                return ___Origin;
+                return returnValue;
             }
             finally
             {
@@ -761,7 +761,7 @@ namespace Dynamics.AX.Application
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/LACCE\\AxClass_LACCRMInstLookupDialogContract.xpp", "Dynamics.AX.Application.LACCRMInstLookupDialogContract::parmAPIAuthURL", 68);
 
                 XppPrePostArgs __xppPrePostArgs = null;
-                string ___Origin;
+                string returnValue;
 
                 if (parmAPIAuthURLPreEventHandler != null || parmAPIAuthURLPostEventHandler != null)
                 {
@@ -782,19 +782,19 @@ namespace Dynamics.AX.Application
                     APIAuthURL = EdtHelper.GetEdtStringTruncated(_apiAuthURL, "URL");
                 }
 
-                ___Origin = APIAuthURL;
+                returnValue = APIAuthURL;
 
                 if (parmAPIAuthURLPostEventHandler != null)
                 {
                     __xppPrePostArgs.setArg("_apiAuthURL", _apiAuthURL);
                     __xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    __xppPrePostArgs.setReturnValue(___Origin);
+                    __xppPrePostArgs.setReturnValue(returnValue);
                     parmAPIAuthURLPostEventHandler(__xppPrePostArgs);
                     _apiAuthURL = CastHelper.ObjectToString(__xppPrePostArgs.getArg("_apiAuthURL"));
-                    ___Origin = CastHelper.ObjectToString(__xppPrePostArgs.getReturnValue());
+                    returnValue = CastHelper.ObjectToString(__xppPrePostArgs.getReturnValue());
                 }
 
-                return ___Origin;
+                return returnValue;
             }
             finally
             {
