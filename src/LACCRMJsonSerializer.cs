@@ -1035,8 +1035,7 @@ namespace Dynamics.AX.Application
                 }
                 else
                 {
-                    Microsoft.Dynamics.Ax.Xpp.AxShared.utcdatetime localValue1 = DateTimeUtil.parse(_value);
-                    generatedXppClrReturnValue = localValue1;
+                    generatedXppClrReturnValue = DateTimeUtil.parse(_value);
                 }
                 if ((object)postDeserializeDateTime!=null)
                 {
