@@ -531,13 +531,11 @@ namespace Dynamics.AX.Application
                         }
                         if ((loopIndex0 < parmButtonsList.Count))
                         {
-                            parmButtonsDel d = parmButtonsList[loopIndex0];
-                            LACCRMAutoDiscoveryControl p0 = _entity;
-                            List p1 = _value;
+                            parmButtonsDel next = parmButtonsList[loopIndex0];
                             System.Collections.Generic.Stack<int> methodIndexTemp = methodIndexes;
                             methodIndexTemp.Pop();
                             methodIndexTemp.Push((loopIndex0 + 1));
-                            return d(p0, p1);
+                            return next(_entity, _value);
                         }
                         methodIndexes.Pop();
                         methodIndexes.Push(loopIndex0);
@@ -570,16 +568,11 @@ namespace Dynamics.AX.Application
                         }
                         if ((loopIndex0 < ReceivedErrorList.Count))
                         {
-                            ReceivedErrorDel d = ReceivedErrorList[loopIndex0];
-                            LACCRMAutoDiscoveryControl p0 = _entity;
-                            string p1 = _clientId;
-                            string p2 = _apiUrl;
-                            string p3 = _error;
-                            string p4 = _errorHeader;
+                            ReceivedErrorDel next = ReceivedErrorList[loopIndex0];
                             System.Collections.Generic.Stack<int> methodIndexTemp = methodIndexes;
                             methodIndexTemp.Pop();
                             methodIndexTemp.Push((loopIndex0 + 1));
-                            d(p0, p1, p2, p3, p4);
+                            next(_entity, _clientId, _apiUrl, _error, _errorHeader);
                             return;
                         }
                         methodIndexes.Pop();
@@ -613,15 +606,11 @@ namespace Dynamics.AX.Application
                         }
                         if ((loopIndex0 < ReceivedJSONList.Count))
                         {
-                            ReceivedJSONDel d = ReceivedJSONList[loopIndex0];
-                            LACCRMAutoDiscoveryControl p0 = _entity;
-                            string p1 = _clientId;
-                            string p2 = _apiUrl;
-                            string p3 = _json;
+                            ReceivedJSONDel next = ReceivedJSONList[loopIndex0];
                             System.Collections.Generic.Stack<int> methodIndexTemp = methodIndexes;
                             methodIndexTemp.Pop();
                             methodIndexTemp.Push((loopIndex0 + 1));
-                            d(p0, p1, p2, p3);
+                            next(_entity, _clientId, _apiUrl, _json);
                             return;
                         }
                         methodIndexes.Pop();
@@ -655,15 +644,11 @@ namespace Dynamics.AX.Application
                         }
                         if ((loopIndex0 < ReceivedTokenList.Count))
                         {
-                            ReceivedTokenDel d = ReceivedTokenList[loopIndex0];
-                            LACCRMAutoDiscoveryControl p0 = _entity;
-                            string p1 = _clientId;
-                            string p2 = _apiAuthUrl;
-                            string p3 = _token;
+                            ReceivedTokenDel next = ReceivedTokenList[loopIndex0];
                             System.Collections.Generic.Stack<int> methodIndexTemp = methodIndexes;
                             methodIndexTemp.Pop();
                             methodIndexTemp.Push((loopIndex0 + 1));
-                            d(p0, p1, p2, p3);
+                            next(_entity, _clientId, _apiAuthUrl, _token);
                             return;
                         }
                         methodIndexes.Pop();
@@ -697,12 +682,11 @@ namespace Dynamics.AX.Application
                         }
                         if ((loopIndex0 < applyBuildList.Count))
                         {
-                            applyBuildDel d = applyBuildList[loopIndex0];
-                            LACCRMAutoDiscoveryControl p0 = _entity;
+                            applyBuildDel next = applyBuildList[loopIndex0];
                             System.Collections.Generic.Stack<int> methodIndexTemp = methodIndexes;
                             methodIndexTemp.Pop();
                             methodIndexTemp.Push((loopIndex0 + 1));
-                            d(p0);
+                            next(_entity);
                             return;
                         }
                         methodIndexes.Pop();

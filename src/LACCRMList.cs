@@ -63,10 +63,10 @@ namespace Dynamics.AX.Application
         [EditorBrowsable(EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
         [Dynamics.AX.Application.Attributes.DataMemberAttribute(@"Name")]
-        public virtual string Name([System.Runtime.InteropServices.In] [System.Runtime.InteropServices.Optional] string _name, [System.Runtime.InteropServices.In] [System.Runtime.InteropServices.Optional] [System.Runtime.InteropServices.DefaultParameterValue(true)] bool e)
+        public virtual string Name([System.Runtime.InteropServices.In] [System.Runtime.InteropServices.Optional] string _name, [System.Runtime.InteropServices.In] [System.Runtime.InteropServices.Optional] [System.Runtime.InteropServices.DefaultParameterValue(true)] bool _useCurrentValue)
         {
             
-            if (e)
+            if (_useCurrentValue)
             {
                 _name = this.name;
             }
@@ -80,7 +80,7 @@ namespace Dynamics.AX.Application
                 
                 nameChainStack.Push(0);
                 
-                return LACCRMList.LACCRMListCoCHelper.InvokeName(this, _name, e);
+                return LACCRMList.LACCRMListCoCHelper.InvokeName(this, _name, _useCurrentValue);
             }
             finally
             {
@@ -97,7 +97,7 @@ namespace Dynamics.AX.Application
         #region Method Delegates & Methods
         [EditorBrowsable(EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
-        public string NameBase([System.Runtime.InteropServices.In] [System.Runtime.InteropServices.Optional] string _name, [System.Runtime.InteropServices.In] [System.Runtime.InteropServices.Optional] [System.Runtime.InteropServices.DefaultParameterValue(true)] bool e)
+        public string NameBase([System.Runtime.InteropServices.In] [System.Runtime.InteropServices.Optional] string _name, [System.Runtime.InteropServices.In] [System.Runtime.InteropServices.Optional] [System.Runtime.InteropServices.DefaultParameterValue(true)] bool _useCurrentValue)
         {
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs xppPrePostArgs = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
 
@@ -147,10 +147,10 @@ namespace Dynamics.AX.Application
         [EditorBrowsable(EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
         [Dynamics.AX.Application.Attributes.DataMemberAttribute(@"Description")]
-        public virtual string Description([System.Runtime.InteropServices.In] [System.Runtime.InteropServices.Optional] string _description, [System.Runtime.InteropServices.In] [System.Runtime.InteropServices.Optional] [System.Runtime.InteropServices.DefaultParameterValue(true)] bool e)
+        public virtual string Description([System.Runtime.InteropServices.In] [System.Runtime.InteropServices.Optional] string _description, [System.Runtime.InteropServices.In] [System.Runtime.InteropServices.Optional] [System.Runtime.InteropServices.DefaultParameterValue(true)] bool _useCurrentValue)
         {
             
-            if (e)
+            if (_useCurrentValue)
             {
                 _description = this.description;
             }
@@ -164,7 +164,7 @@ namespace Dynamics.AX.Application
                 
                 descriptionChainStack.Push(0);
                 
-                return LACCRMList.LACCRMListCoCHelper.InvokeDescription(this, _description, e);
+                return LACCRMList.LACCRMListCoCHelper.InvokeDescription(this, _description, _useCurrentValue);
             }
             finally
             {
@@ -181,7 +181,7 @@ namespace Dynamics.AX.Application
         #region Method Delegates & Methods
         [EditorBrowsable(EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
-        public string DescriptionBase([System.Runtime.InteropServices.In] [System.Runtime.InteropServices.Optional] string _description, [System.Runtime.InteropServices.In] [System.Runtime.InteropServices.Optional] [System.Runtime.InteropServices.DefaultParameterValue(true)] bool e)
+        public string DescriptionBase([System.Runtime.InteropServices.In] [System.Runtime.InteropServices.Optional] string _description, [System.Runtime.InteropServices.In] [System.Runtime.InteropServices.Optional] [System.Runtime.InteropServices.DefaultParameterValue(true)] bool _useCurrentValue)
         {
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs xppPrePostArgs = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
 
@@ -274,10 +274,10 @@ namespace Dynamics.AX.Application
         #endregion
 
 
-        public delegate string NameExtensionDelegate(LACCRMList _param0, System.String _param1);
+        public delegate string NameExtensionDelegate(LACCRMList instance, System.String _name);
 
 
-        public delegate string DescriptionExtensionDelegate(LACCRMList _param0, System.String _param1);
+        public delegate string DescriptionExtensionDelegate(LACCRMList instance, System.String _description);
 
 
 
@@ -293,17 +293,17 @@ namespace Dynamics.AX.Application
 
 
             [DebuggerHidden]
-            public static string InvokeName(LACCRMList instance, string arg0, bool e)
+            public static string InvokeName(LACCRMList instance, string _name, bool _useCurrentValue)
             {
-                Stack<int> cs;
-                if (null != (cs = instance.nameChainStack))
+                Stack<int> chainStack;
+                if (null != (chainStack = instance.nameChainStack))
                 {
                     if (LACCRMList.LACCRMListCoCHelper.NameList != null)
                     {
-                        if (cs.Count != 0)
+                        if (chainStack.Count != 0)
                         {
                             int index;
-                            if ((index = cs.Peek()) < LACCRMList.LACCRMListCoCHelper.NameList.Count)
+                            if ((index = chainStack.Peek()) < LACCRMList.LACCRMListCoCHelper.NameList.Count)
                             {
                                 while (index < LACCRMList.LACCRMListCoCHelper.NameTypeList.Count && !(instance.GetType().Equals(LACCRMList.LACCRMListCoCHelper.NameTypeList[index]) || instance.GetType().IsSubclassOf(LACCRMList.LACCRMListCoCHelper.NameTypeList[index])))
                                 {
@@ -312,36 +312,36 @@ namespace Dynamics.AX.Application
 
                                 if (index < NameList.Count)
                                 {
-                                    cs.Pop();
-                                    cs.Push(index + 1);
-                                    return LACCRMList.LACCRMListCoCHelper.NameList[index](instance, arg0);
+                                    chainStack.Pop();
+                                    chainStack.Push(index + 1);
+                                    return LACCRMList.LACCRMListCoCHelper.NameList[index](instance, _name);
                                 }
                                 else
                                 {
-                                    cs.Pop();
-                                    cs.Push(index);
+                                    chainStack.Pop();
+                                    chainStack.Push(index);
                                 }
                             }
                         }
                     }
                 }
 
-                return instance.NameBase(arg0, e);
+                return instance.NameBase(_name, _useCurrentValue);
             }
 
 
             [DebuggerHidden]
-            public static string InvokeDescription(LACCRMList instance, string arg0, bool e)
+            public static string InvokeDescription(LACCRMList instance, string _description, bool _useCurrentValue)
             {
-                Stack<int> cs;
-                if (null != (cs = instance.descriptionChainStack))
+                Stack<int> chainStack;
+                if (null != (chainStack = instance.descriptionChainStack))
                 {
                     if (LACCRMList.LACCRMListCoCHelper.DescriptionList != null)
                     {
-                        if (cs.Count != 0)
+                        if (chainStack.Count != 0)
                         {
                             int index;
-                            if ((index = cs.Peek()) < LACCRMList.LACCRMListCoCHelper.DescriptionList.Count)
+                            if ((index = chainStack.Peek()) < LACCRMList.LACCRMListCoCHelper.DescriptionList.Count)
                             {
                                 while (index < LACCRMList.LACCRMListCoCHelper.DescriptionTypeList.Count && !(instance.GetType().Equals(LACCRMList.LACCRMListCoCHelper.DescriptionTypeList[index]) || instance.GetType().IsSubclassOf(LACCRMList.LACCRMListCoCHelper.DescriptionTypeList[index])))
                                 {
@@ -350,21 +350,21 @@ namespace Dynamics.AX.Application
 
                                 if (index < DescriptionList.Count)
                                 {
-                                    cs.Pop();
-                                    cs.Push(index + 1);
-                                    return LACCRMList.LACCRMListCoCHelper.DescriptionList[index](instance, arg0);
+                                    chainStack.Pop();
+                                    chainStack.Push(index + 1);
+                                    return LACCRMList.LACCRMListCoCHelper.DescriptionList[index](instance, _description);
                                 }
                                 else
                                 {
-                                    cs.Pop();
-                                    cs.Push(index);
+                                    chainStack.Pop();
+                                    chainStack.Push(index);
                                 }
                             }
                         }
                     }
                 }
 
-                return instance.DescriptionBase(arg0, e);
+                return instance.DescriptionBase(_description, _useCurrentValue);
             }
         }
 

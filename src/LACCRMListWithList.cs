@@ -75,9 +75,9 @@ namespace Dynamics.AX.Application
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
         [System.Diagnostics.DebuggerHidden()]
         [Dynamics.AX.Application.Attributes.DataMember("Idx")]
-        public virtual int idx([System.Runtime.InteropServices.In()] int _idx, [System.Runtime.InteropServices.In()][System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool e)
+        public virtual int idx([System.Runtime.InteropServices.In()] int _idx, [System.Runtime.InteropServices.In()][System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool _useCurrentValue)
         {
-            if (e)
+            if (_useCurrentValue)
             {
                 _idx = index;
             }
@@ -89,7 +89,7 @@ namespace Dynamics.AX.Application
                 }
 
                 __wrappercache___k_idx.Push(0);
-                return LACCRMListWithList.LACCRMListWithListCoCHelper.invokeIdx(this, _idx, e);
+                return LACCRMListWithList.LACCRMListWithListCoCHelper.invokeIdx(this, _idx, _useCurrentValue);
             }
             finally
             {
@@ -99,10 +99,10 @@ namespace Dynamics.AX.Application
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
-        public int idxImpl([System.Runtime.InteropServices.In()] int _idx, [System.Runtime.InteropServices.In()][System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool e)
+        public int idxImpl([System.Runtime.InteropServices.In()] int _idx, [System.Runtime.InteropServices.In()][System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool _useCurrentValue)
         {
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs prepostargs = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
-            int ret;
+            int returnValue;
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/LACCE\\AxClass_LACCRMListWithList.xpp", "Dynamics.AX.Application.LACCRMListWithList::idx", 17u);
@@ -118,15 +118,15 @@ namespace Dynamics.AX.Application
                 }
 
                 this.index = _idx;
-                ret = this.index;
+                returnValue = this.index;
                 if ((object)LACCRMListWithList.__AOPXppPostIdxMethodDelegate != null)
                 {
                     prepostargs.setArg("_idx", _idx);
                     prepostargs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
-                    prepostargs.setReturnValue(ret);
+                    prepostargs.setReturnValue(returnValue);
                     LACCRMListWithList.__AOPXppPostIdxMethodDelegate(prepostargs);
                     _idx = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt(prepostargs.getArg("_idx"));
-                    ret = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt(prepostargs.getReturnValue());
+                    returnValue = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt(prepostargs.getReturnValue());
                 }
             }
             finally
@@ -134,16 +134,16 @@ namespace Dynamics.AX.Application
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/LACCE\\AxClass_LACCRMListWithList.xpp", "Dynamics.AX.Application.LACCRMListWithList::idx", 17u);
             }
 
-            return ret;
+            return returnValue;
         }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
         [System.Diagnostics.DebuggerHidden()]
         [Dynamics.AX.Application.Attributes.DataMember("PrinterType")]
-        public virtual string PrinterType([System.Runtime.InteropServices.In()] string _PrinterType, [System.Runtime.InteropServices.In()][System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool e)
+        public virtual string PrinterType([System.Runtime.InteropServices.In()] string _PrinterType, [System.Runtime.InteropServices.In()][System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool _useCurrentValue)
         {
-            if (e)
+            if (_useCurrentValue)
             {
                 _PrinterType = printerType;
             }
@@ -155,7 +155,7 @@ namespace Dynamics.AX.Application
                 }
 
                 __wrappercache___k_PrinterType.Push(0);
-                return LACCRMListWithList.LACCRMListWithListCoCHelper.invokePrinterType(this, _PrinterType, e);
+                return LACCRMListWithList.LACCRMListWithListCoCHelper.invokePrinterType(this, _PrinterType, _useCurrentValue);
             }
             finally
             {
@@ -165,10 +165,10 @@ namespace Dynamics.AX.Application
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
-        public string PrinterTypeImpl([System.Runtime.InteropServices.In()] string _PrinterType, [System.Runtime.InteropServices.In()][System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool e)
+        public string PrinterTypeImpl([System.Runtime.InteropServices.In()] string _PrinterType, [System.Runtime.InteropServices.In()][System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool _useCurrentValue)
         {
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs prepostargs = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
-            string ret;
+            string returnValue;
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/LACCE\\AxClass_LACCRMListWithList.xpp", "Dynamics.AX.Application.LACCRMListWithList::PrinterType", 24u);
@@ -184,15 +184,15 @@ namespace Dynamics.AX.Application
                 }
 
                 this.printerType = _PrinterType;
-                ret = this.printerType;
+                returnValue = this.printerType;
                 if ((object)LACCRMListWithList.__AOPXppPostPrinterTypeMethodDelegate != null)
                 {
                     prepostargs.setArg("_PrinterType", _PrinterType);
                     prepostargs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
-                    prepostargs.setReturnValue(ret);
+                    prepostargs.setReturnValue(returnValue);
                     LACCRMListWithList.__AOPXppPostPrinterTypeMethodDelegate(prepostargs);
                     _PrinterType = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(prepostargs.getArg("_PrinterType"));
-                    ret = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(prepostargs.getReturnValue());
+                    returnValue = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(prepostargs.getReturnValue());
                 }
             }
             finally
@@ -200,16 +200,16 @@ namespace Dynamics.AX.Application
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/LACCE\\AxClass_LACCRMListWithList.xpp", "Dynamics.AX.Application.LACCRMListWithList::PrinterType", 24u);
             }
 
-            return ret;
+            return returnValue;
         }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
         [System.Diagnostics.DebuggerHidden()]
         [Dynamics.AX.Application.Attributes.DataMember("PrinterTypeIdentifier")]
-        public virtual string PrinterTypeIdentifier([System.Runtime.InteropServices.In()] string _printerTypeIdentifier, [System.Runtime.InteropServices.In()][System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool e)
+        public virtual string PrinterTypeIdentifier([System.Runtime.InteropServices.In()] string _printerTypeIdentifier, [System.Runtime.InteropServices.In()][System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool _useCurrentValue)
         {
-            if (e)
+            if (_useCurrentValue)
             {
                 _printerTypeIdentifier = printerTypeIdentifier;
             }
@@ -221,7 +221,7 @@ namespace Dynamics.AX.Application
                 }
 
                 __wrappercache___k_PrinterTypeIdentifier.Push(0);
-                return LACCRMListWithList.LACCRMListWithListCoCHelper.invokePrinterTypeIdentifier(this, _printerTypeIdentifier, e);
+                return LACCRMListWithList.LACCRMListWithListCoCHelper.invokePrinterTypeIdentifier(this, _printerTypeIdentifier, _useCurrentValue);
             }
             finally
             {
@@ -231,10 +231,10 @@ namespace Dynamics.AX.Application
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
-        public string PrinterTypeIdentifierImpl([System.Runtime.InteropServices.In()] string _printerTypeIdentifier, [System.Runtime.InteropServices.In()][System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool e)
+        public string PrinterTypeIdentifierImpl([System.Runtime.InteropServices.In()] string _printerTypeIdentifier, [System.Runtime.InteropServices.In()][System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool _useCurrentValue)
         {
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs prepostargs = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
-            string ret;
+            string returnValue;
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/LACCE\\AxClass_LACCRMListWithList.xpp", "Dynamics.AX.Application.LACCRMListWithList::PrinterTypeIdentifier", 31u);
@@ -250,15 +250,15 @@ namespace Dynamics.AX.Application
                 }
 
                 this.printerTypeIdentifier = _printerTypeIdentifier;
-                ret = this.printerTypeIdentifier;
+                returnValue = this.printerTypeIdentifier;
                 if ((object)LACCRMListWithList.__AOPXppPostPrinterTypeIdentifierMethodDelegate != null)
                 {
                     prepostargs.setArg("_printerTypeIdentifier", _printerTypeIdentifier);
                     prepostargs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
-                    prepostargs.setReturnValue(ret);
+                    prepostargs.setReturnValue(returnValue);
                     LACCRMListWithList.__AOPXppPostPrinterTypeIdentifierMethodDelegate(prepostargs);
                     _printerTypeIdentifier = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(prepostargs.getArg("_printerTypeIdentifier"));
-                    ret = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(prepostargs.getReturnValue());
+                    returnValue = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(prepostargs.getReturnValue());
                 }
             }
             finally
@@ -266,16 +266,16 @@ namespace Dynamics.AX.Application
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/LACCE\\AxClass_LACCRMListWithList.xpp", "Dynamics.AX.Application.LACCRMListWithList::PrinterTypeIdentifier", 31u);
             }
 
-            return ret;
+            return returnValue;
         }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
         [System.Diagnostics.DebuggerHidden()]
         [Dynamics.AX.Application.Attributes.DataMember("PrinterDriver")]
-        public virtual string PrinterDriver([System.Runtime.InteropServices.In()] string _printerDriver, [System.Runtime.InteropServices.In()][System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool e)
+        public virtual string PrinterDriver([System.Runtime.InteropServices.In()] string _printerDriver, [System.Runtime.InteropServices.In()][System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool _useCurrentValue)
         {
-            if (e)
+            if (_useCurrentValue)
             {
                 _printerDriver = printerDriver;
             }
@@ -287,7 +287,7 @@ namespace Dynamics.AX.Application
                 }
 
                 __wrappercache___k_PrinterDriver.Push(0);
-                return LACCRMListWithList.LACCRMListWithListCoCHelper.invokePrinterDriver(this, _printerDriver, e);
+                return LACCRMListWithList.LACCRMListWithListCoCHelper.invokePrinterDriver(this, _printerDriver, _useCurrentValue);
             }
             finally
             {
@@ -297,10 +297,10 @@ namespace Dynamics.AX.Application
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
-        public string PrinterDriverImpl([System.Runtime.InteropServices.In()] string _printerDriver, [System.Runtime.InteropServices.In()][System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool e)
+        public string PrinterDriverImpl([System.Runtime.InteropServices.In()] string _printerDriver, [System.Runtime.InteropServices.In()][System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool _useCurrentValue)
         {
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs prepostargs = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
-            string ret;
+            string returnValue;
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/LACCE\\AxClass_LACCRMListWithList.xpp", "Dynamics.AX.Application.LACCRMListWithList::PrinterDriver", 38u);
@@ -316,15 +316,15 @@ namespace Dynamics.AX.Application
                 }
 
                 this.printerDriver = _printerDriver;
-                ret = this.printerDriver;
+                returnValue = this.printerDriver;
                 if ((object)LACCRMListWithList.__AOPXppPostPrinterDriverMethodDelegate != null)
                 {
                     prepostargs.setArg("_printerDriver", _printerDriver);
                     prepostargs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
-                    prepostargs.setReturnValue(ret);
+                    prepostargs.setReturnValue(returnValue);
                     LACCRMListWithList.__AOPXppPostPrinterDriverMethodDelegate(prepostargs);
                     _printerDriver = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(prepostargs.getArg("_printerDriver"));
-                    ret = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(prepostargs.getReturnValue());
+                    returnValue = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(prepostargs.getReturnValue());
                 }
             }
             finally
@@ -332,16 +332,16 @@ namespace Dynamics.AX.Application
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/LACCE\\AxClass_LACCRMListWithList.xpp", "Dynamics.AX.Application.LACCRMListWithList::PrinterDriver", 38u);
             }
 
-            return ret;
+            return returnValue;
         }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
         [System.Diagnostics.DebuggerHidden()]
         [Dynamics.AX.Application.Attributes.DataMember("Name")]
-        public virtual string Name([System.Runtime.InteropServices.In()] string _name, [System.Runtime.InteropServices.In()][System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool e)
+        public virtual string Name([System.Runtime.InteropServices.In()] string _name, [System.Runtime.InteropServices.In()][System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool _useCurrentValue)
         {
-            if (e)
+            if (_useCurrentValue)
             {
                 _name = name;
             }
@@ -353,7 +353,7 @@ namespace Dynamics.AX.Application
                 }
 
                 __wrappercache___k_Name.Push(0);
-                return LACCRMListWithList.LACCRMListWithListCoCHelper.invokeName(this, _name, e);
+                return LACCRMListWithList.LACCRMListWithListCoCHelper.invokeName(this, _name, _useCurrentValue);
             }
             finally
             {
@@ -363,10 +363,10 @@ namespace Dynamics.AX.Application
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
-        public string NameImpl([System.Runtime.InteropServices.In()] string _name, [System.Runtime.InteropServices.In()][System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool e)
+        public string NameImpl([System.Runtime.InteropServices.In()] string _name, [System.Runtime.InteropServices.In()][System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool _useCurrentValue)
         {
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs prepostargs = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
-            string ret;
+            string returnValue;
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/LACCE\\AxClass_LACCRMListWithList.xpp", "Dynamics.AX.Application.LACCRMListWithList::Name", 45u);
@@ -382,15 +382,15 @@ namespace Dynamics.AX.Application
                 }
 
                 this.name = _name;
-                ret = this.name;
+                returnValue = this.name;
                 if ((object)LACCRMListWithList.__AOPXppPostNameMethodDelegate != null)
                 {
                     prepostargs.setArg("_name", _name);
                     prepostargs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
-                    prepostargs.setReturnValue(ret);
+                    prepostargs.setReturnValue(returnValue);
                     LACCRMListWithList.__AOPXppPostNameMethodDelegate(prepostargs);
                     _name = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(prepostargs.getArg("_name"));
-                    ret = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(prepostargs.getReturnValue());
+                    returnValue = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(prepostargs.getReturnValue());
                 }
             }
             finally
@@ -398,16 +398,16 @@ namespace Dynamics.AX.Application
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/LACCE\\AxClass_LACCRMListWithList.xpp", "Dynamics.AX.Application.LACCRMListWithList::Name", 45u);
             }
 
-            return ret;
+            return returnValue;
         }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
         [System.Diagnostics.DebuggerHidden()]
         [Dynamics.AX.Application.Attributes.DataMember("Description")]
-        public virtual string Description([System.Runtime.InteropServices.In()] string _description, [System.Runtime.InteropServices.In()][System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool e)
+        public virtual string Description([System.Runtime.InteropServices.In()] string _description, [System.Runtime.InteropServices.In()][System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool _useCurrentValue)
         {
-            if (e)
+            if (_useCurrentValue)
             {
                 _description = description;
             }
@@ -419,7 +419,7 @@ namespace Dynamics.AX.Application
                 }
 
                 __wrappercache___k_Description.Push(0);
-                return LACCRMListWithList.LACCRMListWithListCoCHelper.invokeDescription(this, _description, e);
+                return LACCRMListWithList.LACCRMListWithListCoCHelper.invokeDescription(this, _description, _useCurrentValue);
             }
             finally
             {
@@ -429,10 +429,10 @@ namespace Dynamics.AX.Application
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
-        public string DescriptionImpl([System.Runtime.InteropServices.In()] string _description, [System.Runtime.InteropServices.In()][System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool e)
+        public string DescriptionImpl([System.Runtime.InteropServices.In()] string _description, [System.Runtime.InteropServices.In()][System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool _useCurrentValue)
         {
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs prepostargs = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
-            string ret;
+            string returnValue;
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/LACCE\\AxClass_LACCRMListWithList.xpp", "Dynamics.AX.Application.LACCRMListWithList::Description", 52u);
@@ -448,15 +448,15 @@ namespace Dynamics.AX.Application
                 }
 
                 this.description = _description;
-                ret = this.description;
+                returnValue = this.description;
                 if ((object)LACCRMListWithList.__AOPXppPostDescriptionMethodDelegate != null)
                 {
                     prepostargs.setArg("_description", _description);
                     prepostargs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
-                    prepostargs.setReturnValue(ret);
+                    prepostargs.setReturnValue(returnValue);
                     LACCRMListWithList.__AOPXppPostDescriptionMethodDelegate(prepostargs);
                     _description = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(prepostargs.getArg("_description"));
-                    ret = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(prepostargs.getReturnValue());
+                    returnValue = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(prepostargs.getReturnValue());
                 }
             }
             finally
@@ -464,7 +464,7 @@ namespace Dynamics.AX.Application
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/LACCE\\AxClass_LACCRMListWithList.xpp", "Dynamics.AX.Application.LACCRMListWithList::Description", 52u);
             }
 
-            return ret;
+            return returnValue;
         }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -472,9 +472,9 @@ namespace Dynamics.AX.Application
         [System.Diagnostics.DebuggerHidden()]
         [Dynamics.AX.Application.Attributes.DataMember("SubList")]
         [Dynamics.AX.Application.Attributes.DataCollection((Microsoft.Dynamics.Ax.Xpp.Types)10, "LACCRMListWithList")]
-        public virtual Microsoft.Dynamics.Ax.Xpp.Array SubList([System.Runtime.InteropServices.In()] Microsoft.Dynamics.Ax.Xpp.Array _list, [System.Runtime.InteropServices.In()][System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool e)
+        public virtual Microsoft.Dynamics.Ax.Xpp.Array SubList([System.Runtime.InteropServices.In()] Microsoft.Dynamics.Ax.Xpp.Array _list, [System.Runtime.InteropServices.In()][System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool _useCurrentValue)
         {
-            if (e)
+            if (_useCurrentValue)
             {
                 _list = list;
             }
@@ -486,7 +486,7 @@ namespace Dynamics.AX.Application
                 }
 
                 __wrappercache___k_SubList.Push(0);
-                return LACCRMListWithList.LACCRMListWithListCoCHelper.invokeSubList(this, _list, e);
+                return LACCRMListWithList.LACCRMListWithListCoCHelper.invokeSubList(this, _list, _useCurrentValue);
             }
             finally
             {
@@ -496,10 +496,10 @@ namespace Dynamics.AX.Application
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
-        public Microsoft.Dynamics.Ax.Xpp.Array SubListImpl([System.Runtime.InteropServices.In()] Microsoft.Dynamics.Ax.Xpp.Array _list, [System.Runtime.InteropServices.In()][System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool e)
+        public Microsoft.Dynamics.Ax.Xpp.Array SubListImpl([System.Runtime.InteropServices.In()] Microsoft.Dynamics.Ax.Xpp.Array _list, [System.Runtime.InteropServices.In()][System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool _useCurrentValue)
         {
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs prepostargs = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
-            Microsoft.Dynamics.Ax.Xpp.Array ret;
+            Microsoft.Dynamics.Ax.Xpp.Array returnValue;
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/LACCE\\AxClass_LACCRMListWithList.xpp", "Dynamics.AX.Application.LACCRMListWithList::SubList", 60u);
@@ -515,15 +515,15 @@ namespace Dynamics.AX.Application
                 }
 
                 this.list = _list;
-                ret = this.list;
+                returnValue = this.list;
                 if ((object)LACCRMListWithList.__AOPXppPostSubListMethodDelegate != null)
                 {
                     prepostargs.setArg("_list", _list);
                     prepostargs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
-                    prepostargs.setReturnValue(ret);
+                    prepostargs.setReturnValue(returnValue);
                     LACCRMListWithList.__AOPXppPostSubListMethodDelegate(prepostargs);
                     _list = (Microsoft.Dynamics.Ax.Xpp.Array)prepostargs.getArg("_list");
-                    ret = (Microsoft.Dynamics.Ax.Xpp.Array)prepostargs.getReturnValue();
+                    returnValue = (Microsoft.Dynamics.Ax.Xpp.Array)prepostargs.getReturnValue();
                 }
             }
             finally
@@ -531,7 +531,7 @@ namespace Dynamics.AX.Application
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/LACCE\\AxClass_LACCRMListWithList.xpp", "Dynamics.AX.Application.LACCRMListWithList::SubList", 60u);
             }
 
-            return ret;
+            return returnValue;
         }
 
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.RootHidden)]
@@ -544,7 +544,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Runtime.Serialization.OnDeserializing()]
-        private void __AOPXppOnDeserializeMethod(StreamingContext e)
+        private void __AOPXppOnDeserializeMethod(StreamingContext context)
         {
             __InitFields();
         }
@@ -643,7 +643,7 @@ namespace Dynamics.AX.Application
             }
             set
             {
-                this.SubList(Microsoft.Dynamics.Ax.Xpp.Array.DotNetCollectionToXppCollection<object>(value, (Microsoft.Dynamics.Ax.Xpp.Types)12));
+                this.SubList(Microsoft.Dynamics.Ax.Xpp.Array.DotNetCollectionToXppCollection<object>(value, Microsoft.Dynamics.Ax.Xpp.Types.AnyType));
             }
         }
 
@@ -678,7 +678,7 @@ namespace Dynamics.AX.Application
             public static System.Collections.Generic.List<System.Type> SubListTypeList = new System.Collections.Generic.List<System.Type>();
             
             [System.Diagnostics.DebuggerHidden()]
-            public static int invokeIdx(LACCRMListWithList _instance, int _idx, bool e)
+            public static int invokeIdx(LACCRMListWithList _instance, int _idx, bool _useCurrentValue)
             {
                 System.Collections.Generic.Stack<int> localwrappercache___k_idx = _instance.__wrappercache___k_idx;
                 if (!(localwrappercache___k_idx == null) && !(idxList == null) && localwrappercache___k_idx.Count != 0)
@@ -698,20 +698,18 @@ namespace Dynamics.AX.Application
                         else
                         {
                             var delegateInstance = idxList[locali];
-                            LACCRMListWithList obj1 = _instance;
-                            int obj2 = _idx;
                             System.Collections.Generic.Stack<int> localcachestack = localwrappercache___k_idx;
                             localcachestack.Pop();
                             localcachestack.Push(locali + 1);
-                            return delegateInstance(obj1, obj2);
+                            return delegateInstance(_instance, _idx);
                         }
                     }
                 }
-                return _instance.idxImpl(_idx, e);
+                return _instance.idxImpl(_idx, _useCurrentValue);
             }
             
             [System.Diagnostics.DebuggerHidden()]
-            public static string invokePrinterType(LACCRMListWithList _instance, string _PrinterType, bool e)
+            public static string invokePrinterType(LACCRMListWithList _instance, string _PrinterType, bool _useCurrentValue)
             {
                 System.Collections.Generic.Stack<int> localwrappercache___k_PrinterType = _instance.__wrappercache___k_PrinterType;
                 if (!(localwrappercache___k_PrinterType == null) && !(PrinterTypeList == null) && localwrappercache___k_PrinterType.Count != 0)
@@ -731,20 +729,18 @@ namespace Dynamics.AX.Application
                         else
                         {
                             var delegateInstance = PrinterTypeList[locali];
-                            LACCRMListWithList obj1 = _instance;
-                            string obj2 = _PrinterType;
                             System.Collections.Generic.Stack<int> localcachestack = localwrappercache___k_PrinterType;
                             localcachestack.Pop();
                             localcachestack.Push(locali + 1);
-                            return delegateInstance(obj1, obj2);
+                            return delegateInstance(_instance, _PrinterType);
                         }
                     }
                 }
-                return _instance.PrinterTypeImpl(_PrinterType, e);
+                return _instance.PrinterTypeImpl(_PrinterType, _useCurrentValue);
             }
             
             [System.Diagnostics.DebuggerHidden()]
-            public static string invokePrinterTypeIdentifier(LACCRMListWithList _instance, string _printerTypeIdentifier, bool e)
+            public static string invokePrinterTypeIdentifier(LACCRMListWithList _instance, string _printerTypeIdentifier, bool _useCurrentValue)
             {
                 System.Collections.Generic.Stack<int> localwrappercache___k_PrinterTypeIdentifier = _instance.__wrappercache___k_PrinterTypeIdentifier;
                 if (!(localwrappercache___k_PrinterTypeIdentifier == null) && !(PrinterTypeIdentifierList == null) && localwrappercache___k_PrinterTypeIdentifier.Count != 0)
@@ -764,20 +760,18 @@ namespace Dynamics.AX.Application
                         else
                         {
                             var delegateInstance = PrinterTypeIdentifierList[locali];
-                            LACCRMListWithList obj1 = _instance;
-                            string obj2 = _printerTypeIdentifier;
                             System.Collections.Generic.Stack<int> localcachestack = localwrappercache___k_PrinterTypeIdentifier;
                             localcachestack.Pop();
                             localcachestack.Push(locali + 1);
-                            return delegateInstance(obj1, obj2);
+                            return delegateInstance(_instance, _printerTypeIdentifier);
                         }
                     }
                 }
-                return _instance.PrinterTypeIdentifierImpl(_printerTypeIdentifier, e);
+                return _instance.PrinterTypeIdentifierImpl(_printerTypeIdentifier, _useCurrentValue);
             }
             
             [System.Diagnostics.DebuggerHidden()]
-            public static string invokePrinterDriver(LACCRMListWithList _instance, string _printerDriver, bool e)
+            public static string invokePrinterDriver(LACCRMListWithList _instance, string _printerDriver, bool _useCurrentValue)
             {
                 System.Collections.Generic.Stack<int> localwrappercache___k_PrinterDriver = _instance.__wrappercache___k_PrinterDriver;
                 if (!(localwrappercache___k_PrinterDriver == null) && !(PrinterDriverList == null) && localwrappercache___k_PrinterDriver.Count != 0)
@@ -797,20 +791,18 @@ namespace Dynamics.AX.Application
                         else
                         {
                             var delegateInstance = PrinterDriverList[locali];
-                            LACCRMListWithList obj1 = _instance;
-                            string obj2 = _printerDriver;
                             System.Collections.Generic.Stack<int> localcachestack = localwrappercache___k_PrinterDriver;
                             localcachestack.Pop();
                             localcachestack.Push(locali + 1);
-                            return delegateInstance(obj1, obj2);
+                            return delegateInstance(_instance, _printerDriver);
                         }
                     }
                 }
-                return _instance.PrinterDriverImpl(_printerDriver, e);
+                return _instance.PrinterDriverImpl(_printerDriver, _useCurrentValue);
             }
             
             [System.Diagnostics.DebuggerHidden()]
-            public static string invokeName(LACCRMListWithList _instance, string _name, bool e)
+            public static string invokeName(LACCRMListWithList _instance, string _name, bool _useCurrentValue)
             {
                 System.Collections.Generic.Stack<int> localwrappercache___k_Name = _instance.__wrappercache___k_Name;
                 if (!(localwrappercache___k_Name == null) && !(NameList == null) && localwrappercache___k_Name.Count != 0)
@@ -830,20 +822,18 @@ namespace Dynamics.AX.Application
                         else
                         {
                             var delegateInstance = NameList[locali];
-                            LACCRMListWithList obj1 = _instance;
-                            string obj2 = _name;
                             System.Collections.Generic.Stack<int> localcachestack = localwrappercache___k_Name;
                             localcachestack.Pop();
                             localcachestack.Push(locali + 1);
-                            return delegateInstance(obj1, obj2);
+                            return delegateInstance(_instance, _name);
                         }
                     }
                 }
-                return _instance.NameImpl(_name, e);
+                return _instance.NameImpl(_name, _useCurrentValue);
             }
             
             [System.Diagnostics.DebuggerHidden()]
-            public static string invokeDescription(LACCRMListWithList _instance, string _description, bool e)
+            public static string invokeDescription(LACCRMListWithList _instance, string _description, bool _useCurrentValue)
             {
                 System.Collections.Generic.Stack<int> localwrappercache___k_Description = _instance.__wrappercache___k_Description;
                 if (!(localwrappercache___k_Description == null) && !(DescriptionList == null) && localwrappercache___k_Description.Count != 0)
@@ -863,20 +853,18 @@ namespace Dynamics.AX.Application
                         else
                         {
                             var delegateInstance = DescriptionList[locali];
-                            LACCRMListWithList obj1 = _instance;
-                            string obj2 = _description;
                             System.Collections.Generic.Stack<int> localcachestack = localwrappercache___k_Description;
                             localcachestack.Pop();
                             localcachestack.Push(locali + 1);
-                            return delegateInstance(obj1, obj2);
+                            return delegateInstance(_instance, _description);
                         }
                     }
                 }
-                return _instance.DescriptionImpl(_description, e);
+                return _instance.DescriptionImpl(_description, _useCurrentValue);
             }
             
             [System.Diagnostics.DebuggerHidden()]
-            public static Microsoft.Dynamics.Ax.Xpp.Array invokeSubList(LACCRMListWithList _instance, Microsoft.Dynamics.Ax.Xpp.Array _list, bool e)
+            public static Microsoft.Dynamics.Ax.Xpp.Array invokeSubList(LACCRMListWithList _instance, Microsoft.Dynamics.Ax.Xpp.Array _list, bool _useCurrentValue)
             {
                 System.Collections.Generic.Stack<int> localwrappercache___k_SubList = _instance.__wrappercache___k_SubList;
                 if (!(localwrappercache___k_SubList == null) && !(SubListList == null) && localwrappercache___k_SubList.Count != 0)
@@ -896,16 +884,14 @@ namespace Dynamics.AX.Application
                         else
                         {
                             var delegateInstance = SubListList[locali];
-                            LACCRMListWithList obj1 = _instance;
-                            Microsoft.Dynamics.Ax.Xpp.Array obj2 = _list;
                             System.Collections.Generic.Stack<int> localcachestack = localwrappercache___k_SubList;
                             localcachestack.Pop();
                             localcachestack.Push(locali + 1);
-                            return delegateInstance(obj1, obj2);
+                            return delegateInstance(_instance, _list);
                         }
                     }
                 }
-                return _instance.SubListImpl(_list, e);
+                return _instance.SubListImpl(_list, _useCurrentValue);
             }
         }
 
