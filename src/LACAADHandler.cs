@@ -399,7 +399,7 @@ namespace Dynamics.AX.Application
         /// Splits an authority URL into the whole URL, its instance URL (scheme and host) and its tenant (the first path
         /// segment); none when the value is no http(s) URL with a tenant.
         /// </summary>
-        public static LACAuthorityUrlComponents aoi(string _authorityUrl)
+        public static LACAuthorityUrlComponents SplitFullAuthorityUrlImpl(string _authorityUrl)
         {
             Uri url;
             if (!Uri.TryCreate(_authorityUrl, UriKind.Absolute, out url) || (url.Scheme != Uri.UriSchemeHttps && url.Scheme != Uri.UriSchemeHttp) || url.Segments.Length < 2)
@@ -896,9 +896,9 @@ namespace Dynamics.AX.Application
                         return next(_authorityUrl);
                     }
                 }
-                // When the chain is exhausted, the call ends in LACAADHandler.aoi with the same
+                // When the chain is exhausted, the call ends in LACAADHandler.SplitFullAuthorityUrlImpl with the same
                 // URL.
-                return LACAADHandler.aoi(_authorityUrl);
+                return LACAADHandler.SplitFullAuthorityUrlImpl(_authorityUrl);
             }
 
             [DebuggerHidden]
