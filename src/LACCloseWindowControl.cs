@@ -32,21 +32,21 @@ namespace Dynamics.AX.Application
 
 		private global::System.Collections.Generic.Stack<int> __stackPerThreadID_applyBuild;
 
-		public delegate void __wrappableMethodDelegateo1(LACCloseWindowControl __xppPlus_instance);
+		public delegate void __wrappableMethodDelegate_applyBuild(LACCloseWindowControl __xppPlus_instance);
 
-		public delegate List __wrappableMethodDelegaten1(LACCloseWindowControl __xppPlus_instance, List _value);
+		public delegate List __wrappableMethodDelegate_parmButtons(LACCloseWindowControl __xppPlus_instance, List _value);
 
 		public class LACCloseWindowControlCoCHelper
 		{
 
-			public static global::System.Collections.Generic.List<__wrappableMethodDelegaten1>
-				parmButtonsList = new System.Collections.Generic.List<__wrappableMethodDelegaten1>();
+			public static global::System.Collections.Generic.List<__wrappableMethodDelegate_parmButtons>
+				parmButtonsList = new System.Collections.Generic.List<__wrappableMethodDelegate_parmButtons>();
 
 			public static global::System.Collections.Generic.List<global::System.Type>
 				parmButtonsTypeList = new System.Collections.Generic.List<global::System.Type>();
 
-			public static global::System.Collections.Generic.List<__wrappableMethodDelegateo1>
-				applyBuildList = new System.Collections.Generic.List<__wrappableMethodDelegateo1>();
+			public static global::System.Collections.Generic.List<__wrappableMethodDelegate_applyBuild>
+				applyBuildList = new System.Collections.Generic.List<__wrappableMethodDelegate_applyBuild>();
 
 			public static global::System.Collections.Generic.List<global::System.Type>
 				applyBuildTypeList = new System.Collections.Generic.List<global::System.Type>();
