@@ -27,89 +27,89 @@ namespace Dynamics.AX.Application
 			public static List<PrintReportStrDel> PrintReportStrList = new List<PrintReportStrDel>();
 			public static List<Type> PrintReportStrTypeList = new List<Type>();
 			[DebuggerHidden]
-			public static string PrintReport(LACPrintServiceContract instance, JObject arg0)
+			public static string PrintReport(LACPrintServiceContract instance, JObject _parameters)
 			{ 
-				System.Collections.Generic.Stack<int> el = instance.printReportChain;
-				if (el != null && PrintReportList != null && el.Count != 0)
+				System.Collections.Generic.Stack<int> chain = instance.printReportChain;
+				if (chain != null && PrintReportList != null && chain.Count != 0)
 				{
-					int ind = el.Peek();
-					if (ind < PrintReportList.Count)
+					int index = chain.Peek();
+					if (index < PrintReportList.Count)
 					{
-						while (ind < PrintReportTypeList.Count
-							&& !(instance.GetType().Equals(PrintReportTypeList[ind]) || instance.GetType().IsSubclassOf(PrintReportTypeList[ind])))
+						while (index < PrintReportTypeList.Count
+							&& !(instance.GetType().Equals(PrintReportTypeList[index]) || instance.GetType().IsSubclassOf(PrintReportTypeList[index])))
 						{
-							ind++;
+							index++;
 						}
-						if (ind < PrintReportList.Count)
+						if (index < PrintReportList.Count)
 						{
-							PrintReportDel exh = PrintReportList[ind];
-							el.Pop();
-							el.Push(ind + 1);
-							return exh(instance, arg0);
+							PrintReportDel next = PrintReportList[index];
+							chain.Pop();
+							chain.Push(index + 1);
+							return next(instance, _parameters);
 						}
-						el.Pop();
-						el.Push(ind);
+						chain.Pop();
+						chain.Push(index);
 					}
 				}
-				return instance.PrintReportBase(arg0);
+				return instance.PrintReportBase(_parameters);
 			}
 
 
 			[DebuggerHidden]
-			public static string PrintReportCRMStd(LACPrintServiceContract instance, string arg0, string arg1, string arg2, string arg3, string arg4)
+			public static string PrintReportCRMStd(LACPrintServiceContract instance, string id, string orglcid, string orgname, string type, string userlcid)
 			{ 
-				System.Collections.Generic.Stack<int> el = instance.printReportCRMStdChain;
-				if (el != null && PrintReportCRMStdList != null && el.Count != 0)
+				System.Collections.Generic.Stack<int> chain = instance.printReportCRMStdChain;
+				if (chain != null && PrintReportCRMStdList != null && chain.Count != 0)
 				{
-					int ind = el.Peek();
-					if (ind < PrintReportCRMStdList.Count)
+					int index = chain.Peek();
+					if (index < PrintReportCRMStdList.Count)
 					{
-						while (ind < PrintReportCRMStdTypeList.Count
-							&& !(instance.GetType().Equals(PrintReportCRMStdTypeList[ind]) || instance.GetType().IsSubclassOf(PrintReportCRMStdTypeList[ind])))
+						while (index < PrintReportCRMStdTypeList.Count
+							&& !(instance.GetType().Equals(PrintReportCRMStdTypeList[index]) || instance.GetType().IsSubclassOf(PrintReportCRMStdTypeList[index])))
 						{
-							ind++;
+							index++;
 						}
-						if (ind < PrintReportCRMStdList.Count)
+						if (index < PrintReportCRMStdList.Count)
 						{
-							PrintReportCRMStdDel exh = PrintReportCRMStdList[ind];
-							el.Pop();
-							el.Push(ind + 1);
-							return exh(instance, arg0, arg1, arg2, arg3, arg4);
+							PrintReportCRMStdDel next = PrintReportCRMStdList[index];
+							chain.Pop();
+							chain.Push(index + 1);
+							return next(instance, id, orglcid, orgname, type, userlcid);
 						}
-						el.Pop();
-						el.Push(ind);
+						chain.Pop();
+						chain.Push(index);
 					}
 				}
-				return instance.PrintReportCRMStdBase(arg0, arg1, arg2, arg3, arg4);
+				return instance.PrintReportCRMStdBase(id, orglcid, orgname, type, userlcid);
 			}
 
 
 			[DebuggerHidden]
-			public static string PrintReportStr(LACPrintServiceContract instance, string arg0)
+			public static string PrintReportStr(LACPrintServiceContract instance, string _parameters)
 			{ 
-				System.Collections.Generic.Stack<int> el = instance.printReportStrChain;
-				if (el != null && PrintReportStrList != null && el.Count != 0)
+				System.Collections.Generic.Stack<int> chain = instance.printReportStrChain;
+				if (chain != null && PrintReportStrList != null && chain.Count != 0)
 				{
-					int ind = el.Peek();
-					if (ind < PrintReportStrList.Count)
+					int index = chain.Peek();
+					if (index < PrintReportStrList.Count)
 					{
-						while (ind < PrintReportStrTypeList.Count
-							&& !(instance.GetType().Equals(PrintReportStrTypeList[ind]) || instance.GetType().IsSubclassOf(PrintReportStrTypeList[ind])))
+						while (index < PrintReportStrTypeList.Count
+							&& !(instance.GetType().Equals(PrintReportStrTypeList[index]) || instance.GetType().IsSubclassOf(PrintReportStrTypeList[index])))
 						{
-							ind++;
+							index++;
 						}
-						if (ind < PrintReportStrList.Count)
+						if (index < PrintReportStrList.Count)
 						{
-							PrintReportStrDel exh = PrintReportStrList[ind];
-							el.Pop();
-							el.Push(ind + 1);
-							return exh(instance, arg0);
+							PrintReportStrDel next = PrintReportStrList[index];
+							chain.Pop();
+							chain.Push(index + 1);
+							return next(instance, _parameters);
 						}
-						el.Pop();
-						el.Push(ind);
+						chain.Pop();
+						chain.Push(index);
 					}
 				}
-				return instance.PrintReportStrBase(arg0);
+				return instance.PrintReportStrBase(_parameters);
 			}
 		}
 
