@@ -202,7 +202,7 @@ namespace Dynamics.AX.Application
             public static System.Collections.Generic.List<LACBuildCloseWindowControl.ParmButtonsWrapper> parmButtonsList = new System.Collections.Generic.List<LACBuildCloseWindowControl.ParmButtonsWrapper>();
             public static System.Collections.Generic.List<System.Type> parmButtonsTypeList = new System.Collections.Generic.List<System.Type>();
             [System.Diagnostics.DebuggerHiddenAttribute()]
-            public static Microsoft.Dynamics.Ax.Xpp.List callNextParmButtons(LACBuildCloseWindowControl instance, List arg0, bool _useDefault)
+            public static Microsoft.Dynamics.Ax.Xpp.List callNextParmButtons(LACBuildCloseWindowControl instance, List _buttons, bool _useDefault)
             {
                 System.Collections.Generic.Stack<int> stack = instance.parmButtonsChainPosition;
                 System.Collections.Generic.Stack<int> localStack = stack;
@@ -225,22 +225,22 @@ namespace Dynamics.AX.Application
                             localStack.Push(parmButtonsIndex);
                         } else {
                             #region Increment to the next method wrapper in the list
-                            LACBuildCloseWindowControl.ParmButtonsWrapper result = LACBuildCloseWindowControlCoCHelper.parmButtonsList[parmButtonsIndex];
+                            LACBuildCloseWindowControl.ParmButtonsWrapper nextWrapper = LACBuildCloseWindowControlCoCHelper.parmButtonsList[parmButtonsIndex];
                             LACBuildCloseWindowControl arg0_local = instance;
-                            Microsoft.Dynamics.Ax.Xpp.List arg1_local = arg0;
+                            Microsoft.Dynamics.Ax.Xpp.List arg1_local = _buttons;
                             System.Collections.Generic.Stack<int> localStack_local = localStack;
                             localStack_local.Pop();
                             localStack_local.Push(parmButtonsIndex + 1);
-                            return result(arg0_local, arg1_local);
+                            return nextWrapper(arg0_local, arg1_local);
                             #endregion
                         }
                     }
                 }
-                return instance.parmButtonsCore(arg0, _useDefault);
+                return instance.parmButtonsCore(_buttons, _useDefault);
 
             }
         }
-        public delegate Microsoft.Dynamics.Ax.Xpp.List ParmButtonsWrapper(LACBuildCloseWindowControl p0, Microsoft.Dynamics.Ax.Xpp.List p1);
+        public delegate Microsoft.Dynamics.Ax.Xpp.List ParmButtonsWrapper(LACBuildCloseWindowControl instance, Microsoft.Dynamics.Ax.Xpp.List _buttons);
         #endregion
     }
 }
