@@ -957,16 +957,16 @@ namespace Dynamics.AX.Application
         /// Extension delegate signatures take the explicit arguments only. The default flags stay
         /// with the wrappers, so extensions cannot tell an omitted argument from an explicit one.
         /// </summary>
-        public delegate bool IsClientIdRegInAXDelegate(LACAADHandler p0, string p1);
+        public delegate bool IsClientIdRegInAXDelegate(LACAADHandler instance, string _clientId);
 
-        public delegate void OpenAppRegDelegate(LACAADHandler p0, bool p1, bool p2);
+        public delegate void OpenAppRegDelegate(LACAADHandler instance, bool _openInNewWindow, bool _showExitWarning);
 
-        public delegate void RegClientIdInAXDelegate(LACAADHandler p0, string p1, string p2, string p3);
+        public delegate void RegClientIdInAXDelegate(LACAADHandler instance, string _clientId, string _name, string _userId);
 
-        public delegate LACAuthorityUrlComponents SplitFullAuthorityUrlDelegate(string p0);
+        public delegate LACAuthorityUrlComponents SplitFullAuthorityUrlDelegate(string _authorityUrl);
 
-        public delegate void StartConsentDelegate(LACAADHandler p0, string p1, string p2);
+        public delegate void StartConsentDelegate(LACAADHandler instance, string _clientId, string _urlEncodedRedirectUrl);
 
-        public delegate void SysLoadStartPagePostMainDelegate(XppPrePostArgs p0);
+        public delegate void SysLoadStartPagePostMainDelegate(XppPrePostArgs _args);
     }
 }
