@@ -54,24 +54,24 @@ namespace Dynamics.AX.Application
 			[DebuggerHidden]
 			public static List parmButtons(LACCloseWindowControl instance, List _value, bool _set)
 			{
-				var etStack = instance.__stackPerThreadID_parmButtons;
-				if (etStack != null && parmButtonsList != null && etStack.Count != 0)
+				var stack = instance.__stackPerThreadID_parmButtons;
+				if (stack != null && parmButtonsList != null && stack.Count != 0)
 				{
-					var indexnxt = etStack.Peek();
-					if (indexnxt < parmButtonsList.Count)
+					var index = stack.Peek();
+					if (index < parmButtonsList.Count)
 					{
-						while (indexnxt < parmButtonsTypeList.Count && !instance.GetType().Equals(parmButtonsTypeList[indexnxt]) && !instance.GetType().IsSubclassOf(parmButtonsTypeList[indexnxt]))
+						while (index < parmButtonsTypeList.Count && !instance.GetType().Equals(parmButtonsTypeList[index]) && !instance.GetType().IsSubclassOf(parmButtonsTypeList[index]))
 						{
-							indexnxt = indexnxt + 1;
+							index = index + 1;
 						}
-						etStack.Pop();
-						if (indexnxt < parmButtonsList.Count)
+						stack.Pop();
+						if (index < parmButtonsList.Count)
 						{
-							etStack.Push(indexnxt + 1);
-							return parmButtonsList[indexnxt](instance
+							stack.Push(index + 1);
+							return parmButtonsList[index](instance
 								, _value);
 						}
-						etStack.Push(indexnxt);
+						stack.Push(index);
 					}
 				}
 				return instance.__parmButtons(_value, _set);
@@ -80,25 +80,25 @@ namespace Dynamics.AX.Application
 			[DebuggerHidden]
 			public static void applyBuild(LACCloseWindowControl instance)
 			{
-				var etStack = instance.__stackPerThreadID_applyBuild;
-				if (etStack != null && applyBuildList != null && etStack.Count != 0)
+				var stack = instance.__stackPerThreadID_applyBuild;
+				if (stack != null && applyBuildList != null && stack.Count != 0)
 				{
-					var indexnxt = etStack.Peek();
-					if (indexnxt < applyBuildList.Count)
+					var index = stack.Peek();
+					if (index < applyBuildList.Count)
 					{
-						while (indexnxt < applyBuildTypeList.Count && !instance.GetType().Equals(applyBuildTypeList[indexnxt]) && !instance.GetType().IsSubclassOf(applyBuildTypeList[indexnxt]))
+						while (index < applyBuildTypeList.Count && !instance.GetType().Equals(applyBuildTypeList[index]) && !instance.GetType().IsSubclassOf(applyBuildTypeList[index]))
 						{
-							indexnxt = indexnxt + 1;
+							index = index + 1;
 						}
-						etStack.Pop();
-						if (indexnxt < applyBuildList.Count)
+						stack.Pop();
+						if (index < applyBuildList.Count)
 						{
-							etStack.Push(indexnxt + 1);
-							applyBuildList[indexnxt](instance
+							stack.Push(index + 1);
+							applyBuildList[index](instance
 								);
 							return;
 						}
-						etStack.Push(indexnxt);
+						stack.Push(index);
 					}
 				}
 				instance.__applyBuild();
