@@ -555,7 +555,7 @@ namespace Dynamics.AX.Application
                         bool consentSucceeded = false;
                         bool hasConsentResponse = false;
                         SysGlobalObjectCache globalCache = null;
-                        object dataV = null;
+                        object state = null;
                         Map queryString = null;
                         FormRun formRun = null;
                         Args formArgs = null;
@@ -582,16 +582,16 @@ namespace Dynamics.AX.Application
                         }
                         if (hasConsentResponse)
                         {
-                            dataV = LACWebSessionHandler.GetValueFromQueryString(queryString, "state");
+                            state = LACWebSessionHandler.GetValueFromQueryString(queryString, "state");
                             // State may arrive as a string or already as a Guid. Any other type,
                             // or an empty value, is ignored, so an unrelated state parameter never
                             // opens a dialog.
-                            if (TrueFalseHelper.TrueFalse(dataV) && ((PredefinedFunctions.Typeof(dataV) == Types.String) || (PredefinedFunctions.Typeof(dataV) == Types.Guid)))
+                            if (TrueFalseHelper.TrueFalse(state) && ((PredefinedFunctions.Typeof(state) == Types.String) || (PredefinedFunctions.Typeof(state) == Types.Guid)))
                             {
                                 // A string state that is not a valid GUID goes through str2guid.
                                 // What the cache lookup then finds depends on the GUID that call
                                 // returns.
-                                Guid redirectGuid = PredefinedFunctions.Typeof(dataV) != Types.Guid ? ((Guid) PredefinedFunctions.str2guid(CastHelper.ObjectToString(dataV))) : CastHelper.ObjectToGuid(dataV);
+                                Guid redirectGuid = PredefinedFunctions.Typeof(state) != Types.Guid ? ((Guid) PredefinedFunctions.str2guid(CastHelper.ObjectToString(state))) : CastHelper.ObjectToGuid(state);
                                 globalCache = new SysGlobalObjectCache();
                                 object[] container = new object[1];
                                 PredefinedFunctions.AddToContainer(redirectGuid, 0, container);
