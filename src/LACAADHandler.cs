@@ -591,7 +591,7 @@ namespace Dynamics.AX.Application
                                 // A string state that is not a valid GUID goes through str2guid.
                                 // What the cache lookup then finds depends on the GUID that call
                                 // returns.
-                                Guid redirectGuid = PredefinedFunctions.Typeof(state) != Types.Guid ? ((Guid) PredefinedFunctions.str2guid(CastHelper.ObjectToString(state))) : CastHelper.ObjectToGuid(state);
+                                Guid redirectGuid = PredefinedFunctions.Typeof(state) != Types.Guid ? PredefinedFunctions.str2guid(CastHelper.ObjectToString(state)) : CastHelper.ObjectToGuid(state);
                                 globalCache = new SysGlobalObjectCache();
                                 object[] container = new object[1];
                                 PredefinedFunctions.AddToContainer(redirectGuid, 0, container);
@@ -644,9 +644,9 @@ namespace Dynamics.AX.Application
                                         // Missing error fields are replaced with strMin, so strfmt
                                         // never receives null. The message lists the description
                                         // before the error code.
-                                        objs[1] = !EqualHelper.Equal(error_description, null) ? ((string) error_description) : strMin;
+                                        objs[1] = !EqualHelper.Equal(error_description, null) ? error_description : strMin;
                                         String strMin2 = Global.strMin();
-                                        objs[2] = !EqualHelper.Equal(error, null) ? ((string) error) : strMin2;
+                                        objs[2] = !EqualHelper.Equal(error, null) ? error : strMin2;
                                         LACAutoCloseDialogContract.parmText(PredefinedFunctions.strfmt("The consent for '%1' was unsuccessful.\r\n\r\n%2:\r\n%3", objs), false);
                                     }
                                     // The dialog form is opened by name with the contract as its
@@ -655,7 +655,7 @@ namespace Dynamics.AX.Application
                                     formArgs = (Args) new Args().VerifyKernelClass();
                                     formArgs.name("LACAutoCloseDialog");
                                     formArgs.parmObject(dialog);
-                                    formRun = (FormRun) ((ClassFactory) XppObjectBase.GetClassFactoryVar()).formRunClass(formArgs);
+                                    formRun = ((ClassFactory) XppObjectBase.GetClassFactoryVar()).formRunClass(formArgs);
                                     formRun.init();
                                     formRun.run();
                                     // wait blocks this start page handler until the dialog is

@@ -148,7 +148,7 @@ namespace Dynamics.AX.Application
             {
                 Buttons = _buttons;
             }
-            result = (Microsoft.Dynamics.Ax.Xpp.List)(Buttons);
+            result = Buttons;
             #endregion
 
             #region Post Event Handlers

@@ -292,14 +292,14 @@ namespace Dynamics.AX.Application
 
 		public static LACBuildCloseWindowControl __createFormBuildControl(FormContainer _formContainer, Form _form)
 		{
-			LACBuildCloseWindowControl formBuildControl = new LACBuildCloseWindowControl((FormContainer)(_formContainer));
+			LACBuildCloseWindowControl formBuildControl = new LACBuildCloseWindowControl(_formContainer);
 
 			return formBuildControl;
 		}
 
 		public static LACCloseWindowControl __createFormControl(FormBuildControl _build, FormRun _formRun)
 		{
-			LACCloseWindowControl formControl = new LACCloseWindowControl((FormBuildControl)(_build), (FormRun)(_formRun));
+			LACCloseWindowControl formControl = new LACCloseWindowControl(_build, _formRun);
 
 			return formControl;
 		}

@@ -194,7 +194,7 @@ namespace Dynamics.AX.Application
 				string _key2 = PredefinedFunctions.GetNullString();
 				string _value2 = PredefinedFunctions.GetNullString();
 				string text = PredefinedFunctions.GetNullString();
-				if (Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(_parameters) ? ((Newtonsoft.Json.Linq.JContainer)_parameters).Count <= 0 : true)
+				if (Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(_parameters) ? _parameters.Count <= 0 : true)
 				{
 					result = "No parameters recieved!";
 				}
