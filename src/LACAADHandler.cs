@@ -222,8 +222,7 @@ namespace Dynamics.AX.Application
                     // selected, because only existence matters. A RecId of zero means no row.
                     _recordBuffer.Find(_recordBuffer.__tablehandle());
                     FieldList _localGroupByFieldList = new FieldList();
-                    int _idx = PredefinedFunctions.Fieldname2id(_recordBuffer.__tablehandle(), "RecId");
-                    _localGroupByFieldList.Add(_idx, 0);
+                    _localGroupByFieldList.Add(PredefinedFunctions.Fieldname2id(_recordBuffer.__tablehandle(), "RecId"), 0);
                     _recordBuffer.AggregationList(_localGroupByFieldList);
                     _recordBuffer.FirstOnly();
                     PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(_recordBuffer, SysAADClientTable.__k_AADClientId_ID), new valueNode(_clientId), 18), _recordBuffer);
@@ -327,8 +326,7 @@ namespace Dynamics.AX.Application
                 {
                     _recordBuffer.Find(_recordBuffer.__tablehandle());
                     FieldList _localGroupByFieldList = new FieldList();
-                    int defaultIdx = PredefinedFunctions.Fieldname2id(_recordBuffer.__tablehandle(), "RecId");
-                    _localGroupByFieldList.Add(defaultIdx, 0);
+                    _localGroupByFieldList.Add(PredefinedFunctions.Fieldname2id(_recordBuffer.__tablehandle(), "RecId"), 0);
                     _recordBuffer.AggregationList(_localGroupByFieldList);
                     _recordBuffer.FirstOnly();
                     PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(_recordBuffer, SysAADClientTable.__k_AADClientId_ID), new valueNode(_clientId), 18), _recordBuffer);
@@ -623,10 +621,9 @@ namespace Dynamics.AX.Application
                                         dialog.parmAutoCloseEnabled(true, false);
                                         dialog.parmDialogBoxType(DialogBoxType.InfoBox, false);
                                         dialog.parmHeader("Consent successful", false);
-                                        LACAutoCloseDialogContract LACAutoCloseDialogContract = dialog;
                                         object[] objs = new object[1];
                                         objs[0] = clientId;
-                                        LACAutoCloseDialogContract.parmText(PredefinedFunctions.strfmt("The consent for '%1' was successful.", objs), false);
+                                        dialog.parmText(PredefinedFunctions.strfmt("The consent for '%1' was successful.", objs), false);
                                     }
                                     else
                                     {
@@ -637,17 +634,14 @@ namespace Dynamics.AX.Application
                                         dialog.parmAutoCloseEnabled(false, false);
                                         dialog.parmDialogBoxType(DialogBoxType.StopBox, false);
                                         dialog.parmHeader("Consent unsuccessful", false);
-                                        LACAutoCloseDialogContract LACAutoCloseDialogContract = dialog;
                                         object[] objs = new object[3];
                                         objs[0] = clientId;
-                                        String strMin = Global.strMin();
                                         // Missing error fields are replaced with strMin, so strfmt
                                         // never receives null. The message lists the description
                                         // before the error code.
-                                        objs[1] = !EqualHelper.Equal(error_description, null) ? error_description : strMin;
-                                        String strMin2 = Global.strMin();
-                                        objs[2] = !EqualHelper.Equal(error, null) ? error : strMin2;
-                                        LACAutoCloseDialogContract.parmText(PredefinedFunctions.strfmt("The consent for '%1' was unsuccessful.\r\n\r\n%2:\r\n%3", objs), false);
+                                        objs[1] = !EqualHelper.Equal(error_description, null) ? error_description : Global.strMin();
+                                        objs[2] = !EqualHelper.Equal(error, null) ? error : Global.strMin();
+                                        dialog.parmText(PredefinedFunctions.strfmt("The consent for '%1' was unsuccessful.\r\n\r\n%2:\r\n%3", objs), false);
                                     }
                                     // The dialog form is opened by name with the contract as its
                                     // parm object. LACAutoCloseDialog reads header, text, box type

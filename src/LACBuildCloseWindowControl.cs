@@ -205,10 +205,9 @@ namespace Dynamics.AX.Application
             public static Microsoft.Dynamics.Ax.Xpp.List callNextParmButtons(LACBuildCloseWindowControl instance, List _buttons, bool _useDefault)
             {
                 System.Collections.Generic.Stack<int> stack = instance.parmButtonsChainPosition;
-                System.Collections.Generic.Stack<int> localStack = stack;
-                if (stack != null && LACBuildCloseWindowControlCoCHelper.parmButtonsList != null && localStack.Count != 0)
+                if (stack != null && LACBuildCloseWindowControlCoCHelper.parmButtonsList != null && stack.Count != 0)
                 {
-                    int parmButtonsIndex = localStack.Peek();
+                    int parmButtonsIndex = stack.Peek();
                     if(parmButtonsIndex < LACBuildCloseWindowControlCoCHelper.parmButtonsList.Count)
                     {
                         while(parmButtonsIndex < LACBuildCloseWindowControlCoCHelper.parmButtonsTypeList.Count)
@@ -221,17 +220,14 @@ namespace Dynamics.AX.Application
                         }
                         if(parmButtonsIndex >= LACBuildCloseWindowControlCoCHelper.parmButtonsList.Count)
                         {
-                            localStack.Pop();
-                            localStack.Push(parmButtonsIndex);
+                            stack.Pop();
+                            stack.Push(parmButtonsIndex);
                         } else {
                             #region Increment to the next method wrapper in the list
                             LACBuildCloseWindowControl.ParmButtonsWrapper nextWrapper = LACBuildCloseWindowControlCoCHelper.parmButtonsList[parmButtonsIndex];
-                            LACBuildCloseWindowControl arg0_local = instance;
-                            Microsoft.Dynamics.Ax.Xpp.List arg1_local = _buttons;
-                            System.Collections.Generic.Stack<int> localStack_local = localStack;
-                            localStack_local.Pop();
-                            localStack_local.Push(parmButtonsIndex + 1);
-                            return nextWrapper(arg0_local, arg1_local);
+                            stack.Pop();
+                            stack.Push(parmButtonsIndex + 1);
+                            return nextWrapper(instance, _buttons);
                             #endregion
                         }
                     }

@@ -292,16 +292,12 @@ namespace Dynamics.AX.Application
 
 		public static LACBuildCloseWindowControl __createFormBuildControl(FormContainer _formContainer, Form _form)
 		{
-			LACBuildCloseWindowControl formBuildControl = new LACBuildCloseWindowControl(_formContainer);
-
-			return formBuildControl;
+			return new LACBuildCloseWindowControl(_formContainer);
 		}
 
 		public static LACCloseWindowControl __createFormControl(FormBuildControl _build, FormRun _formRun)
 		{
-			LACCloseWindowControl formControl = new LACCloseWindowControl(_build, _formRun);
-
-			return formControl;
+			return new LACCloseWindowControl(_build, _formRun);
 		}
 
 		public string __parmButtons(string _value)
