@@ -191,8 +191,8 @@ namespace Dynamics.AX.Application
 				System.Collections.IEnumerator enumerator = null;
 				object token = null;
 				Newtonsoft.Json.Linq.JValue _value = null;
-				string _key2 = PredefinedFunctions.GetNullString();
-				string _value2 = PredefinedFunctions.GetNullString();
+				string _key = PredefinedFunctions.GetNullString();
+				string _valueText = PredefinedFunctions.GetNullString();
 				string text = PredefinedFunctions.GetNullString();
 				if (Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(_parameters) ? _parameters.Count <= 0 : true)
 				{
@@ -205,10 +205,10 @@ namespace Dynamics.AX.Application
 					while (Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(enumerator.MoveNext()))
 					{
 						token = enumerator.Current;
-						_key2 = Global.clr2XppStr(CastHelper.ObjectToString(Microsoft.Dynamics.Ax.Xpp.CLRInterop.MakeReflectionCall(token, "get_Key", new object[0])));
+						_key = Global.clr2XppStr(CastHelper.ObjectToString(Microsoft.Dynamics.Ax.Xpp.CLRInterop.MakeReflectionCall(token, "get_Key", new object[0])));
 						_value = (Newtonsoft.Json.Linq.JValue)Microsoft.Dynamics.Ax.Xpp.CLRInterop.MakeReflectionCall(token, "get_Value", new object[0]);
-						_value2 = Global.clr2XppStr(CastHelper.ObjectToString(_value.Value));
-						text = Microsoft.Dynamics.Ax.Xpp.PlusHelper.Plus(text, PredefinedFunctions.strfmt(" %1:%2, ", _key2, _value2));
+						_valueText = Global.clr2XppStr(CastHelper.ObjectToString(_value.Value));
+						text = Microsoft.Dynamics.Ax.Xpp.PlusHelper.Plus(text, PredefinedFunctions.strfmt(" %1:%2, ", _key, _valueText));
 					}
 					result = text;
 				}
