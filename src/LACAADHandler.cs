@@ -222,8 +222,7 @@ namespace Dynamics.AX.Application
                     // selected, because only existence matters. A RecId of zero means no row.
                     _recordBuffer.Find(_recordBuffer.__tablehandle());
                     FieldList _localGroupByFieldList = new FieldList();
-                    int _idx = PredefinedFunctions.Fieldname2id(_recordBuffer.__tablehandle(), "RecId");
-                    _localGroupByFieldList.Add(_idx, 0);
+                    _localGroupByFieldList.Add(PredefinedFunctions.Fieldname2id(_recordBuffer.__tablehandle(), "RecId"), 0);
                     _recordBuffer.AggregationList(_localGroupByFieldList);
                     _recordBuffer.FirstOnly();
                     PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(_recordBuffer, SysAADClientTable.__k_AADClientId_ID), new valueNode(_clientId), 18), _recordBuffer);
@@ -327,8 +326,7 @@ namespace Dynamics.AX.Application
                 {
                     _recordBuffer.Find(_recordBuffer.__tablehandle());
                     FieldList _localGroupByFieldList = new FieldList();
-                    int defaultIdx = PredefinedFunctions.Fieldname2id(_recordBuffer.__tablehandle(), "RecId");
-                    _localGroupByFieldList.Add(defaultIdx, 0);
+                    _localGroupByFieldList.Add(PredefinedFunctions.Fieldname2id(_recordBuffer.__tablehandle(), "RecId"), 0);
                     _recordBuffer.AggregationList(_localGroupByFieldList);
                     _recordBuffer.FirstOnly();
                     PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(_recordBuffer, SysAADClientTable.__k_AADClientId_ID), new valueNode(_clientId), 18), _recordBuffer);
@@ -399,7 +397,7 @@ namespace Dynamics.AX.Application
         /// Splits an authority URL into the whole URL, its instance URL (scheme and host) and its tenant (the first path
         /// segment); none when the value is no http(s) URL with a tenant.
         /// </summary>
-        public static LACAuthorityUrlComponents aoi(string _authorityUrl)
+        public static LACAuthorityUrlComponents SplitFullAuthorityUrlImpl(string _authorityUrl)
         {
             Uri url;
             if (!Uri.TryCreate(_authorityUrl, UriKind.Absolute, out url) || (url.Scheme != Uri.UriSchemeHttps && url.Scheme != Uri.UriSchemeHttp) || url.Segments.Length < 2)
@@ -555,7 +553,7 @@ namespace Dynamics.AX.Application
                         bool consentSucceeded = false;
                         bool hasConsentResponse = false;
                         SysGlobalObjectCache globalCache = null;
-                        object dataV = null;
+                        object state = null;
                         Map queryString = null;
                         FormRun formRun = null;
                         Args formArgs = null;
@@ -582,16 +580,16 @@ namespace Dynamics.AX.Application
                         }
                         if (hasConsentResponse)
                         {
-                            dataV = LACWebSessionHandler.GetValueFromQueryString(queryString, "state");
+                            state = LACWebSessionHandler.GetValueFromQueryString(queryString, "state");
                             // State may arrive as a string or already as a Guid. Any other type,
                             // or an empty value, is ignored, so an unrelated state parameter never
                             // opens a dialog.
-                            if (TrueFalseHelper.TrueFalse(dataV) && ((PredefinedFunctions.Typeof(dataV) == Types.String) || (PredefinedFunctions.Typeof(dataV) == Types.Guid)))
+                            if (TrueFalseHelper.TrueFalse(state) && ((PredefinedFunctions.Typeof(state) == Types.String) || (PredefinedFunctions.Typeof(state) == Types.Guid)))
                             {
                                 // A string state that is not a valid GUID goes through str2guid.
                                 // What the cache lookup then finds depends on the GUID that call
                                 // returns.
-                                Guid redirectGuid = PredefinedFunctions.Typeof(dataV) != Types.Guid ? ((Guid) PredefinedFunctions.str2guid(CastHelper.ObjectToString(dataV))) : CastHelper.ObjectToGuid(dataV);
+                                Guid redirectGuid = PredefinedFunctions.Typeof(state) != Types.Guid ? PredefinedFunctions.str2guid(CastHelper.ObjectToString(state)) : CastHelper.ObjectToGuid(state);
                                 globalCache = new SysGlobalObjectCache();
                                 object[] container = new object[1];
                                 PredefinedFunctions.AddToContainer(redirectGuid, 0, container);
@@ -623,10 +621,9 @@ namespace Dynamics.AX.Application
                                         dialog.parmAutoCloseEnabled(true, false);
                                         dialog.parmDialogBoxType(DialogBoxType.InfoBox, false);
                                         dialog.parmHeader("Consent successful", false);
-                                        LACAutoCloseDialogContract LACAutoCloseDialogContract = dialog;
                                         object[] objs = new object[1];
                                         objs[0] = clientId;
-                                        LACAutoCloseDialogContract.parmText(PredefinedFunctions.strfmt("The consent for '%1' was successful.", objs), false);
+                                        dialog.parmText(PredefinedFunctions.strfmt("The consent for '%1' was successful.", objs), false);
                                     }
                                     else
                                     {
@@ -637,17 +634,14 @@ namespace Dynamics.AX.Application
                                         dialog.parmAutoCloseEnabled(false, false);
                                         dialog.parmDialogBoxType(DialogBoxType.StopBox, false);
                                         dialog.parmHeader("Consent unsuccessful", false);
-                                        LACAutoCloseDialogContract LACAutoCloseDialogContract = dialog;
                                         object[] objs = new object[3];
                                         objs[0] = clientId;
-                                        String strMin = Global.strMin();
                                         // Missing error fields are replaced with strMin, so strfmt
                                         // never receives null. The message lists the description
                                         // before the error code.
-                                        objs[1] = !EqualHelper.Equal(error_description, null) ? ((string) error_description) : strMin;
-                                        String strMin2 = Global.strMin();
-                                        objs[2] = !EqualHelper.Equal(error, null) ? ((string) error) : strMin2;
-                                        LACAutoCloseDialogContract.parmText(PredefinedFunctions.strfmt("The consent for '%1' was unsuccessful.\r\n\r\n%2:\r\n%3", objs), false);
+                                        objs[1] = !EqualHelper.Equal(error_description, null) ? error_description : Global.strMin();
+                                        objs[2] = !EqualHelper.Equal(error, null) ? error : Global.strMin();
+                                        dialog.parmText(PredefinedFunctions.strfmt("The consent for '%1' was unsuccessful.\r\n\r\n%2:\r\n%3", objs), false);
                                     }
                                     // The dialog form is opened by name with the contract as its
                                     // parm object. LACAutoCloseDialog reads header, text, box type
@@ -655,7 +649,7 @@ namespace Dynamics.AX.Application
                                     formArgs = (Args) new Args().VerifyKernelClass();
                                     formArgs.name("LACAutoCloseDialog");
                                     formArgs.parmObject(dialog);
-                                    formRun = (FormRun) ((ClassFactory) XppObjectBase.GetClassFactoryVar()).formRunClass(formArgs);
+                                    formRun = ((ClassFactory) XppObjectBase.GetClassFactoryVar()).formRunClass(formArgs);
                                     formRun.init();
                                     formRun.run();
                                     // wait blocks this start page handler until the dialog is
@@ -896,9 +890,9 @@ namespace Dynamics.AX.Application
                         return next(_authorityUrl);
                     }
                 }
-                // When the chain is exhausted, the call ends in LACAADHandler.aoi with the same
+                // When the chain is exhausted, the call ends in LACAADHandler.SplitFullAuthorityUrlImpl with the same
                 // URL.
-                return LACAADHandler.aoi(_authorityUrl);
+                return LACAADHandler.SplitFullAuthorityUrlImpl(_authorityUrl);
             }
 
             [DebuggerHidden]
@@ -957,16 +951,16 @@ namespace Dynamics.AX.Application
         /// Extension delegate signatures take the explicit arguments only. The default flags stay
         /// with the wrappers, so extensions cannot tell an omitted argument from an explicit one.
         /// </summary>
-        public delegate bool IsClientIdRegInAXDelegate(LACAADHandler p0, string p1);
+        public delegate bool IsClientIdRegInAXDelegate(LACAADHandler instance, string _clientId);
 
-        public delegate void OpenAppRegDelegate(LACAADHandler p0, bool p1, bool p2);
+        public delegate void OpenAppRegDelegate(LACAADHandler instance, bool _openInNewWindow, bool _showExitWarning);
 
-        public delegate void RegClientIdInAXDelegate(LACAADHandler p0, string p1, string p2, string p3);
+        public delegate void RegClientIdInAXDelegate(LACAADHandler instance, string _clientId, string _name, string _userId);
 
-        public delegate LACAuthorityUrlComponents SplitFullAuthorityUrlDelegate(string p0);
+        public delegate LACAuthorityUrlComponents SplitFullAuthorityUrlDelegate(string _authorityUrl);
 
-        public delegate void StartConsentDelegate(LACAADHandler p0, string p1, string p2);
+        public delegate void StartConsentDelegate(LACAADHandler instance, string _clientId, string _urlEncodedRedirectUrl);
 
-        public delegate void SysLoadStartPagePostMainDelegate(XppPrePostArgs p0);
+        public delegate void SysLoadStartPagePostMainDelegate(XppPrePostArgs _args);
     }
 }

@@ -148,7 +148,7 @@ namespace Dynamics.AX.Application
             {
                 Buttons = _buttons;
             }
-            result = (Microsoft.Dynamics.Ax.Xpp.List)(Buttons);
+            result = Buttons;
             #endregion
 
             #region Post Event Handlers
@@ -202,13 +202,12 @@ namespace Dynamics.AX.Application
             public static System.Collections.Generic.List<LACBuildCloseWindowControl.ParmButtonsWrapper> parmButtonsList = new System.Collections.Generic.List<LACBuildCloseWindowControl.ParmButtonsWrapper>();
             public static System.Collections.Generic.List<System.Type> parmButtonsTypeList = new System.Collections.Generic.List<System.Type>();
             [System.Diagnostics.DebuggerHiddenAttribute()]
-            public static Microsoft.Dynamics.Ax.Xpp.List callNextParmButtons(LACBuildCloseWindowControl instance, List arg0, bool _useDefault)
+            public static Microsoft.Dynamics.Ax.Xpp.List callNextParmButtons(LACBuildCloseWindowControl instance, List _buttons, bool _useDefault)
             {
                 System.Collections.Generic.Stack<int> stack = instance.parmButtonsChainPosition;
-                System.Collections.Generic.Stack<int> localStack = stack;
-                if (stack != null && LACBuildCloseWindowControlCoCHelper.parmButtonsList != null && localStack.Count != 0)
+                if (stack != null && LACBuildCloseWindowControlCoCHelper.parmButtonsList != null && stack.Count != 0)
                 {
-                    int parmButtonsIndex = localStack.Peek();
+                    int parmButtonsIndex = stack.Peek();
                     if(parmButtonsIndex < LACBuildCloseWindowControlCoCHelper.parmButtonsList.Count)
                     {
                         while(parmButtonsIndex < LACBuildCloseWindowControlCoCHelper.parmButtonsTypeList.Count)
@@ -221,26 +220,23 @@ namespace Dynamics.AX.Application
                         }
                         if(parmButtonsIndex >= LACBuildCloseWindowControlCoCHelper.parmButtonsList.Count)
                         {
-                            localStack.Pop();
-                            localStack.Push(parmButtonsIndex);
+                            stack.Pop();
+                            stack.Push(parmButtonsIndex);
                         } else {
                             #region Increment to the next method wrapper in the list
-                            LACBuildCloseWindowControl.ParmButtonsWrapper result = LACBuildCloseWindowControlCoCHelper.parmButtonsList[parmButtonsIndex];
-                            LACBuildCloseWindowControl arg0_local = instance;
-                            Microsoft.Dynamics.Ax.Xpp.List arg1_local = arg0;
-                            System.Collections.Generic.Stack<int> localStack_local = localStack;
-                            localStack_local.Pop();
-                            localStack_local.Push(parmButtonsIndex + 1);
-                            return result(arg0_local, arg1_local);
+                            LACBuildCloseWindowControl.ParmButtonsWrapper nextWrapper = LACBuildCloseWindowControlCoCHelper.parmButtonsList[parmButtonsIndex];
+                            stack.Pop();
+                            stack.Push(parmButtonsIndex + 1);
+                            return nextWrapper(instance, _buttons);
                             #endregion
                         }
                     }
                 }
-                return instance.parmButtonsCore(arg0, _useDefault);
+                return instance.parmButtonsCore(_buttons, _useDefault);
 
             }
         }
-        public delegate Microsoft.Dynamics.Ax.Xpp.List ParmButtonsWrapper(LACBuildCloseWindowControl p0, Microsoft.Dynamics.Ax.Xpp.List p1);
+        public delegate Microsoft.Dynamics.Ax.Xpp.List ParmButtonsWrapper(LACBuildCloseWindowControl instance, Microsoft.Dynamics.Ax.Xpp.List _buttons);
         #endregion
     }
 }

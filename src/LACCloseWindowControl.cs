@@ -32,21 +32,21 @@ namespace Dynamics.AX.Application
 
 		private global::System.Collections.Generic.Stack<int> __stackPerThreadID_applyBuild;
 
-		public delegate void __wrappableMethodDelegateo1(LACCloseWindowControl __xppPlus_instance);
+		public delegate void __wrappableMethodDelegate_applyBuild(LACCloseWindowControl __xppPlus_instance);
 
-		public delegate List __wrappableMethodDelegaten1(LACCloseWindowControl __xppPlus_instance, List _value);
+		public delegate List __wrappableMethodDelegate_parmButtons(LACCloseWindowControl __xppPlus_instance, List _value);
 
 		public class LACCloseWindowControlCoCHelper
 		{
 
-			public static global::System.Collections.Generic.List<__wrappableMethodDelegaten1>
-				parmButtonsList = new System.Collections.Generic.List<__wrappableMethodDelegaten1>();
+			public static global::System.Collections.Generic.List<__wrappableMethodDelegate_parmButtons>
+				parmButtonsList = new System.Collections.Generic.List<__wrappableMethodDelegate_parmButtons>();
 
 			public static global::System.Collections.Generic.List<global::System.Type>
 				parmButtonsTypeList = new System.Collections.Generic.List<global::System.Type>();
 
-			public static global::System.Collections.Generic.List<__wrappableMethodDelegateo1>
-				applyBuildList = new System.Collections.Generic.List<__wrappableMethodDelegateo1>();
+			public static global::System.Collections.Generic.List<__wrappableMethodDelegate_applyBuild>
+				applyBuildList = new System.Collections.Generic.List<__wrappableMethodDelegate_applyBuild>();
 
 			public static global::System.Collections.Generic.List<global::System.Type>
 				applyBuildTypeList = new System.Collections.Generic.List<global::System.Type>();
@@ -54,24 +54,24 @@ namespace Dynamics.AX.Application
 			[DebuggerHidden]
 			public static List parmButtons(LACCloseWindowControl instance, List _value, bool _set)
 			{
-				var etStack = instance.__stackPerThreadID_parmButtons;
-				if (etStack != null && parmButtonsList != null && etStack.Count != 0)
+				var stack = instance.__stackPerThreadID_parmButtons;
+				if (stack != null && parmButtonsList != null && stack.Count != 0)
 				{
-					var indexnxt = etStack.Peek();
-					if (indexnxt < parmButtonsList.Count)
+					var index = stack.Peek();
+					if (index < parmButtonsList.Count)
 					{
-						while (indexnxt < parmButtonsTypeList.Count && !instance.GetType().Equals(parmButtonsTypeList[indexnxt]) && !instance.GetType().IsSubclassOf(parmButtonsTypeList[indexnxt]))
+						while (index < parmButtonsTypeList.Count && !instance.GetType().Equals(parmButtonsTypeList[index]) && !instance.GetType().IsSubclassOf(parmButtonsTypeList[index]))
 						{
-							indexnxt = indexnxt + 1;
+							index = index + 1;
 						}
-						etStack.Pop();
-						if (indexnxt < parmButtonsList.Count)
+						stack.Pop();
+						if (index < parmButtonsList.Count)
 						{
-							etStack.Push(indexnxt + 1);
-							return parmButtonsList[indexnxt](instance
+							stack.Push(index + 1);
+							return parmButtonsList[index](instance
 								, _value);
 						}
-						etStack.Push(indexnxt);
+						stack.Push(index);
 					}
 				}
 				return instance.__parmButtons(_value, _set);
@@ -80,25 +80,25 @@ namespace Dynamics.AX.Application
 			[DebuggerHidden]
 			public static void applyBuild(LACCloseWindowControl instance)
 			{
-				var etStack = instance.__stackPerThreadID_applyBuild;
-				if (etStack != null && applyBuildList != null && etStack.Count != 0)
+				var stack = instance.__stackPerThreadID_applyBuild;
+				if (stack != null && applyBuildList != null && stack.Count != 0)
 				{
-					var indexnxt = etStack.Peek();
-					if (indexnxt < applyBuildList.Count)
+					var index = stack.Peek();
+					if (index < applyBuildList.Count)
 					{
-						while (indexnxt < applyBuildTypeList.Count && !instance.GetType().Equals(applyBuildTypeList[indexnxt]) && !instance.GetType().IsSubclassOf(applyBuildTypeList[indexnxt]))
+						while (index < applyBuildTypeList.Count && !instance.GetType().Equals(applyBuildTypeList[index]) && !instance.GetType().IsSubclassOf(applyBuildTypeList[index]))
 						{
-							indexnxt = indexnxt + 1;
+							index = index + 1;
 						}
-						etStack.Pop();
-						if (indexnxt < applyBuildList.Count)
+						stack.Pop();
+						if (index < applyBuildList.Count)
 						{
-							etStack.Push(indexnxt + 1);
-							applyBuildList[indexnxt](instance
+							stack.Push(index + 1);
+							applyBuildList[index](instance
 								);
 							return;
 						}
-						etStack.Push(indexnxt);
+						stack.Push(index);
 					}
 				}
 				instance.__applyBuild();
@@ -292,16 +292,12 @@ namespace Dynamics.AX.Application
 
 		public static LACBuildCloseWindowControl __createFormBuildControl(FormContainer _formContainer, Form _form)
 		{
-			LACBuildCloseWindowControl formBuildControl = new LACBuildCloseWindowControl((FormContainer)(_formContainer));
-
-			return formBuildControl;
+			return new LACBuildCloseWindowControl(_formContainer);
 		}
 
 		public static LACCloseWindowControl __createFormControl(FormBuildControl _build, FormRun _formRun)
 		{
-			LACCloseWindowControl formControl = new LACCloseWindowControl((FormBuildControl)(_build), (FormRun)(_formRun));
-
-			return formControl;
+			return new LACCloseWindowControl(_build, _formRun);
 		}
 
 		public string __parmButtons(string _value)
