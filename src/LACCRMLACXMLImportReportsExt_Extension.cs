@@ -19,10 +19,10 @@ namespace Dynamics.AX.Application
         public static readonly int __k_LACCRMLACXMLImportReportsExt_ExtensionId;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         private static System.Runtime.CompilerServices.ConditionalWeakTable<LACXMLImportReportsExt, LACCRMLACXMLImportReportsExt_Extension> __HostToExtensionMap__;
-        public static XppPrePostDelegate afh;
-        public static XppPrePostDelegate afi;
-        public static XppPrePostDelegate afj;
-        public static XppPrePostDelegate afk;
+        public static XppPrePostDelegate LACCRM_LACXMLImportReportsExt_Pre_SupportedTablesEventHandler;
+        public static XppPrePostDelegate LACCRM_LACXMLImportReportsExt_Post_SupportedTablesEventHandler;
+        public static XppPrePostDelegate LACCRM_LACXMLImportReportsExt_Pre_HandleGenericRecordSectionEventHandler;
+        public static XppPrePostDelegate LACCRM_LACXMLImportReportsExt_Post_HandleGenericRecordSectionEventHandler;
         private static string __k_LACCRM_LACXMLImportReportsExt_HandleGenericRecordSection__insertOrUpdate;
         private static string __k_LACCRM_LACXMLImportReportsExt_HandleGenericRecordSection__tableId;
         private static string __k_LACCRM_LACXMLImportReportsExt_HandleGenericRecordSection__tableKeys;
@@ -102,13 +102,13 @@ namespace Dynamics.AX.Application
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/LACCE\AxClass_LACCRMLACXMLImportReportsExt_Extension.xpp", @"Dynamics.AX.Application.LACCRMLACXMLImportReportsExt_Extension::LACCRM_LACXMLImportReportsExt_Post_SupportedTables", 35);
-                if(afh != null || afi != null)
+                if(LACCRM_LACXMLImportReportsExt_Pre_SupportedTablesEventHandler != null || LACCRM_LACXMLImportReportsExt_Post_SupportedTablesEventHandler != null)
                 {
                     e = new XppPrePostArgs(null);
-                    if(afh != null)
+                    if(LACCRM_LACXMLImportReportsExt_Pre_SupportedTablesEventHandler != null)
                     {
                         e.addArg(@"args", args);
-                        afh(e);
+                        LACCRM_LACXMLImportReportsExt_Pre_SupportedTablesEventHandler(e);
                         args = (XppPrePostArgs) e.getArg(@"args");
                     }
                 }
@@ -127,11 +127,11 @@ namespace Dynamics.AX.Application
                 treeNodeCollection.AddChild(LACCRMSetup.__k_LACCRMSetupId, true, 0, true);
 
                 args.setReturnValue(treeNodeCollection);
-                if(afi != null)
+                if(LACCRM_LACXMLImportReportsExt_Post_SupportedTablesEventHandler != null)
                 {
                     e.setArg(@"args", args);
                     e.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    afi(e);
+                    LACCRM_LACXMLImportReportsExt_Post_SupportedTablesEventHandler(e);
                     args = (XppPrePostArgs) e.getArg(@"args");
                 }
             }
@@ -156,13 +156,13 @@ namespace Dynamics.AX.Application
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/LACCE\AxClass_LACCRMLACXMLImportReportsExt_Extension.xpp", @"Dynamics.AX.Application.LACCRMLACXMLImportReportsExt_Extension::LACCRM_LACXMLImportReportsExt_Pre_HandleGenericRecordSection", 90);
-                if(afj != null || afk != null)
+                if(LACCRM_LACXMLImportReportsExt_Pre_HandleGenericRecordSectionEventHandler != null || LACCRM_LACXMLImportReportsExt_Post_HandleGenericRecordSectionEventHandler != null)
                 {
                     e = new XppPrePostArgs(null);
-                    if(afj != null)
+                    if(LACCRM_LACXMLImportReportsExt_Pre_HandleGenericRecordSectionEventHandler != null)
                     {
                         e.addArg(@"args", args);
-                        afj(e);
+                        LACCRM_LACXMLImportReportsExt_Pre_HandleGenericRecordSectionEventHandler(e);
                         args = (XppPrePostArgs) e.getArg(@"args");
                     }
                 }
@@ -196,11 +196,11 @@ namespace Dynamics.AX.Application
                         args.setArg(LACCRM_LACXMLImportReportsExt_HandleGenericRecordSection__tableKeys, _tableKeys);
                 }
 
-                if(afk != null)
+                if(LACCRM_LACXMLImportReportsExt_Post_HandleGenericRecordSectionEventHandler != null)
                 {
                     e.setArg(@"args", args);
                     e.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    afk(e);
+                    LACCRM_LACXMLImportReportsExt_Post_HandleGenericRecordSectionEventHandler(e);
                     args = (XppPrePostArgs) e.getArg(@"args");
                 }
             }
