@@ -1102,7 +1102,7 @@ namespace Dynamics.AX.Application
             }
 
             [DebuggerHidden]
-            public static void InvokeMain(LACCRMInstanceWizard instance, Args arg0)
+            public static void InvokeMain(LACCRMInstanceWizard instance, Args args)
             {
                 Stack<int> stack = LACCRMInstanceWizard.mainCallStack;
                 if (stack != null && mainList != null && stack.Count != 0)
@@ -1112,11 +1112,11 @@ namespace Dynamics.AX.Application
                     {
                         stack.Pop();
                         stack.Push(index + 1);
-                        mainList[index](arg0);
+                        mainList[index](args);
                         return;
                     }
                 }
-                LACCRMInstanceWizard.mainImpl(arg0);
+                LACCRMInstanceWizard.mainImpl(args);
             }
 
             [DebuggerHidden]
@@ -1312,18 +1312,18 @@ namespace Dynamics.AX.Application
         /// These delegate shapes must match the wrapped methods exactly. Static methods take no
         /// instance, and main takes only its Args.
         /// </summary>
-        public delegate void SetupNavigationDelegate(LACCRMInstanceWizard p0);
-        public delegate void UpdateTabDelegate(LACCRMInstanceWizard p0);
-        public delegate void BackDelegate(LACCRMInstanceWizard p0);
+        public delegate void SetupNavigationDelegate(LACCRMInstanceWizard instance);
+        public delegate void UpdateTabDelegate(LACCRMInstanceWizard instance);
+        public delegate void BackDelegate(LACCRMInstanceWizard instance);
         public delegate LACCRMInstanceWizard ConstructDelegate();
         public delegate string DescriptionDelegate();
-        public delegate void FinishDelegate(LACCRMInstanceWizard p0);
-        public delegate string FormnameDelegate(LACCRMInstanceWizard p0);
-        public delegate bool InitDelegate(LACCRMInstanceWizard p0);
-        public delegate void MainDelegate(Args p0);
-        public delegate void NextDelegate(LACCRMInstanceWizard p0);
-        public delegate void UpdateMandatoryDelegate(LACCRMInstanceWizard p0);
-        public delegate bool ValidateDelegate(LACCRMInstanceWizard p0);
+        public delegate void FinishDelegate(LACCRMInstanceWizard instance);
+        public delegate string FormnameDelegate(LACCRMInstanceWizard instance);
+        public delegate bool InitDelegate(LACCRMInstanceWizard instance);
+        public delegate void MainDelegate(Args args);
+        public delegate void NextDelegate(LACCRMInstanceWizard instance);
+        public delegate void UpdateMandatoryDelegate(LACCRMInstanceWizard instance);
+        public delegate bool ValidateDelegate(LACCRMInstanceWizard instance);
 
     }
 }
