@@ -53,17 +53,17 @@ namespace Dynamics.AX.Application
         /// <summary>
         /// Perform lookup
         /// </summary>
-        /// <param name="fsc">
+        /// <param name="sender">
         /// The field's <c>FormStringControl</c> object which fires the event
         /// </param>
         /// <param name="e">
         /// The calling <c>FormControlEventArgs</c> object
         /// </param>
-        public virtual void instance_onLookup(FormControl fsc, FormControlEventArgs e)
+        public virtual void instance_onLookup(FormControl sender, FormControlEventArgs e)
         {
             // Lists LACCRMSetup records by their key field, with Name as an extra column, in the
             // control that raised the event.
-            SysTableLookup lookup = SysTableLookup.newParameters(LACCRMSetup.__k_LACCRMSetupId, fsc, true);
+            SysTableLookup lookup = SysTableLookup.newParameters(LACCRMSetup.__k_LACCRMSetupId, sender, true);
             lookup.addLookupfield(LACCRMSetup.__k_Name_ID);
             lookup.performFormLookup();
         }
