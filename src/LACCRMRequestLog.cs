@@ -33,7 +33,7 @@ namespace Dynamics.AX.Application
 			}
 		}
 
-		public LACCRMRequestLog(int _cacheLevel) : base(_cacheLevel)
+		public LACCRMRequestLog(int _tableId) : base(_tableId)
 		{
 		}
 
