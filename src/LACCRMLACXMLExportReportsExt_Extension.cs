@@ -99,13 +99,13 @@ namespace Dynamics.AX.Application
                     }
                 }
                 LACTableTreenodeCollection tableTreenodeCollection = (LACTableTreenodeCollection)args.getReturnValue();
-                LACTableTreenodeElement lACTableTreenodeElement = null;
+                LACTableTreenodeElement tableTreenodeElement = null;
                 if (!TrueFalseHelper.TrueFalse(tableTreenodeCollection))
                 {
                     tableTreenodeCollection = new LACTableTreenodeCollection();
                 }
-                lACTableTreenodeElement = tableTreenodeCollection.AddChild(LACCRMEntityReport.__k_LACCRMEntityReportId, true, 0, true);
-                lACTableTreenodeElement.AddChild(LACCRMEntityReportParms.__k_LACCRMEntityReportParmsId, true, 0, true);
+                tableTreenodeElement = tableTreenodeCollection.AddChild(LACCRMEntityReport.__k_LACCRMEntityReportId, true, 0, true);
+                tableTreenodeElement.AddChild(LACCRMEntityReportParms.__k_LACCRMEntityReportParmsId, true, 0, true);
                 tableTreenodeCollection.AddChild(LACCRMSetup.__k_LACCRMSetupId, true, 0, true);
                 args.setReturnValue(tableTreenodeCollection);
                 if (LACCRM_LACXMLExportReportsExt_Post_SupportedTablesEventHandler_3337368 != null)

@@ -66,49 +66,49 @@ namespace Dynamics.AX.Application
 		public LACCRMRequestLog orig()
 		{
 			Common common = base.orig();
-			LACCRMRequestLog lACCRMRequestLog;
+			LACCRMRequestLog requestLog;
 			if (common.GetType() != typeof(Common))
 			{
-				lACCRMRequestLog = (LACCRMRequestLog)common.GetMapTable();
+				requestLog = (LACCRMRequestLog)common.GetMapTable();
 			}
 			else
 			{
-				lACCRMRequestLog = new LACCRMRequestLog();
-				lACCRMRequestLog.SetNullCursor();
+				requestLog = new LACCRMRequestLog();
+				requestLog.SetNullCursor();
 			}
-			return lACCRMRequestLog;
+			return requestLog;
 		}
 
 		public LACCRMRequestLog data()
 		{
 			Common common = base.data();
-			LACCRMRequestLog lACCRMRequestLog;
+			LACCRMRequestLog requestLog;
 			if (common.GetType() != typeof(Common))
 			{
-				lACCRMRequestLog = (LACCRMRequestLog)common.GetMapTable();
+				requestLog = (LACCRMRequestLog)common.GetMapTable();
 			}
 			else
 			{
-				lACCRMRequestLog = new LACCRMRequestLog();
-				lACCRMRequestLog.SetNullCursor();
+				requestLog = new LACCRMRequestLog();
+				requestLog.SetNullCursor();
 			}
-			return lACCRMRequestLog;
+			return requestLog;
 		}
 
 		public LACCRMRequestLog data(Common _default)
 		{
 			Common common = base.data(_default);
-			LACCRMRequestLog lACCRMRequestLog;
+			LACCRMRequestLog requestLog;
 			if (common.GetType() != typeof(Common))
 			{
-				lACCRMRequestLog = (LACCRMRequestLog)common.GetMapTable();
+				requestLog = (LACCRMRequestLog)common.GetMapTable();
 			}
 			else
 			{
-				lACCRMRequestLog = new LACCRMRequestLog();
-				lACCRMRequestLog.SetNullCursor();
+				requestLog = new LACCRMRequestLog();
+				requestLog.SetNullCursor();
 			}
-			return lACCRMRequestLog;
+			return requestLog;
 		}
 
 		[DebuggerBrowsable(DebuggerBrowsableState.RootHidden)]
