@@ -43,8 +43,7 @@ namespace Dynamics.AX.Application
         {
             using (System.IO.MemoryStream solutionStream = this.CreateCRMSolutionStream(_axClientId, _axURL, _managedSolution))
             {
-                byte[] solutionByteArray = solutionStream.ToArray();
-                return solutionByteArray;
+                return solutionStream.ToArray();
             }
         }
 

@@ -140,11 +140,10 @@ namespace Dynamics.AX.Application
                     }
                 }
                 int tableId = CastHelper.ObjectToInt(args.getArg(LACCRM_LACXMLExportReportsExt_GetVersion__tableId));
-                int num = tableId;
                 if (
-                EqualHelper.Equal(num, LACCRMEntityReport.__k_LACCRMEntityReportId) ||
-                EqualHelper.Equal(num, LACCRMEntityReportParms.__k_LACCRMEntityReportParmsId) ||
-                EqualHelper.Equal(num, LACCRMSetup.__k_LACCRMSetupId))
+                EqualHelper.Equal(tableId, LACCRMEntityReport.__k_LACCRMEntityReportId) ||
+                EqualHelper.Equal(tableId, LACCRMEntityReportParms.__k_LACCRMEntityReportParmsId) ||
+                EqualHelper.Equal(tableId, LACCRMSetup.__k_LACCRMSetupId))
                 {
                     if (
                     EqualHelper.Equal(args.getReturnValue(), 7000) ?

@@ -17,8 +17,7 @@ namespace Dynamics.AX.Application
         {
             Args args = new Args();
             args.record(LACReport.find(_reportName));
-            LACRunController controller = LACRunController.newFromArgs(args, !_hideDialog);
-            return controller;
+            return LACRunController.newFromArgs(args, !_hideDialog);
         }
 
         public LACRunQueryDataContract parmLACRunQueryDataContract()
