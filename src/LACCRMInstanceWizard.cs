@@ -479,7 +479,7 @@ namespace Dynamics.AX.Application
 
                 // FormRunInterface is null until init has run against a form that implements
                 // LACICRMInstanceWizard. Without that form, no button states are changed here.
-                if (TrueFalseHelper.TrueFalse((XppObjectBase) this.FormRunInterface))
+                if (TrueFalseHelper.TrueFalse(this.FormRunInterface))
                 {
                     // The checks are nested so a later step can only be left once every earlier
                     // step validates. For example, if the link type tab fails, Next is disabled on
@@ -588,7 +588,7 @@ namespace Dynamics.AX.Application
                 // The control names are looked up on the form design by string. If a control is
                 // renamed on the form, the cast receives no control and the later mandatory calls
                 // fail.
-                FormRun _formRun = this.formRun as FormRun;
+                FormRun _formRun = this.formRun;
                 FormStringControl nameControl = (FormStringControl) _formRun.design().controlName("FormGroupControl1_NameT");
                 FormStringControl versionControl = (FormStringControl) _formRun.design().controlName("crmGrp_CRMVersion");
                 FormStringControl apiUrlControl = (FormStringControl) _formRun.design().controlName("crmGrp_CRMApiUrl");
@@ -660,7 +660,7 @@ namespace Dynamics.AX.Application
                 // The connection check only runs when leaving the edit tab, where the name,
                 // version and API URL are entered. Its result is not used here, so it does not by
                 // itself stop the move forward.
-                if (TrueFalseHelper.TrueFalse((XppObjectBase) this.FormRunInterface) && (this.curTab() == Tab_Edit))
+                if (TrueFalseHelper.TrueFalse(this.FormRunInterface) && (this.curTab() == Tab_Edit))
                 {
                     this.FormRunInterface.ValidateCRMConnection();
                 }

@@ -372,7 +372,7 @@ namespace Dynamics.AX.Application
             args.name("LACCRMInstLookupDialog");
             args.parmObject(contract);
 
-            formRun = (FormRun)((ClassFactory)XppObjectBase.GetClassFactoryVar()).formRunClass(args);
+            formRun = ((ClassFactory)XppObjectBase.GetClassFactoryVar()).formRunClass(args);
             formRun.init();
             // init can close the form by itself, for example when the contract is rejected;
             // running it then would fail, so this returns early.

@@ -16,7 +16,7 @@ namespace Dynamics.AX.Application
         {
             // Loads the record only while the buffer is empty. If find returns an empty record,
             // the next call tries the lookup again.
-            if (!TrueFalseHelper.TrueFalse((Common)this.crmSetupBuffer))
+            if (!TrueFalseHelper.TrueFalse(this.crmSetupBuffer))
             {
                 this.crmSetupBuffer = LACCRMSetup.find(this.connection().InstanceName);
             }
@@ -30,7 +30,7 @@ namespace Dynamics.AX.Application
         {
             // Attaches the lookup handler once per helper and only when a form is running. Without
             // the initialized flag, every call would add another handler to OnLookup.
-            if (TrueFalseHelper.TrueFalse((XppObjectBase)this.formRun()) && !this.initialized)
+            if (TrueFalseHelper.TrueFalse(this.formRun()) && !this.initialized)
             {
                 FormStringControl instanceCtrl = (FormStringControl)((xFormRun)this.formRun()).design().controlName("CRMInstanceCtrl");
                 instanceCtrl.OnLookup += new FormControlEventHandler(this.instance_onLookup);
@@ -44,7 +44,7 @@ namespace Dynamics.AX.Application
             // The Settings_CRM group may not exist on every form, so it is made visible only when
             // the control is found.
             FormGroupControl settingsTab = (FormGroupControl)((xFormRun)this.formRun()).design().controlName("Settings_CRM");
-            if (TrueFalseHelper.TrueFalse((XppObjectBase)settingsTab))
+            if (TrueFalseHelper.TrueFalse(settingsTab))
             {
                 settingsTab.visible(true);
             }
@@ -79,7 +79,7 @@ namespace Dynamics.AX.Application
                 {
                     ret = Global.checkFailed(PredefinedFunctions.strfmt(LabelHelper.GetLabel("SYS", "@SYS50104"), new object[] { "CRM setup" }));
                 }
-                else if (!TrueFalseHelper.TrueFalse((Common)LACCRMSetup.find(this.connection().InstanceName)))
+                else if (!TrueFalseHelper.TrueFalse(LACCRMSetup.find(this.connection().InstanceName)))
                 {
                     ret = Global.checkFailed(PredefinedFunctions.strfmt(LabelHelper.GetLabel("SYS", "@SYS34076"), new object[] { this.connection().InstanceName }));
                 }
