@@ -181,9 +181,9 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerStepThrough]
-        protected override bool __shouldCallNew(Type e)
+        protected override bool __shouldCallNew(Type type)
         {
-            return e == typeof(LACCRMInstanceWizard);
+            return type == typeof(LACCRMInstanceWizard);
         }
         
         [DebuggerHidden]
