@@ -181,9 +181,9 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerStepThrough]
-        protected override bool __shouldCallNew(Type e)
+        protected override bool __shouldCallNew(Type type)
         {
-            return e == typeof(LACCRMInstanceWizard);
+            return type == typeof(LACCRMInstanceWizard);
         }
         
         [DebuggerHidden]
@@ -479,7 +479,7 @@ namespace Dynamics.AX.Application
 
                 // FormRunInterface is null until init has run against a form that implements
                 // LACICRMInstanceWizard. Without that form, no button states are changed here.
-                if (TrueFalseHelper.TrueFalse((XppObjectBase) this.FormRunInterface))
+                if (TrueFalseHelper.TrueFalse(this.FormRunInterface))
                 {
                     // The checks are nested so a later step can only be left once every earlier
                     // step validates. For example, if the link type tab fails, Next is disabled on
@@ -588,7 +588,7 @@ namespace Dynamics.AX.Application
                 // The control names are looked up on the form design by string. If a control is
                 // renamed on the form, the cast receives no control and the later mandatory calls
                 // fail.
-                FormRun _formRun = this.formRun as FormRun;
+                FormRun _formRun = this.formRun;
                 FormStringControl nameControl = (FormStringControl) _formRun.design().controlName("FormGroupControl1_NameT");
                 FormStringControl versionControl = (FormStringControl) _formRun.design().controlName("crmGrp_CRMVersion");
                 FormStringControl apiUrlControl = (FormStringControl) _formRun.design().controlName("crmGrp_CRMApiUrl");
@@ -660,7 +660,7 @@ namespace Dynamics.AX.Application
                 // The connection check only runs when leaving the edit tab, where the name,
                 // version and API URL are entered. Its result is not used here, so it does not by
                 // itself stop the move forward.
-                if (TrueFalseHelper.TrueFalse((XppObjectBase) this.FormRunInterface) && (this.curTab() == Tab_Edit))
+                if (TrueFalseHelper.TrueFalse(this.FormRunInterface) && (this.curTab() == Tab_Edit))
                 {
                     this.FormRunInterface.ValidateCRMConnection();
                 }
@@ -1102,7 +1102,7 @@ namespace Dynamics.AX.Application
             }
 
             [DebuggerHidden]
-            public static void InvokeMain(LACCRMInstanceWizard instance, Args arg0)
+            public static void InvokeMain(LACCRMInstanceWizard instance, Args args)
             {
                 Stack<int> stack = LACCRMInstanceWizard.mainCallStack;
                 if (stack != null && mainList != null && stack.Count != 0)
@@ -1112,11 +1112,11 @@ namespace Dynamics.AX.Application
                     {
                         stack.Pop();
                         stack.Push(index + 1);
-                        mainList[index](arg0);
+                        mainList[index](args);
                         return;
                     }
                 }
-                LACCRMInstanceWizard.mainImpl(arg0);
+                LACCRMInstanceWizard.mainImpl(args);
             }
 
             [DebuggerHidden]
@@ -1312,18 +1312,18 @@ namespace Dynamics.AX.Application
         /// These delegate shapes must match the wrapped methods exactly. Static methods take no
         /// instance, and main takes only its Args.
         /// </summary>
-        public delegate void SetupNavigationDelegate(LACCRMInstanceWizard p0);
-        public delegate void UpdateTabDelegate(LACCRMInstanceWizard p0);
-        public delegate void BackDelegate(LACCRMInstanceWizard p0);
+        public delegate void SetupNavigationDelegate(LACCRMInstanceWizard instance);
+        public delegate void UpdateTabDelegate(LACCRMInstanceWizard instance);
+        public delegate void BackDelegate(LACCRMInstanceWizard instance);
         public delegate LACCRMInstanceWizard ConstructDelegate();
         public delegate string DescriptionDelegate();
-        public delegate void FinishDelegate(LACCRMInstanceWizard p0);
-        public delegate string FormnameDelegate(LACCRMInstanceWizard p0);
-        public delegate bool InitDelegate(LACCRMInstanceWizard p0);
-        public delegate void MainDelegate(Args p0);
-        public delegate void NextDelegate(LACCRMInstanceWizard p0);
-        public delegate void UpdateMandatoryDelegate(LACCRMInstanceWizard p0);
-        public delegate bool ValidateDelegate(LACCRMInstanceWizard p0);
+        public delegate void FinishDelegate(LACCRMInstanceWizard instance);
+        public delegate string FormnameDelegate(LACCRMInstanceWizard instance);
+        public delegate bool InitDelegate(LACCRMInstanceWizard instance);
+        public delegate void MainDelegate(Args args);
+        public delegate void NextDelegate(LACCRMInstanceWizard instance);
+        public delegate void UpdateMandatoryDelegate(LACCRMInstanceWizard instance);
+        public delegate bool ValidateDelegate(LACCRMInstanceWizard instance);
 
     }
 }

@@ -99,13 +99,13 @@ namespace Dynamics.AX.Application
                     }
                 }
                 LACTableTreenodeCollection tableTreenodeCollection = (LACTableTreenodeCollection)args.getReturnValue();
-                LACTableTreenodeElement lACTableTreenodeElement = null;
+                LACTableTreenodeElement tableTreenodeElement = null;
                 if (!TrueFalseHelper.TrueFalse(tableTreenodeCollection))
                 {
                     tableTreenodeCollection = new LACTableTreenodeCollection();
                 }
-                lACTableTreenodeElement = tableTreenodeCollection.AddChild(LACCRMEntityReport.__k_LACCRMEntityReportId, true, 0, true);
-                lACTableTreenodeElement.AddChild(LACCRMEntityReportParms.__k_LACCRMEntityReportParmsId, true, 0, true);
+                tableTreenodeElement = tableTreenodeCollection.AddChild(LACCRMEntityReport.__k_LACCRMEntityReportId, true, 0, true);
+                tableTreenodeElement.AddChild(LACCRMEntityReportParms.__k_LACCRMEntityReportParmsId, true, 0, true);
                 tableTreenodeCollection.AddChild(LACCRMSetup.__k_LACCRMSetupId, true, 0, true);
                 args.setReturnValue(tableTreenodeCollection);
                 if (LACCRM_LACXMLExportReportsExt_Post_SupportedTablesEventHandler_3337368 != null)
@@ -140,11 +140,10 @@ namespace Dynamics.AX.Application
                     }
                 }
                 int tableId = CastHelper.ObjectToInt(args.getArg(LACCRM_LACXMLExportReportsExt_GetVersion__tableId));
-                int num = tableId;
                 if (
-                EqualHelper.Equal(num, LACCRMEntityReport.__k_LACCRMEntityReportId) ||
-                EqualHelper.Equal(num, LACCRMEntityReportParms.__k_LACCRMEntityReportParmsId) ||
-                EqualHelper.Equal(num, LACCRMSetup.__k_LACCRMSetupId))
+                EqualHelper.Equal(tableId, LACCRMEntityReport.__k_LACCRMEntityReportId) ||
+                EqualHelper.Equal(tableId, LACCRMEntityReportParms.__k_LACCRMEntityReportParmsId) ||
+                EqualHelper.Equal(tableId, LACCRMSetup.__k_LACCRMSetupId))
                 {
                     if (
                     EqualHelper.Equal(args.getReturnValue(), 7000) ?
