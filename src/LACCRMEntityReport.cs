@@ -1598,18 +1598,16 @@ namespace Dynamics.AX.Application
             public static Dynamics.AX.Application.LACCRMEntityReport chainFind(Dynamics.AX.Application.LACCRMEntityReport instance, System.Guid reportId, bool _forUpdate, bool _useDefaultReportId, bool _useDefaultForUpdate)
             {
                 System.Collections.Generic.Stack<int> stack = LACCRMEntityReport.findStack;
-                System.Collections.Generic.Stack<int> locStack = stack;
                 // A missing or empty stack means the call did not come through the public wrapper.
                 // In that case the Core method runs directly.
-                if (stack != null && LACCRMEntityReportCoCHelper.findList != null && locStack.Count != 0)
+                if (stack != null && LACCRMEntityReportCoCHelper.findList != null && stack.Count != 0)
                 {
                     int i;
-                    if ((i = locStack.Peek()) < LACCRMEntityReportCoCHelper.findList.Count)
+                    if ((i = stack.Peek()) < LACCRMEntityReportCoCHelper.findList.Count)
                     {
                         find_Delegate next = LACCRMEntityReportCoCHelper.findList[i];
-                        System.Collections.Generic.Stack<int> __locStack = locStack;
-                        __locStack.Pop();
-                        __locStack.Push(i + 1);
+                        stack.Pop();
+                        stack.Push(i + 1);
                         return next(reportId, _forUpdate);
                     }
                 }
@@ -1622,16 +1620,14 @@ namespace Dynamics.AX.Application
             public static void chainFindAllSetupsWithoutParameter(Dynamics.AX.Application.LACCRMEntityReport instance, Microsoft.Dynamics.Ax.Xpp.Set matchingReports, string parmName)
             {
                 System.Collections.Generic.Stack<int> stack = LACCRMEntityReport.findAllSetupsWithoutParameterStack;
-                System.Collections.Generic.Stack<int> locStack = stack;
-                if (stack != null && LACCRMEntityReportCoCHelper.findAllSetupsWithoutParameterList != null && locStack.Count != 0)
+                if (stack != null && LACCRMEntityReportCoCHelper.findAllSetupsWithoutParameterList != null && stack.Count != 0)
                 {
                     int i;
-                    if ((i = locStack.Peek()) < LACCRMEntityReportCoCHelper.findAllSetupsWithoutParameterList.Count)
+                    if ((i = stack.Peek()) < LACCRMEntityReportCoCHelper.findAllSetupsWithoutParameterList.Count)
                     {
                         findAllSetupsWithoutParameter_Delegate next = LACCRMEntityReportCoCHelper.findAllSetupsWithoutParameterList[i];
-                        System.Collections.Generic.Stack<int> __locStack = locStack;
-                        __locStack.Pop();
-                        __locStack.Push(i + 1);
+                        stack.Pop();
+                        stack.Push(i + 1);
                         next(matchingReports, parmName);
                         return;
                     }
@@ -1645,16 +1641,14 @@ namespace Dynamics.AX.Application
             public static void chainFindMachingParameterValues(Dynamics.AX.Application.LACCRMEntityReport instance, Microsoft.Dynamics.Ax.Xpp.Set matchingReports, string parmName, string range)
             {
                 System.Collections.Generic.Stack<int> stack = LACCRMEntityReport.findMachingParameterValuesStack;
-                System.Collections.Generic.Stack<int> locStack = stack;
-                if (stack != null && LACCRMEntityReportCoCHelper.findMachingParameterValuesList != null && locStack.Count != 0)
+                if (stack != null && LACCRMEntityReportCoCHelper.findMachingParameterValuesList != null && stack.Count != 0)
                 {
                     int i;
-                    if ((i = locStack.Peek()) < LACCRMEntityReportCoCHelper.findMachingParameterValuesList.Count)
+                    if ((i = stack.Peek()) < LACCRMEntityReportCoCHelper.findMachingParameterValuesList.Count)
                     {
                         findMachingParameterValues_Delegate next = LACCRMEntityReportCoCHelper.findMachingParameterValuesList[i];
-                        System.Collections.Generic.Stack<int> __locStack = locStack;
-                        __locStack.Pop();
-                        __locStack.Push(i + 1);
+                        stack.Pop();
+                        stack.Push(i + 1);
                         next(matchingReports, parmName, range);
                         return;
                     }
@@ -1668,16 +1662,14 @@ namespace Dynamics.AX.Application
             public static object[] chainFindReport(Dynamics.AX.Application.LACCRMEntityReport instance, Microsoft.Dynamics.Ax.Xpp.Map genericParameters)
             {
                 System.Collections.Generic.Stack<int> stack = LACCRMEntityReport.findReportStack;
-                System.Collections.Generic.Stack<int> locStack = stack;
-                if (stack != null && LACCRMEntityReportCoCHelper.findReportList != null && locStack.Count != 0)
+                if (stack != null && LACCRMEntityReportCoCHelper.findReportList != null && stack.Count != 0)
                 {
                     int i;
-                    if ((i = locStack.Peek()) < LACCRMEntityReportCoCHelper.findReportList.Count)
+                    if ((i = stack.Peek()) < LACCRMEntityReportCoCHelper.findReportList.Count)
                     {
                         findReport_Delegate next = LACCRMEntityReportCoCHelper.findReportList[i];
-                        System.Collections.Generic.Stack<int> __locStack = locStack;
-                        __locStack.Pop();
-                        __locStack.Push(i + 1);
+                        stack.Pop();
+                        stack.Push(i + 1);
                         return next(genericParameters);
                     }
                 }
@@ -1692,19 +1684,17 @@ namespace Dynamics.AX.Application
             public static void chainInsert(Dynamics.AX.Application.LACCRMEntityReport instance)
             {
                 System.Collections.Generic.Stack<int> stack = instance.insertStack;
-                System.Collections.Generic.Stack<int> locStack = stack;
-                if (stack != null && LACCRMEntityReportCoCHelper.insertList != null && locStack.Count != 0)
+                if (stack != null && LACCRMEntityReportCoCHelper.insertList != null && stack.Count != 0)
                 {
                     int i;
-                    if ((i = locStack.Peek()) < LACCRMEntityReportCoCHelper.insertList.Count)
+                    if ((i = stack.Peek()) < LACCRMEntityReportCoCHelper.insertList.Count)
                     {
                         // Skips handlers registered for types that this record neither is nor
                         // derives from. The skipped position is stored back, so the next step
                         // resumes after it.
                         while (i < LACCRMEntityReportCoCHelper.insertTypeList.Count)
                         {
-                            bool b = instance.GetType().Equals(LACCRMEntityReportCoCHelper.insertTypeList[i]) || instance.GetType().IsSubclassOf(LACCRMEntityReportCoCHelper.insertTypeList[i]);
-                            if (b)
+                            if (instance.GetType().Equals(LACCRMEntityReportCoCHelper.insertTypeList[i]) || instance.GetType().IsSubclassOf(LACCRMEntityReportCoCHelper.insertTypeList[i]))
                             {
                                 break;
                             }
@@ -1713,16 +1703,15 @@ namespace Dynamics.AX.Application
                         if (i < LACCRMEntityReportCoCHelper.insertList.Count)
                         {
                             insert_Delegate next = LACCRMEntityReportCoCHelper.insertList[i];
-                            System.Collections.Generic.Stack<int> __locStack = locStack;
-                            __locStack.Pop();
-                            __locStack.Push(i + 1);
+                            stack.Pop();
+                            stack.Push(i + 1);
                             next(instance);
                             return;
                         }
                         // No handler is left that applies to this type. The advanced position is
                         // saved before falling through to insertCore.
-                        locStack.Pop();
-                        locStack.Push(i);
+                        stack.Pop();
+                        stack.Push(i);
                     }
                 }
                 instance.insertCore();
@@ -1736,16 +1725,14 @@ namespace Dynamics.AX.Application
             public static LACArchiveForms chainBuildLACArchiveForm(Dynamics.AX.Application.LACCRMEntityReport instance)
             {
                 System.Collections.Generic.Stack<int> stack = instance.buildLACArchiveFormStack;
-                System.Collections.Generic.Stack<int> locStack = stack;
-                if (stack != null && LACCRMEntityReportCoCHelper.buildLACArchiveFormList != null && locStack.Count != 0)
+                if (stack != null && LACCRMEntityReportCoCHelper.buildLACArchiveFormList != null && stack.Count != 0)
                 {
                     int i;
-                    if ((i = locStack.Peek()) < LACCRMEntityReportCoCHelper.buildLACArchiveFormList.Count)
+                    if ((i = stack.Peek()) < LACCRMEntityReportCoCHelper.buildLACArchiveFormList.Count)
                     {
                         while (i < LACCRMEntityReportCoCHelper.buildLACArchiveFormTypeList.Count)
                         {
-                            bool b = instance.GetType().Equals(LACCRMEntityReportCoCHelper.buildLACArchiveFormTypeList[i]) || instance.GetType().IsSubclassOf(LACCRMEntityReportCoCHelper.buildLACArchiveFormTypeList[i]);
-                            if (b)
+                            if (instance.GetType().Equals(LACCRMEntityReportCoCHelper.buildLACArchiveFormTypeList[i]) || instance.GetType().IsSubclassOf(LACCRMEntityReportCoCHelper.buildLACArchiveFormTypeList[i]))
                             {
                                 break;
                             }
@@ -1754,13 +1741,12 @@ namespace Dynamics.AX.Application
                         if (i < LACCRMEntityReportCoCHelper.buildLACArchiveFormList.Count)
                         {
                             buildLACArchiveForm_Delegate next = LACCRMEntityReportCoCHelper.buildLACArchiveFormList[i];
-                            System.Collections.Generic.Stack<int> __locStack = locStack;
-                            __locStack.Pop();
-                            __locStack.Push(i + 1);
+                            stack.Pop();
+                            stack.Push(i + 1);
                             return next(instance);
                         }
-                        locStack.Pop();
-                        locStack.Push(i);
+                        stack.Pop();
+                        stack.Push(i);
                     }
                 }
                 return instance.buildLACArchiveFormCore();
@@ -1774,16 +1760,14 @@ namespace Dynamics.AX.Application
             public static LACArchiveForms chainFindCreateArchiveForm(Dynamics.AX.Application.LACCRMEntityReport instance)
             {
                 System.Collections.Generic.Stack<int> stack = instance.findCreateArchiveFormStack;
-                System.Collections.Generic.Stack<int> locStack = stack;
-                if (stack != null && LACCRMEntityReportCoCHelper.findCreateArchiveFormList != null && locStack.Count != 0)
+                if (stack != null && LACCRMEntityReportCoCHelper.findCreateArchiveFormList != null && stack.Count != 0)
                 {
                     int i;
-                    if ((i = locStack.Peek()) < LACCRMEntityReportCoCHelper.findCreateArchiveFormList.Count)
+                    if ((i = stack.Peek()) < LACCRMEntityReportCoCHelper.findCreateArchiveFormList.Count)
                     {
                         while (i < LACCRMEntityReportCoCHelper.findCreateArchiveFormTypeList.Count)
                         {
-                            bool b = instance.GetType().Equals(LACCRMEntityReportCoCHelper.findCreateArchiveFormTypeList[i]) || instance.GetType().IsSubclassOf(LACCRMEntityReportCoCHelper.findCreateArchiveFormTypeList[i]);
-                            if (b)
+                            if (instance.GetType().Equals(LACCRMEntityReportCoCHelper.findCreateArchiveFormTypeList[i]) || instance.GetType().IsSubclassOf(LACCRMEntityReportCoCHelper.findCreateArchiveFormTypeList[i]))
                             {
                                 break;
                             }
@@ -1792,13 +1776,12 @@ namespace Dynamics.AX.Application
                         if (i < LACCRMEntityReportCoCHelper.findCreateArchiveFormList.Count)
                         {
                             findCreateArchiveForm_Delegate next = LACCRMEntityReportCoCHelper.findCreateArchiveFormList[i];
-                            System.Collections.Generic.Stack<int> __locStack = locStack;
-                            __locStack.Pop();
-                            __locStack.Push(i + 1);
+                            stack.Pop();
+                            stack.Push(i + 1);
                             return next(instance);
                         }
-                        locStack.Pop();
-                        locStack.Push(i);
+                        stack.Pop();
+                        stack.Push(i);
                     }
                 }
                 return instance.findCreateArchiveFormCore();
@@ -1812,16 +1795,14 @@ namespace Dynamics.AX.Application
             public static void chainCreateParameter(Dynamics.AX.Application.LACCRMEntityReport instance, string parmName, string value)
             {
                 System.Collections.Generic.Stack<int> stack = instance.createParameterStack;
-                System.Collections.Generic.Stack<int> locStack = stack;
-                if (stack != null && LACCRMEntityReportCoCHelper.createParameterList != null && locStack.Count != 0)
+                if (stack != null && LACCRMEntityReportCoCHelper.createParameterList != null && stack.Count != 0)
                 {
                     int i;
-                    if ((i = locStack.Peek()) < LACCRMEntityReportCoCHelper.createParameterList.Count)
+                    if ((i = stack.Peek()) < LACCRMEntityReportCoCHelper.createParameterList.Count)
                     {
                         while (i < LACCRMEntityReportCoCHelper.createParameterTypeList.Count)
                         {
-                            bool b = instance.GetType().Equals(LACCRMEntityReportCoCHelper.createParameterTypeList[i]) || instance.GetType().IsSubclassOf(LACCRMEntityReportCoCHelper.createParameterTypeList[i]);
-                            if (b)
+                            if (instance.GetType().Equals(LACCRMEntityReportCoCHelper.createParameterTypeList[i]) || instance.GetType().IsSubclassOf(LACCRMEntityReportCoCHelper.createParameterTypeList[i]))
                             {
                                 break;
                             }
@@ -1830,14 +1811,13 @@ namespace Dynamics.AX.Application
                         if (i < LACCRMEntityReportCoCHelper.createParameterList.Count)
                         {
                             createParameter_Delegate next = LACCRMEntityReportCoCHelper.createParameterList[i];
-                            System.Collections.Generic.Stack<int> __locStack = locStack;
-                            __locStack.Pop();
-                            __locStack.Push(i + 1);
+                            stack.Pop();
+                            stack.Push(i + 1);
                             next(instance, parmName, value);
                             return;
                         }
-                        locStack.Pop();
-                        locStack.Push(i);
+                        stack.Pop();
+                        stack.Push(i);
                     }
                 }
                 instance.createParameterCore(parmName, value);
@@ -1851,16 +1831,14 @@ namespace Dynamics.AX.Application
             public static void chainBuildRecordedParameters(Dynamics.AX.Application.LACCRMEntityReport instance, Microsoft.Dynamics.Ax.Xpp.Map genericParameters)
             {
                 System.Collections.Generic.Stack<int> stack = instance.buildRecordedParametersStack;
-                System.Collections.Generic.Stack<int> locStack = stack;
-                if (stack != null && LACCRMEntityReportCoCHelper.buildRecordedParametersList != null && locStack.Count != 0)
+                if (stack != null && LACCRMEntityReportCoCHelper.buildRecordedParametersList != null && stack.Count != 0)
                 {
                     int i;
-                    if ((i = locStack.Peek()) < LACCRMEntityReportCoCHelper.buildRecordedParametersList.Count)
+                    if ((i = stack.Peek()) < LACCRMEntityReportCoCHelper.buildRecordedParametersList.Count)
                     {
                         while (i < LACCRMEntityReportCoCHelper.buildRecordedParametersTypeList.Count)
                         {
-                            bool b = instance.GetType().Equals(LACCRMEntityReportCoCHelper.buildRecordedParametersTypeList[i]) || instance.GetType().IsSubclassOf(LACCRMEntityReportCoCHelper.buildRecordedParametersTypeList[i]);
-                            if (b)
+                            if (instance.GetType().Equals(LACCRMEntityReportCoCHelper.buildRecordedParametersTypeList[i]) || instance.GetType().IsSubclassOf(LACCRMEntityReportCoCHelper.buildRecordedParametersTypeList[i]))
                             {
                                 break;
                             }
@@ -1869,14 +1847,13 @@ namespace Dynamics.AX.Application
                         if (i < LACCRMEntityReportCoCHelper.buildRecordedParametersList.Count)
                         {
                             buildRecordedParameters_Delegate next = LACCRMEntityReportCoCHelper.buildRecordedParametersList[i];
-                            System.Collections.Generic.Stack<int> __locStack = locStack;
-                            __locStack.Pop();
-                            __locStack.Push(i + 1);
+                            stack.Pop();
+                            stack.Push(i + 1);
                             next(instance, genericParameters);
                             return;
                         }
-                        locStack.Pop();
-                        locStack.Push(i);
+                        stack.Pop();
+                        stack.Push(i);
                     }
                 }
                 instance.buildRecordedParametersCore(genericParameters);
@@ -1890,16 +1867,14 @@ namespace Dynamics.AX.Application
             public static LACReport chainLACReport(Dynamics.AX.Application.LACCRMEntityReport instance, bool _forupdate, bool _useDefaultForUpdate)
             {
                 System.Collections.Generic.Stack<int> stack = instance.LACReportStack;
-                System.Collections.Generic.Stack<int> locStack = stack;
-                if (stack != null && LACCRMEntityReportCoCHelper.LACReportList != null && locStack.Count != 0)
+                if (stack != null && LACCRMEntityReportCoCHelper.LACReportList != null && stack.Count != 0)
                 {
                     int i;
-                    if ((i = locStack.Peek()) < LACCRMEntityReportCoCHelper.LACReportList.Count)
+                    if ((i = stack.Peek()) < LACCRMEntityReportCoCHelper.LACReportList.Count)
                     {
                         while (i < LACCRMEntityReportCoCHelper.LACReportTypeList.Count)
                         {
-                            bool b = instance.GetType().Equals(LACCRMEntityReportCoCHelper.LACReportTypeList[i]) || instance.GetType().IsSubclassOf(LACCRMEntityReportCoCHelper.LACReportTypeList[i]);
-                            if (b)
+                            if (instance.GetType().Equals(LACCRMEntityReportCoCHelper.LACReportTypeList[i]) || instance.GetType().IsSubclassOf(LACCRMEntityReportCoCHelper.LACReportTypeList[i]))
                             {
                                 break;
                             }
@@ -1908,13 +1883,12 @@ namespace Dynamics.AX.Application
                         if (i < LACCRMEntityReportCoCHelper.LACReportList.Count)
                         {
                             LACReport_Delegate next = LACCRMEntityReportCoCHelper.LACReportList[i];
-                            System.Collections.Generic.Stack<int> __locStack = locStack;
-                            __locStack.Pop();
-                            __locStack.Push(i + 1);
+                            stack.Pop();
+                            stack.Push(i + 1);
                             return next(instance, _forupdate);
                         }
-                        locStack.Pop();
-                        locStack.Push(i);
+                        stack.Pop();
+                        stack.Push(i);
                     }
                 }
                 return instance.LACReportCore(_forupdate, _useDefaultForUpdate);
@@ -1928,16 +1902,14 @@ namespace Dynamics.AX.Application
             public static LACFieldsWithExpression chainFieldExpression(Dynamics.AX.Application.LACCRMEntityReport instance)
             {
                 System.Collections.Generic.Stack<int> stack = instance.fieldExpressionStack;
-                System.Collections.Generic.Stack<int> locStack = stack;
-                if (stack != null && LACCRMEntityReportCoCHelper.fieldExpressionList != null && locStack.Count != 0)
+                if (stack != null && LACCRMEntityReportCoCHelper.fieldExpressionList != null && stack.Count != 0)
                 {
                     int i;
-                    if ((i = locStack.Peek()) < LACCRMEntityReportCoCHelper.fieldExpressionList.Count)
+                    if ((i = stack.Peek()) < LACCRMEntityReportCoCHelper.fieldExpressionList.Count)
                     {
                         while (i < LACCRMEntityReportCoCHelper.fieldExpressionTypeList.Count)
                         {
-                            bool b = instance.GetType().Equals(LACCRMEntityReportCoCHelper.fieldExpressionTypeList[i]) || instance.GetType().IsSubclassOf(LACCRMEntityReportCoCHelper.fieldExpressionTypeList[i]);
-                            if (b)
+                            if (instance.GetType().Equals(LACCRMEntityReportCoCHelper.fieldExpressionTypeList[i]) || instance.GetType().IsSubclassOf(LACCRMEntityReportCoCHelper.fieldExpressionTypeList[i]))
                             {
                                 break;
                             }
@@ -1946,13 +1918,12 @@ namespace Dynamics.AX.Application
                         if (i < LACCRMEntityReportCoCHelper.fieldExpressionList.Count)
                         {
                             fieldExpression_Delegate next = LACCRMEntityReportCoCHelper.fieldExpressionList[i];
-                            System.Collections.Generic.Stack<int> __locStack = locStack;
-                            __locStack.Pop();
-                            __locStack.Push(i + 1);
+                            stack.Pop();
+                            stack.Push(i + 1);
                             return next(instance);
                         }
-                        locStack.Pop();
-                        locStack.Push(i);
+                        stack.Pop();
+                        stack.Push(i);
                     }
                 }
                 return instance.fieldExpressionCore();
@@ -1966,16 +1937,14 @@ namespace Dynamics.AX.Application
             public static string chainValidateConnections(Dynamics.AX.Application.LACCRMEntityReport instance, string uniqueCRMName)
             {
                 System.Collections.Generic.Stack<int> stack = instance.validateConnectionsStack;
-                System.Collections.Generic.Stack<int> locStack = stack;
-                if (stack != null && LACCRMEntityReportCoCHelper.validateConnectionsList != null && locStack.Count != 0)
+                if (stack != null && LACCRMEntityReportCoCHelper.validateConnectionsList != null && stack.Count != 0)
                 {
                     int i;
-                    if ((i = locStack.Peek()) < LACCRMEntityReportCoCHelper.validateConnectionsList.Count)
+                    if ((i = stack.Peek()) < LACCRMEntityReportCoCHelper.validateConnectionsList.Count)
                     {
                         while (i < LACCRMEntityReportCoCHelper.validateConnectionsTypeList.Count)
                         {
-                            bool b = instance.GetType().Equals(LACCRMEntityReportCoCHelper.validateConnectionsTypeList[i]) || instance.GetType().IsSubclassOf(LACCRMEntityReportCoCHelper.validateConnectionsTypeList[i]);
-                            if (b)
+                            if (instance.GetType().Equals(LACCRMEntityReportCoCHelper.validateConnectionsTypeList[i]) || instance.GetType().IsSubclassOf(LACCRMEntityReportCoCHelper.validateConnectionsTypeList[i]))
                             {
                                 break;
                             }
@@ -1984,13 +1953,12 @@ namespace Dynamics.AX.Application
                         if (i < LACCRMEntityReportCoCHelper.validateConnectionsList.Count)
                         {
                             validateConnections_Delegate next = LACCRMEntityReportCoCHelper.validateConnectionsList[i];
-                            System.Collections.Generic.Stack<int> __locStack = locStack;
-                            __locStack.Pop();
-                            __locStack.Push(i + 1);
+                            stack.Pop();
+                            stack.Push(i + 1);
                             return next(instance, uniqueCRMName);
                         }
-                        locStack.Pop();
-                        locStack.Push(i);
+                        stack.Pop();
+                        stack.Push(i);
                     }
                 }
                 return instance.validateConnectionsCore(uniqueCRMName);
@@ -2004,16 +1972,14 @@ namespace Dynamics.AX.Application
             public static string chainFindCRMUniqueName(Dynamics.AX.Application.LACCRMEntityReport instance, string connectionId)
             {
                 System.Collections.Generic.Stack<int> stack = instance.findCRMUniqueNameStack;
-                System.Collections.Generic.Stack<int> locStack = stack;
-                if (stack != null && LACCRMEntityReportCoCHelper.findCRMUniqueNameList != null && locStack.Count != 0)
+                if (stack != null && LACCRMEntityReportCoCHelper.findCRMUniqueNameList != null && stack.Count != 0)
                 {
                     int i;
-                    if ((i = locStack.Peek()) < LACCRMEntityReportCoCHelper.findCRMUniqueNameList.Count)
+                    if ((i = stack.Peek()) < LACCRMEntityReportCoCHelper.findCRMUniqueNameList.Count)
                     {
                         while (i < LACCRMEntityReportCoCHelper.findCRMUniqueNameTypeList.Count)
                         {
-                            bool b = instance.GetType().Equals(LACCRMEntityReportCoCHelper.findCRMUniqueNameTypeList[i]) || instance.GetType().IsSubclassOf(LACCRMEntityReportCoCHelper.findCRMUniqueNameTypeList[i]);
-                            if (b)
+                            if (instance.GetType().Equals(LACCRMEntityReportCoCHelper.findCRMUniqueNameTypeList[i]) || instance.GetType().IsSubclassOf(LACCRMEntityReportCoCHelper.findCRMUniqueNameTypeList[i]))
                             {
                                 break;
                             }
@@ -2022,13 +1988,12 @@ namespace Dynamics.AX.Application
                         if (i < LACCRMEntityReportCoCHelper.findCRMUniqueNameList.Count)
                         {
                             findCRMUniqueName_Delegate next = LACCRMEntityReportCoCHelper.findCRMUniqueNameList[i];
-                            System.Collections.Generic.Stack<int> __locStack = locStack;
-                            __locStack.Pop();
-                            __locStack.Push(i + 1);
+                            stack.Pop();
+                            stack.Push(i + 1);
                             return next(instance, connectionId);
                         }
-                        locStack.Pop();
-                        locStack.Push(i);
+                        stack.Pop();
+                        stack.Push(i);
                     }
                 }
                 return instance.findCRMUniqueNameCore(connectionId);
