@@ -81,17 +81,12 @@ namespace Dynamics.AX.Application
 		public static Map getContextMapCore([In] string recordContext)
 		{
 			__InitStaticFields();
-			XppPrePostDelegate[] array = getContextMapPre != null || getContextMapPost != null ? new XppPrePostDelegate[2]
-			{
-				getContextMapPre,
-				getContextMapPost
-			} : new XppPrePostDelegate[0];
 			XppPrePostArgs arg = default(XppPrePostArgs);
 			Map result;
 			try
 			{
 				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/LACCE\\AxClass_LACCRMReportExecute.xpp", "Dynamics.AX.Application.LACCRMReportExecute::getContextMap", 59u);
-				if (array.Length != 0)
+				if (getContextMapPre != null || getContextMapPost != null)
 				{
 					arg = new XppPrePostArgs(null);
 					if (getContextMapPre != null)
@@ -164,16 +159,11 @@ namespace Dynamics.AX.Application
 		public static void initContractFromParametersCore([In] LACRunQueryDataContract dataContract, [In] Map parameters)
 		{
 			__InitStaticFields();
-			XppPrePostDelegate[] array = initContractFromParametersPre != null || initContractFromParametersPost != null ? new XppPrePostDelegate[2]
-			{
-				initContractFromParametersPre,
-				initContractFromParametersPost
-			} : new XppPrePostDelegate[0];
 			XppPrePostArgs arg = default(XppPrePostArgs);
 			try
 			{
 				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/LACCE\\AxClass_LACCRMReportExecute.xpp", "Dynamics.AX.Application.LACCRMReportExecute::initContractFromParameters", 83u);
-				if (array.Length != 0)
+				if (initContractFromParametersPre != null || initContractFromParametersPost != null)
 				{
 					arg = new XppPrePostArgs(null);
 					if (initContractFromParametersPre != null)
@@ -240,11 +230,6 @@ namespace Dynamics.AX.Application
 		public static bool executeReportCore([In] Map parameters)
 		{
 			__InitStaticFields();
-			XppPrePostDelegate[] array = executeReportPre != null || executeReportPost != null ? new XppPrePostDelegate[2]
-			{
-				executeReportPre,
-				executeReportPost
-			} : new XppPrePostDelegate[0];
 			XppPrePostArgs arg = default(XppPrePostArgs);
 			IntPtr prefix = default(IntPtr);
 			int tryBlockLevel = 0;
@@ -252,7 +237,7 @@ namespace Dynamics.AX.Application
 			try
 			{
 				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/LACCE\\AxClass_LACCRMReportExecute.xpp", "Dynamics.AX.Application.LACCRMReportExecute::executeReport", 105u);
-				if (array.Length != 0)
+				if (executeReportPre != null || executeReportPost != null)
 				{
 					arg = new XppPrePostArgs(null);
 					if (executeReportPre != null)
@@ -320,17 +305,12 @@ namespace Dynamics.AX.Application
 		public static LACReport findReportFromParametersCore([In] Map parameters)
 		{
 			__InitStaticFields();
-			XppPrePostDelegate[] array = findReportFromParametersPre != null || findReportFromParametersPost != null ? new XppPrePostDelegate[2]
-			{
-				findReportFromParametersPre,
-				findReportFromParametersPost
-			} : new XppPrePostDelegate[0];
 			XppPrePostArgs arg = default(XppPrePostArgs);
 			LACReport result;
 			try
 			{
 				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/LACCE\\AxClass_LACCRMReportExecute.xpp", "Dynamics.AX.Application.LACCRMReportExecute::findReportFromParameters", 110u);
-				if (array.Length != 0)
+				if (findReportFromParametersPre != null || findReportFromParametersPost != null)
 				{
 					arg = new XppPrePostArgs(null);
 					if (findReportFromParametersPre != null)
@@ -374,16 +354,11 @@ namespace Dynamics.AX.Application
 		public static void mainCore([In] Args args)
 		{
 			__InitStaticFields();
-			XppPrePostDelegate[] array = mainPre != null || mainPost != null ? new XppPrePostDelegate[2]
-			{
-				mainPre,
-				mainPost
-			} : new XppPrePostDelegate[0];
 			XppPrePostArgs arg = default(XppPrePostArgs);
 			try
 			{
 				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/LACCE\\AxClass_LACCRMReportExecute.xpp", "Dynamics.AX.Application.LACCRMReportExecute::main", 115u);
-				if (array.Length != 0)
+				if (mainPre != null || mainPost != null)
 				{
 					arg = new XppPrePostArgs(null);
 					if (mainPre != null)
