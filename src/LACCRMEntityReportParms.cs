@@ -323,19 +323,17 @@ namespace Dynamics.AX.Application
                     prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     prePostArgs.setReturnValue(__retres);
                     LACCRMEntityReportParms.postFindCreateReportParameterHandler(prePostArgs);
-                    Common xlntCommon = CastHelper.ObjectToCommon(prePostArgs.getReturnValue());
-                    LACReportParameter lACReportParameter1;
-                    if (((xlntCommon != null) 
-                                && (xlntCommon.GetType() != typeof(Common))))
+                    Common common = CastHelper.ObjectToCommon(prePostArgs.getReturnValue());
+                    if (((common != null) 
+                                && (common.GetType() != typeof(Common))))
                     {
-                        lACReportParameter1 = ((LACReportParameter)(xlntCommon.GetMapTable()));
+                        __retres = ((LACReportParameter)(common.GetMapTable()));
                     }
                     else
                     {
-                        lACReportParameter1 = new LACReportParameter();
-                        lACReportParameter1.SetNullCursor();
+                        __retres = new LACReportParameter();
+                        __retres.SetNullCursor();
                     }
-                    __retres = lACReportParameter1;
                 }
             }
             finally
