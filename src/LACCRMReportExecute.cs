@@ -101,27 +101,27 @@ namespace Dynamics.AX.Application
 
 				object[] parameterList;
 				object[] parameterPair;
-				string text = PredefinedFunctions.GetNullString();
+				string decodedContext = PredefinedFunctions.GetNullString();
 
 				if (!TrueFalseHelper.TrueFalse(recordContext))
 				{
 					throw XppExceptions.Throw((int)Global.error("No data recieved!"));
 				}
-				text = HttpUtility.UrlDecode(recordContext);
-				text = PredefinedFunctions.Strlwr(text);
-				if (!TrueFalseHelper.TrueFalse(text))
+				decodedContext = HttpUtility.UrlDecode(recordContext);
+				decodedContext = PredefinedFunctions.Strlwr(decodedContext);
+				if (!TrueFalseHelper.TrueFalse(decodedContext))
 				{
 					throw XppExceptions.Throw((int)Global.error("Decoded URL does not contain any data!"));
 				}
-				parameterList = Global.str2con(text, LACCRMSymbols.ParameterSeparator, false);
+				parameterList = Global.str2con(decodedContext, LACCRMSymbols.ParameterSeparator, false);
 				if (!TrueFalseHelper.TrueFalse(parameterList))
 				{
 					throw XppExceptions.Throw((int)Global.error("No parameters recieved!"));
 				}
-				int num = 1;
-				while (num <= PredefinedFunctions.qlen(parameterList))
+				int parameterIndex = 1;
+				while (parameterIndex <= PredefinedFunctions.qlen(parameterList))
 				{
-					string stringValue = CastHelper.ObjectToString(PredefinedFunctions.qpeek(parameterList, num));
+					string stringValue = CastHelper.ObjectToString(PredefinedFunctions.qpeek(parameterList, parameterIndex));
 					parameterPair = Global.str2con(stringValue, LACCRMSymbols.ParameterValueSeparator, false);
 					if (PredefinedFunctions.qlen(parameterPair) == 2)
 					{
@@ -135,7 +135,7 @@ namespace Dynamics.AX.Application
 						};
 						Global.warning(PredefinedFunctions.strfmt("Invalid parameter; %1", formatArgs));
 					}
-					num++;
+					parameterIndex++;
 				}
 				result = map;
 
@@ -183,7 +183,7 @@ namespace Dynamics.AX.Application
 					{
 						List list = mapEnumerator.currentValue() as List;
 						ListEnumerator listEnumerator = list.getEnumerator();
-						int num = 0;
+						int contextIndex = 0;
 						while (listEnumerator.Movenext())
 						{
 							MapEnumerator contextEnumerator = LACCRMReportExecute.getContextMap(CastHelper.ObjectToString(listEnumerator.Current())).getEnumerator();
@@ -192,11 +192,11 @@ namespace Dynamics.AX.Application
 								LACParametersMap parametersMap = ((LACRunDataContract)dataContract).parametersRunMap();
 								object key = contextEnumerator.currentKey();
 								string suffix;
-								if (num != 0)
+								if (contextIndex != 0)
 								{
 									object[] formatArgs = new object[1]
 									{
-										num
+										contextIndex
 									};
 									suffix = PredefinedFunctions.strfmt("[%1]", formatArgs);
 								}
@@ -206,7 +206,7 @@ namespace Dynamics.AX.Application
 								}
 								parametersMap.insert(PlusHelper.Plus(key, suffix), contextEnumerator.currentValue(), CastHelper.ObjectToString(contextEnumerator.currentValue()));
 							}
-							num++;
+							contextIndex++;
 						}
 					}
 				}
