@@ -709,19 +709,19 @@ namespace Dynamics.AX.Application
                     Microsoft.Dynamics.Ax.Xpp.SetEnumerator setEnum = matchingReports.getEnumerator();
                     setEnum.Movenext();
                     System.Guid reportId = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToGuid(setEnum.Current());
-                    Dynamics.AX.Application.LACCRMEntityReport _LACCRMEntityReport1 = new Dynamics.AX.Application.LACCRMEntityReport();
+                    Dynamics.AX.Application.LACCRMEntityReport entityReport = new Dynamics.AX.Application.LACCRMEntityReport();
                     // The setup is read again by Id so that its ReportName and Id come from the
                     // stored row. This read does not lock the row.
-                    _LACCRMEntityReport1.Find(_LACCRMEntityReport1.__tablehandle());
-                    _LACCRMEntityReport1.FirstOnly();
-                    Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(_LACCRMEntityReport1, LACCRMEntityReport.__k_Id_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(reportId), 18), _LACCRMEntityReport1);
-                    _LACCRMEntityReport1.EndFind();
+                    entityReport.Find(entityReport.__tablehandle());
+                    entityReport.FirstOnly();
+                    Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(entityReport, LACCRMEntityReport.__k_Id_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(reportId), 18), entityReport);
+                    entityReport.EndFind();
                     // The container slots are filled in reverse order, but their final positions
                     // are fixed: 0 is the success flag, 1 is the report name and 2 is the Id.
                     // Callers depend on these positions.
                     object[] found = new object[3];
-                    Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.AddToContainer(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.ContainerPack(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Guid2Str(_LACCRMEntityReport1.Id)), 2, found);
-                    Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.AddToContainer(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.ContainerPack(_LACCRMEntityReport1.ReportName), 1, found);
+                    Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.AddToContainer(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.ContainerPack(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Guid2Str(entityReport.Id)), 2, found);
+                    Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.AddToContainer(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.ContainerPack(entityReport.ReportName), 1, found);
                     Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.AddToContainer(true, 0, found);
                     __result = found;
                 }
@@ -734,12 +734,12 @@ namespace Dynamics.AX.Application
                     }
                     else
                     {
-                        Microsoft.Dynamics.Ax.Xpp.SetEnumerator setEnum_2 = matchingReports.getEnumerator();
+                        Microsoft.Dynamics.Ax.Xpp.SetEnumerator setEnum = matchingReports.getEnumerator();
                         // Builds a comma-separated list of the names of the setups that matched.
                         // The separator is left out before the first name, for example "A,B,C".
-                        while (setEnum_2.Movenext())
+                        while (setEnum.Movenext())
                         {
-                            foundReports = Microsoft.Dynamics.Ax.Xpp.PlusHelper.Plus(foundReports, Microsoft.Dynamics.Ax.Xpp.PlusHelper.Plus(string.IsNullOrEmpty(foundReports) ? "" : ",", find(Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToGuid(setEnum_2.Current())).ReportName));
+                            foundReports = Microsoft.Dynamics.Ax.Xpp.PlusHelper.Plus(foundReports, Microsoft.Dynamics.Ax.Xpp.PlusHelper.Plus(string.IsNullOrEmpty(foundReports) ? "" : ",", find(Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToGuid(setEnum.Current())).ReportName));
                         }
                     }
                     // The list is wrapped in the ambiguity label only when something matched. With
