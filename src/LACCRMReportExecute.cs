@@ -331,17 +331,15 @@ namespace Dynamics.AX.Application
 					findReportFromParametersPost(arg);
 					parameters = (arg.getArg("parameters") as Map);
 					Common common = CastHelper.ObjectToCommon(arg.getReturnValue());
-					LACReport returnedReport;
 					if (common != null && common.GetType() != typeof(Common))
 					{
-						returnedReport = (LACReport)common.GetMapTable();
+						result = (LACReport)common.GetMapTable();
 					}
 					else
 					{
-						returnedReport = new LACReport();
-						returnedReport.SetNullCursor();
+						result = new LACReport();
+						result.SetNullCursor();
 					}
-					result = returnedReport;
 				}
 			}
 			finally
