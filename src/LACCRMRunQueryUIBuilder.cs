@@ -81,10 +81,9 @@ namespace Dynamics.AX.Application
                     }
                 }
                 base.build();
-                Microsoft.Dynamics.Ax.Xpp.XppObjectBase dialogObject = this.dialog();
-                Form __form = (Form)Microsoft.Dynamics.Ax.Xpp.XppObjectBase.MakeReflectionCallOnObjectType(dialogObject, @"form", new object[0]);
-                __form.design().dialogSize(3);
-                __form.design().addControlEx(@"LACResizeDialogControl", LACUtils.newFormControlName(__form, @"LACResizeDialogControl"));
+                Form form = (Form)Microsoft.Dynamics.Ax.Xpp.XppObjectBase.MakeReflectionCallOnObjectType(this.dialog(), @"form", new object[0]);
+                form.design().dialogSize(3);
+                form.design().addControlEx(@"LACResizeDialogControl", LACUtils.newFormControlName(form, @"LACResizeDialogControl"));
 
                 if (! System.Object.ReferenceEquals(LACCRMRunQueryUIBuilder.BuildPostHandler, null))
                 {
