@@ -703,8 +703,7 @@ namespace Dynamics.AX.Application
             {
                 get
                 {
-                    TableSystemFields systemFields = new TableSystemFields(this.debuggedObject);
-                    return systemFields;
+                    return new TableSystemFields(this.debuggedObject);
                 }
             }
 
@@ -712,8 +711,7 @@ namespace Dynamics.AX.Application
             {
                 get
                 {
-                    TableExtensionFields extensionFields = new TableExtensionFields(this.debuggedObject);
-                    return extensionFields;
+                    return new TableExtensionFields(this.debuggedObject);
                 }
             }
         }
