@@ -123,9 +123,9 @@ namespace Dynamics.AX.Application
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
         [DebuggerHidden()]
         [FormPropertyAttribute(FormPropertyKind.Value, "ButtonFields")]
-        public virtual List parmButtons([In()] [Optional()] List _value, [In()] [DefaultParameterValue(true)] [Optional()] bool _set)
+        public virtual List parmButtons([In()] [Optional()] List _value, [In()] [DefaultParameterValue(true)] [Optional()] bool _isDefault)
         {
-            if (_set)
+            if (_isDefault)
             {
                 _value = ((List)(this.ButtonsProperty.parmValue()));
             }
@@ -136,7 +136,7 @@ namespace Dynamics.AX.Application
                     this.parmButtonsMethodIndexes = new System.Collections.Generic.Stack<int>();
                 }
                 this.parmButtonsMethodIndexes.Push(0);
-                return LACCRMAutoDiscoveryControl.LACCRMAutoDiscoveryControlCoCHelper.parmButtons(this, _value, _set);
+                return LACCRMAutoDiscoveryControl.LACCRMAutoDiscoveryControlCoCHelper.parmButtons(this, _value, _isDefault);
             }
             finally
             {
@@ -146,7 +146,7 @@ namespace Dynamics.AX.Application
         
         [EditorBrowsable(EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
-        public List parmButtonsImpl([In()] [Optional()] List _value, [In()] [DefaultParameterValue(true)] [Optional()] bool _set)
+        public List parmButtonsImpl([In()] [Optional()] List _value, [In()] [DefaultParameterValue(true)] [Optional()] bool _isDefault)
         {
             XppPrePostArgs xppPrePostArgs = null;
             List result;
@@ -165,7 +165,7 @@ namespace Dynamics.AX.Application
                         _value = ((List)(xppPrePostArgs.getArg("_value")));
                     }
                 }
-                if ((_set == false))
+                if ((_isDefault == false))
                 {
                     this.ButtonsProperty.setValueOrBinding(_value);
                     result = ((List)(this.ButtonsProperty.parmValue()));
@@ -508,7 +508,7 @@ namespace Dynamics.AX.Application
             public static System.Collections.Generic.List<System.Type> applyBuildTypeList = new System.Collections.Generic.List<System.Type>();
             
             [DebuggerHidden()]
-            public static List parmButtons(LACCRMAutoDiscoveryControl _entity, List _value, bool _set)
+            public static List parmButtons(LACCRMAutoDiscoveryControl _entity, List _value, bool _isDefault)
             {
                 int loopIndex0;
                 System.Collections.Generic.Stack<int> methodIndexStack = _entity.parmButtonsMethodIndexes;
@@ -541,7 +541,7 @@ namespace Dynamics.AX.Application
                         methodIndexes.Push(loopIndex0);
                     }
                 }
-                return _entity.parmButtonsImpl(_value, _set);
+                return _entity.parmButtonsImpl(_value, _isDefault);
             }
             
             [DebuggerHidden()]

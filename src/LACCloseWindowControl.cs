@@ -52,7 +52,7 @@ namespace Dynamics.AX.Application
 				applyBuildTypeList = new System.Collections.Generic.List<global::System.Type>();
 
 			[DebuggerHidden]
-			public static List parmButtons(LACCloseWindowControl instance, List _value, bool _set)
+			public static List parmButtons(LACCloseWindowControl instance, List _value, bool _isDefault)
 			{
 				var stack = instance.__stackPerThreadID_parmButtons;
 				if (stack != null && parmButtonsList != null && stack.Count != 0)
@@ -74,7 +74,7 @@ namespace Dynamics.AX.Application
 						stack.Push(index);
 					}
 				}
-				return instance.__parmButtons(_value, _set);
+				return instance.__parmButtons(_value, _isDefault);
 			}
 
 			[DebuggerHidden]
@@ -172,9 +172,9 @@ namespace Dynamics.AX.Application
 		[OptionalParameterGeneratedMethod]
 		[DebuggerHidden]
 		[FormPropertyAttribute(FormPropertyKind.Value, "ButtonFields")]
-		public virtual List parmButtons([In] List _value, [In] [DefaultParameterValue(true)] bool _set)
+		public virtual List parmButtons([In] List _value, [In] [DefaultParameterValue(true)] bool _isDefault)
 		{
-			if (_set)
+			if (_isDefault)
 			{
 				_value = ((List)(ButtonsProperty.parmValue()));
 			}
@@ -185,7 +185,7 @@ namespace Dynamics.AX.Application
 					__stackPerThreadID_parmButtons = new global::System.Collections.Generic.Stack<int>();
 				}
 				__stackPerThreadID_parmButtons.Push(0);
-				return LACCloseWindowControl.LACCloseWindowControlCoCHelper.parmButtons(this, _value, _set);
+				return LACCloseWindowControl.LACCloseWindowControlCoCHelper.parmButtons(this, _value, _isDefault);
 			}
 			finally
 			{
@@ -195,7 +195,7 @@ namespace Dynamics.AX.Application
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethod]
-		public List __parmButtons([In] List _value, [In] [DefaultParameterValue(true)] bool _set)
+		public List __parmButtons([In] List _value, [In] [DefaultParameterValue(true)] bool _isDefault)
 		{
 			XppPrePostArgs eventWhen_parmButtons = null;
 			try
@@ -212,7 +212,7 @@ namespace Dynamics.AX.Application
 					}
 				}
 				List result;
-				if (!_set)
+				if (!_isDefault)
 				{
 					ButtonsProperty.setValueOrBinding(_value);
 					result = ((List)(ButtonsProperty.parmValue()));
