@@ -218,11 +218,10 @@ namespace Dynamics.AX.Application
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/LACCE\\AxClass_LACCRMJsonSerializer.xpp", @"Dynamics.AX.Application.LACCRMJsonSerializer::json", 33u);
                 string returnValue = PredefinedFunctions.GetNullString();
                 returnValue = stringWriter.ToString();
-                string  dest = returnValue;
                 object[] args = new object[1];
                 string fmt = @"""%1""";
                 args[0] = nullPlaceholder;
-                returnValue = Global.strReplace(dest,PredefinedFunctions.strfmt(fmt,args),@"null");
+                returnValue = Global.strReplace(returnValue,PredefinedFunctions.strfmt(fmt,args),@"null");
                 generatedXppClrReturnValue = returnValue;
             }
             finally
@@ -789,23 +788,20 @@ namespace Dynamics.AX.Application
                     case Types.Integer:
                     {
                         intValue = CastHelper.ObjectToInt(propertyValue);
-                        int localValue1 = intValue;
-                        serializedValue = localValue1.ToString(System.Globalization.CultureInfo.InvariantCulture);
+                        serializedValue = intValue.ToString(System.Globalization.CultureInfo.InvariantCulture);
                         break;
                     }
                     case Types.Int64:
                     case Types.Time:
                     {
                         int64value = CastHelper.ObjectToInt64(propertyValue);
-                        long localValue2 = int64value;
-                        serializedValue = localValue2.ToString(System.Globalization.CultureInfo.InvariantCulture);
+                        serializedValue = int64value.ToString(System.Globalization.CultureInfo.InvariantCulture);
                         break;
                     }
                     case Types.Real:
                     {
                         realValue = CastHelper.ObjectToReal(propertyValue);
-                        decimal localValue3 = realValue;
-                        serializedValue = localValue3.ToString(System.Globalization.CultureInfo.InvariantCulture);
+                        serializedValue = realValue.ToString(System.Globalization.CultureInfo.InvariantCulture);
                         break;
                     }
                     case Types.UtcDateTime:
@@ -921,20 +917,17 @@ namespace Dynamics.AX.Application
                     }
                     case Types.Int64:
                     {
-                        long int64val = long.Parse(_value, System.Globalization.CultureInfo.InvariantCulture);
-                        value = int64val;
+                        value = long.Parse(_value, System.Globalization.CultureInfo.InvariantCulture);
                         break;
                     }
                     case Types.Integer:
                     {
-                        int intval = int.Parse(_value, System.Globalization.CultureInfo.InvariantCulture);
-                        value = intval;
+                        value = int.Parse(_value, System.Globalization.CultureInfo.InvariantCulture);
                         break;
                     }
                     case Types.Real:
                     {
-                        decimal realval = decimal.Parse(_value, System.Globalization.CultureInfo.InvariantCulture);
-                        value = realval;
+                        value = decimal.Parse(_value, System.Globalization.CultureInfo.InvariantCulture);
                         break;
                     }
                     case Types.String:
