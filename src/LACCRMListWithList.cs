@@ -698,9 +698,8 @@ namespace Dynamics.AX.Application
                         else
                         {
                             var delegateInstance = idxList[locali];
-                            System.Collections.Generic.Stack<int> localcachestack = localwrappercache___k_idx;
-                            localcachestack.Pop();
-                            localcachestack.Push(locali + 1);
+                            localwrappercache___k_idx.Pop();
+                            localwrappercache___k_idx.Push(locali + 1);
                             return delegateInstance(_instance, _idx);
                         }
                     }
@@ -729,9 +728,8 @@ namespace Dynamics.AX.Application
                         else
                         {
                             var delegateInstance = PrinterTypeList[locali];
-                            System.Collections.Generic.Stack<int> localcachestack = localwrappercache___k_PrinterType;
-                            localcachestack.Pop();
-                            localcachestack.Push(locali + 1);
+                            localwrappercache___k_PrinterType.Pop();
+                            localwrappercache___k_PrinterType.Push(locali + 1);
                             return delegateInstance(_instance, _PrinterType);
                         }
                     }
@@ -760,9 +758,8 @@ namespace Dynamics.AX.Application
                         else
                         {
                             var delegateInstance = PrinterTypeIdentifierList[locali];
-                            System.Collections.Generic.Stack<int> localcachestack = localwrappercache___k_PrinterTypeIdentifier;
-                            localcachestack.Pop();
-                            localcachestack.Push(locali + 1);
+                            localwrappercache___k_PrinterTypeIdentifier.Pop();
+                            localwrappercache___k_PrinterTypeIdentifier.Push(locali + 1);
                             return delegateInstance(_instance, _printerTypeIdentifier);
                         }
                     }
@@ -791,9 +788,8 @@ namespace Dynamics.AX.Application
                         else
                         {
                             var delegateInstance = PrinterDriverList[locali];
-                            System.Collections.Generic.Stack<int> localcachestack = localwrappercache___k_PrinterDriver;
-                            localcachestack.Pop();
-                            localcachestack.Push(locali + 1);
+                            localwrappercache___k_PrinterDriver.Pop();
+                            localwrappercache___k_PrinterDriver.Push(locali + 1);
                             return delegateInstance(_instance, _printerDriver);
                         }
                     }
@@ -822,9 +818,8 @@ namespace Dynamics.AX.Application
                         else
                         {
                             var delegateInstance = NameList[locali];
-                            System.Collections.Generic.Stack<int> localcachestack = localwrappercache___k_Name;
-                            localcachestack.Pop();
-                            localcachestack.Push(locali + 1);
+                            localwrappercache___k_Name.Pop();
+                            localwrappercache___k_Name.Push(locali + 1);
                             return delegateInstance(_instance, _name);
                         }
                     }
@@ -853,9 +848,8 @@ namespace Dynamics.AX.Application
                         else
                         {
                             var delegateInstance = DescriptionList[locali];
-                            System.Collections.Generic.Stack<int> localcachestack = localwrappercache___k_Description;
-                            localcachestack.Pop();
-                            localcachestack.Push(locali + 1);
+                            localwrappercache___k_Description.Pop();
+                            localwrappercache___k_Description.Push(locali + 1);
                             return delegateInstance(_instance, _description);
                         }
                     }
@@ -884,9 +878,8 @@ namespace Dynamics.AX.Application
                         else
                         {
                             var delegateInstance = SubListList[locali];
-                            System.Collections.Generic.Stack<int> localcachestack = localwrappercache___k_SubList;
-                            localcachestack.Pop();
-                            localcachestack.Push(locali + 1);
+                            localwrappercache___k_SubList.Pop();
+                            localwrappercache___k_SubList.Push(locali + 1);
                             return delegateInstance(_instance, _list);
                         }
                     }
