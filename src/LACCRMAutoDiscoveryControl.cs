@@ -511,9 +511,8 @@ namespace Dynamics.AX.Application
             public static List parmButtons(LACCRMAutoDiscoveryControl _entity, List _value, bool _isDefault)
             {
                 int loopIndex0;
-                System.Collections.Generic.Stack<int> methodIndexStack = _entity.parmButtonsMethodIndexes;
-                System.Collections.Generic.Stack<int> methodIndexes = methodIndexStack;
-                if (((methodIndexStack != null) 
+                System.Collections.Generic.Stack<int> methodIndexes = _entity.parmButtonsMethodIndexes;
+                if (((methodIndexes != null) 
                             && ((parmButtonsList != null) && (methodIndexes.Count != 0))))
                 {
                     int topMethodIndex;
@@ -532,9 +531,8 @@ namespace Dynamics.AX.Application
                         if ((loopIndex0 < parmButtonsList.Count))
                         {
                             parmButtonsDel next = parmButtonsList[loopIndex0];
-                            System.Collections.Generic.Stack<int> methodIndexTemp = methodIndexes;
-                            methodIndexTemp.Pop();
-                            methodIndexTemp.Push((loopIndex0 + 1));
+                            methodIndexes.Pop();
+                            methodIndexes.Push((loopIndex0 + 1));
                             return next(_entity, _value);
                         }
                         methodIndexes.Pop();
@@ -548,9 +546,8 @@ namespace Dynamics.AX.Application
             public static void ReceivedError(LACCRMAutoDiscoveryControl _entity, string _clientId, string _apiUrl, string _error, string _errorHeader)
             {
                 int loopIndex0;
-                System.Collections.Generic.Stack<int> methodIndexStack = _entity.ReceivedErrorMethodIndexes;
-                System.Collections.Generic.Stack<int> methodIndexes = methodIndexStack;
-                if (((methodIndexStack != null) 
+                System.Collections.Generic.Stack<int> methodIndexes = _entity.ReceivedErrorMethodIndexes;
+                if (((methodIndexes != null) 
                             && ((ReceivedErrorList != null) && (methodIndexes.Count != 0))))
                 {
                     int topMethodIndex;
@@ -569,9 +566,8 @@ namespace Dynamics.AX.Application
                         if ((loopIndex0 < ReceivedErrorList.Count))
                         {
                             ReceivedErrorDel next = ReceivedErrorList[loopIndex0];
-                            System.Collections.Generic.Stack<int> methodIndexTemp = methodIndexes;
-                            methodIndexTemp.Pop();
-                            methodIndexTemp.Push((loopIndex0 + 1));
+                            methodIndexes.Pop();
+                            methodIndexes.Push((loopIndex0 + 1));
                             next(_entity, _clientId, _apiUrl, _error, _errorHeader);
                             return;
                         }
@@ -586,9 +582,8 @@ namespace Dynamics.AX.Application
             public static void ReceivedJSON(LACCRMAutoDiscoveryControl _entity, string _clientId, string _apiUrl, string _json)
             {
                 int loopIndex0;
-                System.Collections.Generic.Stack<int> methodIndexStack = _entity.ReceivedJSONMethodIndexes;
-                System.Collections.Generic.Stack<int> methodIndexes = methodIndexStack;
-                if (((methodIndexStack != null) 
+                System.Collections.Generic.Stack<int> methodIndexes = _entity.ReceivedJSONMethodIndexes;
+                if (((methodIndexes != null) 
                             && ((ReceivedJSONList != null) && (methodIndexes.Count != 0))))
                 {
                     int topMethodIndex;
@@ -607,9 +602,8 @@ namespace Dynamics.AX.Application
                         if ((loopIndex0 < ReceivedJSONList.Count))
                         {
                             ReceivedJSONDel next = ReceivedJSONList[loopIndex0];
-                            System.Collections.Generic.Stack<int> methodIndexTemp = methodIndexes;
-                            methodIndexTemp.Pop();
-                            methodIndexTemp.Push((loopIndex0 + 1));
+                            methodIndexes.Pop();
+                            methodIndexes.Push((loopIndex0 + 1));
                             next(_entity, _clientId, _apiUrl, _json);
                             return;
                         }
@@ -624,9 +618,8 @@ namespace Dynamics.AX.Application
             public static void ReceivedToken(LACCRMAutoDiscoveryControl _entity, string _clientId, string _apiAuthUrl, string _token)
             {
                 int loopIndex0;
-                System.Collections.Generic.Stack<int> methodIndexStack = _entity.ReceivedTokenMethodIndexes;
-                System.Collections.Generic.Stack<int> methodIndexes = methodIndexStack;
-                if (((methodIndexStack != null) 
+                System.Collections.Generic.Stack<int> methodIndexes = _entity.ReceivedTokenMethodIndexes;
+                if (((methodIndexes != null) 
                             && ((ReceivedTokenList != null) && (methodIndexes.Count != 0))))
                 {
                     int topMethodIndex;
@@ -645,9 +638,8 @@ namespace Dynamics.AX.Application
                         if ((loopIndex0 < ReceivedTokenList.Count))
                         {
                             ReceivedTokenDel next = ReceivedTokenList[loopIndex0];
-                            System.Collections.Generic.Stack<int> methodIndexTemp = methodIndexes;
-                            methodIndexTemp.Pop();
-                            methodIndexTemp.Push((loopIndex0 + 1));
+                            methodIndexes.Pop();
+                            methodIndexes.Push((loopIndex0 + 1));
                             next(_entity, _clientId, _apiAuthUrl, _token);
                             return;
                         }
@@ -662,9 +654,8 @@ namespace Dynamics.AX.Application
             public static void applyBuild(LACCRMAutoDiscoveryControl _entity)
             {
                 int loopIndex0;
-                System.Collections.Generic.Stack<int> methodIndexStack = _entity.applyBuildMethodIndexes;
-                System.Collections.Generic.Stack<int> methodIndexes = methodIndexStack;
-                if (((methodIndexStack != null) 
+                System.Collections.Generic.Stack<int> methodIndexes = _entity.applyBuildMethodIndexes;
+                if (((methodIndexes != null) 
                             && ((applyBuildList != null) && (methodIndexes.Count != 0))))
                 {
                     int topMethodIndex;
@@ -683,9 +674,8 @@ namespace Dynamics.AX.Application
                         if ((loopIndex0 < applyBuildList.Count))
                         {
                             applyBuildDel next = applyBuildList[loopIndex0];
-                            System.Collections.Generic.Stack<int> methodIndexTemp = methodIndexes;
-                            methodIndexTemp.Pop();
-                            methodIndexTemp.Push((loopIndex0 + 1));
+                            methodIndexes.Pop();
+                            methodIndexes.Push((loopIndex0 + 1));
                             next(_entity);
                             return;
                         }
