@@ -123,9 +123,9 @@ namespace Dynamics.AX.Application
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
         [DebuggerHidden()]
         [FormPropertyAttribute(FormPropertyKind.Value, "ButtonFields")]
-        public virtual List parmButtons([In()] [Optional()] List _value, [In()] [DefaultParameterValue(true)] [Optional()] bool _set)
+        public virtual List parmButtons([In()] [Optional()] List _value, [In()] [DefaultParameterValue(true)] [Optional()] bool _isDefault)
         {
-            if (_set)
+            if (_isDefault)
             {
                 _value = ((List)(this.ButtonsProperty.parmValue()));
             }
@@ -136,7 +136,7 @@ namespace Dynamics.AX.Application
                     this.parmButtonsMethodIndexes = new System.Collections.Generic.Stack<int>();
                 }
                 this.parmButtonsMethodIndexes.Push(0);
-                return LACCRMAutoDiscoveryControl.LACCRMAutoDiscoveryControlCoCHelper.parmButtons(this, _value, _set);
+                return LACCRMAutoDiscoveryControl.LACCRMAutoDiscoveryControlCoCHelper.parmButtons(this, _value, _isDefault);
             }
             finally
             {
@@ -146,7 +146,7 @@ namespace Dynamics.AX.Application
         
         [EditorBrowsable(EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
-        public List parmButtonsImpl([In()] [Optional()] List _value, [In()] [DefaultParameterValue(true)] [Optional()] bool _set)
+        public List parmButtonsImpl([In()] [Optional()] List _value, [In()] [DefaultParameterValue(true)] [Optional()] bool _isDefault)
         {
             XppPrePostArgs xppPrePostArgs = null;
             List result;
@@ -165,7 +165,7 @@ namespace Dynamics.AX.Application
                         _value = ((List)(xppPrePostArgs.getArg("_value")));
                     }
                 }
-                if ((_set == false))
+                if ((_isDefault == false))
                 {
                     this.ButtonsProperty.setValueOrBinding(_value);
                     result = ((List)(this.ButtonsProperty.parmValue()));
@@ -508,12 +508,11 @@ namespace Dynamics.AX.Application
             public static System.Collections.Generic.List<System.Type> applyBuildTypeList = new System.Collections.Generic.List<System.Type>();
             
             [DebuggerHidden()]
-            public static List parmButtons(LACCRMAutoDiscoveryControl _entity, List _value, bool _set)
+            public static List parmButtons(LACCRMAutoDiscoveryControl _entity, List _value, bool _isDefault)
             {
                 int loopIndex0;
-                System.Collections.Generic.Stack<int> methodIndexStack = _entity.parmButtonsMethodIndexes;
-                System.Collections.Generic.Stack<int> methodIndexes = methodIndexStack;
-                if (((methodIndexStack != null) 
+                System.Collections.Generic.Stack<int> methodIndexes = _entity.parmButtonsMethodIndexes;
+                if (((methodIndexes != null) 
                             && ((parmButtonsList != null) && (methodIndexes.Count != 0))))
                 {
                     int topMethodIndex;
@@ -532,25 +531,23 @@ namespace Dynamics.AX.Application
                         if ((loopIndex0 < parmButtonsList.Count))
                         {
                             parmButtonsDel next = parmButtonsList[loopIndex0];
-                            System.Collections.Generic.Stack<int> methodIndexTemp = methodIndexes;
-                            methodIndexTemp.Pop();
-                            methodIndexTemp.Push((loopIndex0 + 1));
+                            methodIndexes.Pop();
+                            methodIndexes.Push((loopIndex0 + 1));
                             return next(_entity, _value);
                         }
                         methodIndexes.Pop();
                         methodIndexes.Push(loopIndex0);
                     }
                 }
-                return _entity.parmButtonsImpl(_value, _set);
+                return _entity.parmButtonsImpl(_value, _isDefault);
             }
             
             [DebuggerHidden()]
             public static void ReceivedError(LACCRMAutoDiscoveryControl _entity, string _clientId, string _apiUrl, string _error, string _errorHeader)
             {
                 int loopIndex0;
-                System.Collections.Generic.Stack<int> methodIndexStack = _entity.ReceivedErrorMethodIndexes;
-                System.Collections.Generic.Stack<int> methodIndexes = methodIndexStack;
-                if (((methodIndexStack != null) 
+                System.Collections.Generic.Stack<int> methodIndexes = _entity.ReceivedErrorMethodIndexes;
+                if (((methodIndexes != null) 
                             && ((ReceivedErrorList != null) && (methodIndexes.Count != 0))))
                 {
                     int topMethodIndex;
@@ -569,9 +566,8 @@ namespace Dynamics.AX.Application
                         if ((loopIndex0 < ReceivedErrorList.Count))
                         {
                             ReceivedErrorDel next = ReceivedErrorList[loopIndex0];
-                            System.Collections.Generic.Stack<int> methodIndexTemp = methodIndexes;
-                            methodIndexTemp.Pop();
-                            methodIndexTemp.Push((loopIndex0 + 1));
+                            methodIndexes.Pop();
+                            methodIndexes.Push((loopIndex0 + 1));
                             next(_entity, _clientId, _apiUrl, _error, _errorHeader);
                             return;
                         }
@@ -586,9 +582,8 @@ namespace Dynamics.AX.Application
             public static void ReceivedJSON(LACCRMAutoDiscoveryControl _entity, string _clientId, string _apiUrl, string _json)
             {
                 int loopIndex0;
-                System.Collections.Generic.Stack<int> methodIndexStack = _entity.ReceivedJSONMethodIndexes;
-                System.Collections.Generic.Stack<int> methodIndexes = methodIndexStack;
-                if (((methodIndexStack != null) 
+                System.Collections.Generic.Stack<int> methodIndexes = _entity.ReceivedJSONMethodIndexes;
+                if (((methodIndexes != null) 
                             && ((ReceivedJSONList != null) && (methodIndexes.Count != 0))))
                 {
                     int topMethodIndex;
@@ -607,9 +602,8 @@ namespace Dynamics.AX.Application
                         if ((loopIndex0 < ReceivedJSONList.Count))
                         {
                             ReceivedJSONDel next = ReceivedJSONList[loopIndex0];
-                            System.Collections.Generic.Stack<int> methodIndexTemp = methodIndexes;
-                            methodIndexTemp.Pop();
-                            methodIndexTemp.Push((loopIndex0 + 1));
+                            methodIndexes.Pop();
+                            methodIndexes.Push((loopIndex0 + 1));
                             next(_entity, _clientId, _apiUrl, _json);
                             return;
                         }
@@ -624,9 +618,8 @@ namespace Dynamics.AX.Application
             public static void ReceivedToken(LACCRMAutoDiscoveryControl _entity, string _clientId, string _apiAuthUrl, string _token)
             {
                 int loopIndex0;
-                System.Collections.Generic.Stack<int> methodIndexStack = _entity.ReceivedTokenMethodIndexes;
-                System.Collections.Generic.Stack<int> methodIndexes = methodIndexStack;
-                if (((methodIndexStack != null) 
+                System.Collections.Generic.Stack<int> methodIndexes = _entity.ReceivedTokenMethodIndexes;
+                if (((methodIndexes != null) 
                             && ((ReceivedTokenList != null) && (methodIndexes.Count != 0))))
                 {
                     int topMethodIndex;
@@ -645,9 +638,8 @@ namespace Dynamics.AX.Application
                         if ((loopIndex0 < ReceivedTokenList.Count))
                         {
                             ReceivedTokenDel next = ReceivedTokenList[loopIndex0];
-                            System.Collections.Generic.Stack<int> methodIndexTemp = methodIndexes;
-                            methodIndexTemp.Pop();
-                            methodIndexTemp.Push((loopIndex0 + 1));
+                            methodIndexes.Pop();
+                            methodIndexes.Push((loopIndex0 + 1));
                             next(_entity, _clientId, _apiAuthUrl, _token);
                             return;
                         }
@@ -662,9 +654,8 @@ namespace Dynamics.AX.Application
             public static void applyBuild(LACCRMAutoDiscoveryControl _entity)
             {
                 int loopIndex0;
-                System.Collections.Generic.Stack<int> methodIndexStack = _entity.applyBuildMethodIndexes;
-                System.Collections.Generic.Stack<int> methodIndexes = methodIndexStack;
-                if (((methodIndexStack != null) 
+                System.Collections.Generic.Stack<int> methodIndexes = _entity.applyBuildMethodIndexes;
+                if (((methodIndexes != null) 
                             && ((applyBuildList != null) && (methodIndexes.Count != 0))))
                 {
                     int topMethodIndex;
@@ -683,9 +674,8 @@ namespace Dynamics.AX.Application
                         if ((loopIndex0 < applyBuildList.Count))
                         {
                             applyBuildDel next = applyBuildList[loopIndex0];
-                            System.Collections.Generic.Stack<int> methodIndexTemp = methodIndexes;
-                            methodIndexTemp.Pop();
-                            methodIndexTemp.Push((loopIndex0 + 1));
+                            methodIndexes.Pop();
+                            methodIndexes.Push((loopIndex0 + 1));
                             next(_entity);
                             return;
                         }
